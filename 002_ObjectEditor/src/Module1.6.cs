@@ -1,0 +1,1102 @@
+using System;
+using System.Linq;
+
+partial class Module1
+{
+    /// <summary>
+    /// Removes the first len bytes by shifting the rest of the string left over them, terminator
+    /// included. The string must hold at least len characters, because the copy starts reading at
+    /// str + len.
+    /// </summary>
+    internal unsafe static void RemovePrefix(sbyte* str, Int32 len)
+    {
+        if (str == null || len <= 0)
+            return;
+        sbyte* p = str + len;
+        while (*p != '\0')
+        {
+            *str++ = *p++;
+        }
+        *str = 0;
+    }
+
+    /// <summary>
+    /// Inserts from_str in front of the existing text rather than after it: "cd" with "ab" becomes
+    /// "abcd". The buffer at to_str needs room for strlen(from_str) more bytes past its terminator.
+    /// </summary>
+    internal unsafe static void AppendString(sbyte* to_str, sbyte* from_str)
+    {
+        if (to_str == null || from_str == null)
+            return;
+
+        int len = (int)strlen(from_str);
+        if (len == 0)
+            return;
+
+        sbyte* to = to_str;
+        while (*to != '\0')
+            to++;
+
+        // Walks backwards from the terminator so every byte, the terminator included, moves right
+        // by len before anything is overwritten. A forward copy would overwrite bytes it has not
+        // yet moved.
+        for (; to >= to_str; to--)
+            *(to + len) = *to;
+
+        // Writes no terminator here, because the terminator of the shifted text already follows
+        // the inserted bytes.
+        while (*from_str != '\0')
+        {
+            *to_str++ = *from_str++;
+        }
+    }
+
+    internal unsafe static void CopyString(sbyte* to_str, sbyte* from_str)
+    {
+        if (to_str == null)
+            return;
+        if (from_str == null)
+            return;
+
+        while (*from_str != '\0')
+        {
+            *to_str++ = *from_str++;
+        }
+    }
+
+    /// <summary>
+    /// Deletes each run from begin_char through the matching end_char, both included. With "a(b)c"
+    /// and '(' ')' the result is "ac".
+    /// </summary>
+    internal unsafe static void RemoveDelimited(sbyte* str, sbyte begin_char, sbyte end_char)
+    {
+        if (str == null)
+            return;
+
+        for (int i = 0; *(str + i) != '\0'; i++)
+        {
+            if (*(str + i) != begin_char)
+                continue;
+
+            int j = i + 1;
+            while (true)
+            {
+                // There is no end_char before the terminator, so everything from begin_char to the
+                // end of the string is dropped.
+                if (*(str + j) == '\0')
+                {
+                    RemovePrefix(str + i, j - i);
+                    // Steps back so the loop looks again at position i, which now holds the byte
+                    // that followed the removed run.
+                    i--;
+                    break;
+                }
+                if (*(str + j) == end_char)
+                {
+                    RemovePrefix(str + i, j - i + 1);
+                    i--;
+                    break;
+                }
+                j++;
+            }
+        }
+    }
+
+    internal unsafe static void RemoveAllChar(sbyte* str, sbyte c)
+    {
+        if (str == null)
+            return;
+
+        for (int i = 0; *(str + i) != '\0'; i++)
+        {
+            if (*(str + i) == c)
+            {
+                RemoveCharAt(str + i);
+                // Steps back so a run of equal bytes is removed completely, since the next byte
+                // has just moved into position i.
+                i--;
+            }
+        }
+    }
+
+    /// <summary>
+    /// The output is always terminated, even when from_str is empty. The end character is copied
+    /// only when include_end_char is set and the character was actually found.
+    /// </summary>
+    internal unsafe static void CopyUntilChar(sbyte* to_str, sbyte* from_str, sbyte end_char, bool include_end_char)
+    {
+        if (from_str == null || to_str == null)
+            return;
+
+        *to_str = 0;
+        while (*from_str != '\0' && *from_str != end_char)
+        {
+            *to_str++ = *from_str++;
+        }
+
+        if (include_end_char && *from_str != '\0')
+            *to_str++ = *from_str;
+
+        *to_str = 0;
+    }
+
+    /// <summary>
+    /// After the runtime lowering, bytes -64..-33 (0xC0..0xDF) are moved up by 32 into 0xE0..0xFF.
+    /// The return value points at the terminator, not at the start of the string.
+    /// </summary>
+    internal unsafe static sbyte* ToLowerInPlace(sbyte* str)
+    {
+        _strlwr(str);
+        while (*str != '\0')
+        {
+            if ((*str >= -64) && (*str <= -33))
+                *str = (sbyte)(*str + 32);
+            str++;
+        }
+        return str;
+    }
+
+    /// <summary>
+    /// The mirror of ToLowerInPlace: bytes -32..-1 (0xE0..0xFF) are moved down by 32. It also
+    /// returns a pointer to the terminator.
+    /// </summary>
+    internal unsafe static sbyte* ToUpperInPlace(sbyte* str)
+    {
+        _strupr(str);
+        while (*str != '\0')
+        {
+            if ((*str >= -32) && (*str <= -1))
+                *str = (sbyte)(*str - 32);
+            str++;
+        }
+        return str;
+    }
+
+    internal unsafe static void RemoveCharAt(sbyte* str)
+    {
+        while (*str != '\0')
+        {
+            *str = *(str + 1);
+            str++;
+        }
+    }
+
+    /// <summary>
+    /// The pointer advances only when no byte was removed, because a removal pulls the next byte
+    /// into the current position.
+    /// </summary>
+    internal unsafe static void RemoveChars(sbyte* str, sbyte ch)
+    {
+        while (*str != '\0')
+        {
+            if (*str == ch)
+                RemoveCharAt(str);
+            else
+                str++;
+        }
+    }
+
+    internal unsafe static void ReplaceChars(sbyte* str, sbyte from, sbyte to)
+    {
+        while (*str != '\0')
+        {
+            if (*str == from)
+                *str = to;
+            str++;
+        }
+    }
+
+    /// <summary>
+    /// Collapses each adjacent from1 from2 pair into one byte, to. Each match shortens the string
+    /// by one byte. The loop stops one byte before the terminator, since a pair needs two bytes.
+    /// </summary>
+    internal unsafe static void ReplaceCharPair(sbyte* str, sbyte from1, sbyte from2, sbyte to)
+    {
+        while (*str != '\0' && *(str + 1) != '\0')
+        {
+            if (*str == from1 && *(str + 1) == from2)
+            {
+                RemoveCharAt(str);
+                *str = to;
+            }
+            str++;
+        }
+    }
+
+    internal unsafe static sbyte* PassThroughString(sbyte* str)
+    {
+        sbyte* str_;
+        str_ = str;
+        return str_;
+    }
+
+    /// <summary>
+    /// Returns null for null input. Otherwise it copies len + 1 bytes so the copy keeps its
+    /// terminator.
+    /// </summary>
+    internal unsafe static sbyte* DuplicateString(sbyte* str)
+    {
+        sbyte* ret_str;
+        uint len;
+        if (str == null)
+        {
+            ret_str = null;
+        }
+        else
+        {
+            len = strlen(str);
+            ret_str = (sbyte*)dsg((uint)(len + 1));
+            memcpy(ret_str, str, (uint)(len + 1));
+        }
+        return ret_str;
+    }
+
+    /// <summary>
+    /// Leading spaces and tabs are skipped, and a string of only whitespace is rejected. A '-' is
+    /// accepted only at index 0, so "-5" passes but " -5" does not. A lone "-" or any trailing '-'
+    /// is rejected by the final check.
+    /// </summary>
+    internal static unsafe bool IsIntegerString(sbyte* str)
+    {
+        uint i;
+        uint len;
+        uint start_pos;
+        bool ret;
+
+        ret = true;
+        len = strlen(str);
+        start_pos = 0;
+        while (start_pos < len)
+        {
+            if (str[start_pos] == ' ' || str[start_pos] == '\t')
+                start_pos++;
+            else
+                break;
+        }
+
+        if (start_pos >= len)
+            ret = false;
+
+        for (i = start_pos; i < len; i++)
+        {
+            if (str[i] < '0' || str[i] > '9')
+            {
+                if (!(i == 0 && str[i] == '-'))
+                {
+                    ret = false;
+                    break;
+                }
+            }
+        }
+
+        return (ret && str[len - 1] == '-' ? false : ret);
+    }
+
+    /// <summary>
+    /// On failure the output is set to 0, so callers can read *i whether or not parsing succeeded.
+    /// </summary>
+    internal static unsafe bool TryParseInt(sbyte* str, Int32* i)
+    {
+        bool ret;
+        if (IsIntegerString(str))
+        {
+            *i = atoi(str);
+            ret = true;
+        }
+        else
+        {
+            *i = 0;
+            ret = false;
+        }
+        return ret;
+    }
+
+    internal static unsafe void ReleaseListBase(std.ListBase* list)
+    {
+        ddw((std.OrderedSet*)list);
+    }
+
+    /// <summary>
+    /// Parser layout as used here: offset 0 is the text buffer, 4 is its length, 8 is the cached
+    /// section name, and 136 is the cached section position.
+    /// </summary>
+    internal static unsafe bool HasData(IniParser* parser)
+    {
+        return *(sbyte**)parser != null;
+    }
+
+    /// <summary>
+    /// Fails when no buffer has been loaded, so this can only grow an existing text. Example:
+    /// existing "b=2" with "a=1\n" gives "a=1\nb=2", length 7 + 1 terminator bytes allocated.
+    /// </summary>
+    internal static unsafe bool PrependBuffer(IniParser* parser, byte* buf, uint len)
+    {
+        sbyte** data = (sbyte**)parser;
+        int* data_size = (int*)((sbyte*)parser + 4);
+        if (*data == null)
+            return false;
+
+        sbyte* p = (sbyte*)dsg((uint)*data_size + len + 1);
+
+        memcpy(p, buf, len);
+        memcpy(p + len, *data, (uint)*data_size);
+        p[*data_size + len] = 0;
+
+        if (*data != null)
+        {
+            dry(*data);
+        }
+        *data = null;
+        *data = p;
+        *data_size += (int)len;
+        *((sbyte*)parser + 8) = 0;
+        *(uint*)((sbyte*)parser + 136) = 0;
+        return true;
+    }
+
+    /// <summary>
+    /// The same as PrependBuffer except the new bytes go after the existing text. The section cache
+    /// is cleared the same way.
+    /// </summary>
+    internal static unsafe bool AppendBuffer(IniParser* parser, byte* buf, uint len)
+    {
+        sbyte** data = (sbyte**)parser;
+        int* data_size = (int*)((sbyte*)parser + 4);
+        if (*data == null)
+            return false;
+
+        sbyte* p = (sbyte*)dsg((uint)*data_size + len + 1);
+
+        memcpy(p, *data, (uint)*data_size);
+        memcpy(p + *data_size, buf, len);
+        p[*data_size + len] = 0;
+
+        if (*data != null)
+        {
+            dry(*data);
+        }
+        *data = null;
+        *data = p;
+        *data_size += (int)len;
+        *((sbyte*)parser + 8) = 0;
+        *(uint*)((sbyte*)parser + 136) = 0;
+        return true;
+    }
+
+    internal static unsafe void ClearParser(IniParser* parser)
+    {
+        sbyte** data = (sbyte**)parser;
+        if (*data != null)
+        {
+            dry(*data);
+        }
+        *data = null;
+        *(int*)((sbyte*)parser + 4) = 0;
+        *((sbyte*)parser + 8) = 0;
+        *(uint*)((sbyte*)parser + 136) = 0;
+    }
+
+    internal static unsafe sbyte* GetParserBuffer(IniParser* parser)
+    {
+        return *(sbyte**)parser;
+    }
+
+    /// <summary>
+    /// When app_name equals the cached section name and a cached position exists, the section
+    /// search is skipped. With a null app_name the key search starts from position 0.
+    /// </summary>
+    internal static unsafe bool FindKey(IniParser* parser, sbyte* app_name, sbyte* key_name, uint* iter)
+    {
+        // An empty key never matches.
+        if (key_name == null || key_name[0] == 0)
+            return false;
+
+        uint* cur_section_iter = (uint*)((sbyte*)parser + 136);
+        *iter = 0;
+        if (app_name != null && *cur_section_iter != 0 && strcmp(app_name, (sbyte*)parser + 8) == 0)
+        {
+            *iter = *cur_section_iter;
+        }
+        else if (app_name != null && !dby(parser, app_name, iter))
+        {
+            return false;
+        }
+
+        if (!dbz(parser, key_name, iter))
+            return false;
+
+        return true;
+    }
+
+    internal static unsafe Int32 GetIntValue(IniParser* parser, sbyte* key_name, Int32 def_val)
+    {
+        Int32 v = dcb(parser, null, key_name, def_val);
+        return v;
+    }
+
+    internal static unsafe bool GetStringValue(IniParser* parser, sbyte* key_name, sbyte* def_val, sbyte* ret_buf, sbyte end)
+    {
+        bool ret = dcc(parser, null, key_name, def_val, ret_buf, end);
+        return ret;
+    }
+
+    internal static unsafe bool HasKey(IniParser* parser, sbyte* key_name)
+    {
+        bool ret = dce(parser, null, key_name);
+        return ret;
+    }
+
+    internal static unsafe bool HasAppSection(IniParser* parser, sbyte* app_name)
+    {
+        bool ret;
+        if (*(sbyte**)parser == null)
+        {
+            ret = false;
+        }
+        else
+        {
+            // A successful lookup stores the section position at offset 136, which is the cache
+            // FindKey reuses.
+            ret = dby(parser, app_name, (uint*)((sbyte*)parser + 136));
+        }
+        return ret;
+    }
+
+    /// <summary>
+    /// Returns size minus one, so an empty map yields the largest uint value.
+    /// </summary>
+    internal static unsafe uint GetLastIndex(FOMsg* msg)
+    {
+        return GetMapSize((std.OrderedMap*)((sbyte*)msg + 4)) - 1;
+    }
+
+    internal static unsafe uint GetMessageCount(FOMsg* msg)
+    {
+        return (uint)*(int*)msg;
+    }
+
+    internal static unsafe std.MessageItems* GetMessageItems(FOMsg* msg)
+    {
+        return (std.MessageItems*)((sbyte*)msg + 4);
+    }
+
+    internal static unsafe sbyte* GetPackBuffer(LanguagePack* pack)
+    {
+        return (sbyte*)pack;
+    }
+
+    internal static unsafe sbyte* GetPackString(LanguagePack* pack)
+    {
+        return drx((std.ItemBlock*)((sbyte*)pack + 8));
+    }
+
+    /// <summary>
+    /// The begin node is the leftmost link kept in the head sentinel. The head sentinel itself, at
+    /// offset 24, serves as the end node.
+    /// </summary>
+    internal static unsafe std.OrderedMap.const_iterator* GetBeginIterator(std.OrderedMap* map, std.OrderedMap.const_iterator* iter)
+    {
+        czv(iter, *(std.MapBase._Node**)czg(map), map);
+        return iter;
+    }
+
+    internal static unsafe std.OrderedMap.const_iterator* GetEndIterator(std.OrderedMap* map, std.OrderedMap.const_iterator* iter)
+    {
+        czv(iter, *(std.MapBase._Node**)((sbyte*)map + 24), map);
+        return iter;
+    }
+
+    /// <summary>
+    /// Offset 28 holds the element count that InitMap sets to 0.
+    /// </summary>
+    internal static unsafe uint GetMapSize(std.OrderedMap* map)
+    {
+        return (uint)*(int*)((sbyte*)map + 28);
+    }
+
+    internal static unsafe std.OrderedMap.iterator* GetLowerBound(std.OrderedMap* map, std.OrderedMap.iterator* iter, uint* _Keyval)
+    {
+        czh(iter, FindLowerBoundNode(map, _Keyval), map);
+        return iter;
+    }
+
+    internal static unsafe std.OrderedMap.iterator* GetUpperBound(std.OrderedMap* map, std.OrderedMap.iterator* iter, uint* _Keyval)
+    {
+        czh(iter, FindUpperBoundNode(map, _Keyval), map);
+        return iter;
+    }
+
+    /// <summary>
+    /// Vector fields are first at 12, last at 16 and end of storage at 20. The length is last minus
+    /// first, counted in bytes.
+    /// </summary>
+    internal static unsafe uint GetVectorLength(std.VectorBase* vec)
+    {
+        return (uint)(*(byte**)((sbyte*)vec + 16) - *(byte**)((sbyte*)vec + 12));
+    }
+
+    internal static unsafe byte* GetVectorAt(std.VectorBase* vec, uint _Pos)
+    {
+        if (_Pos >= GetVectorLength(vec))
+            _invalid_parameter_noinfo();
+
+        return *(byte**)((sbyte*)vec + 12) + _Pos;
+    }
+
+    internal static unsafe std.MapPair* DereferenceConstIterator(std.OrderedMap.const_iterator* iter)
+    {
+        if (!IsIteratorValid((std._Iterator_base_aux*)iter))
+            _invalid_parameter_noinfo();
+
+        // The end node is rejected, since the head sentinel holds no value.
+        if (*(std.MapBase._Node**)((sbyte*)iter + 4) == *(std.MapBase._Node**)((sbyte*)bzs((std._Iterator_base_aux*)iter) + 24))
+            _invalid_parameter_noinfo();
+
+        return GetNodeValueRef(*(std.MapBase._Node**)((sbyte*)iter + 4));
+    }
+
+    internal static unsafe std.MapPair* InitPair(std.MapPair* pair, uint* _Val1, std.ItemBlock* _Val2)
+    {
+        *(uint*)pair = *_Val1;
+        drv((std.ItemBlock*)((sbyte*)pair + 4), _Val2);
+        return pair;
+    }
+
+    internal static unsafe std.MapPair* DereferenceIterator(std.OrderedMap.iterator* iter)
+    {
+        return DereferenceConstIterator((std.OrderedMap.const_iterator*)iter);
+    }
+
+    internal static unsafe std.OrderedMap.iterator* IncrementIterator(std.OrderedMap.iterator* iter)
+    {
+        czi((std.OrderedMap.const_iterator*)iter);
+        return iter;
+    }
+
+    internal static unsafe sbyte* GetCharAt(std.StringBuffer* buf, uint _Pos)
+    {
+        if (_Pos >= GetStringLength(buf))
+            _invalid_parameter_noinfo();
+        return *(sbyte**)((sbyte*)buf + 12) + _Pos;
+    }
+
+    internal static unsafe void ReleaseListHolder(std.ListHolder* holder)
+    {
+        dfi((std.ListHolderBase*)holder);
+    }
+
+    internal static unsafe void ReleaseListWrapper(std.ListWrapper* wrapper)
+    {
+        ReleaseListAdapter((std.ListAdapter*)wrapper);
+    }
+
+    internal static unsafe void ReleasePointerHolder(std.PointerHolder* holder)
+    {
+        dgl((std.ListHeader*)holder);
+    }
+
+    internal static unsafe void ReleaseListAdapter(std.ListAdapter* adapter)
+    {
+        ReleaseTreeNodeBase((std.TreeNodeBase2*)adapter);
+    }
+
+    internal static unsafe void ReleaseTreeNodeBase(std.TreeNodeBase2* tree)
+    {
+        ReleaseTreeBase((std.TreeBase*)tree);
+    }
+
+    internal static unsafe void ReleaseTreeBase(std.TreeBase* tree)
+    {
+        cod((std.ContainerBase*)tree);
+    }
+
+    internal static unsafe bool IsEqualKey(std.KeyEqual* comparer, std.ItemBlock* _Left, std.ItemBlock* _Right)
+    {
+        return dsv(_Left, _Right);
+    }
+
+    internal static unsafe std.Allocator* IdentityAllocator(std.Allocator* alloc)
+    {
+        return alloc;
+    }
+
+    internal static unsafe std.NativeCursor* IdentityAssignable(std.NativeCursor* cursor)
+    {
+        return cursor;
+    }
+
+    internal static unsafe bool IsKeyLess(std.KeyCompare* comparer, uint* _Left, uint* _Right)
+    {
+        if (*_Left < *_Right)
+            return true;
+        else
+            return false;
+    }
+
+    internal static unsafe uint* GetNodeValueKey(std.MapBase._Node* _Pnode)
+    {
+        return GetPairValuePtr(GetNodeValueRef(_Pnode));
+    }
+
+    internal static unsafe std.MapPair* GetNodeValueRef(std.MapBase._Node* _Pnode)
+    {
+        return (std.MapPair*)((sbyte*)_Pnode + 12);
+    }
+
+    internal static unsafe std.EqualRangeIter* GetEqualRangeIter(std.OrderedMap* map, std.EqualRangeIter* result, uint* _Keyval)
+    {
+        dgo(map, result, _Keyval);
+        return result;
+    }
+
+    internal static unsafe std.EqualRangeConstIter* GetEqualRangeConstIter(std.OrderedMap* map, std.EqualRangeConstIter* result, uint* _Keyval)
+    {
+        dgo(map, result, _Keyval);
+        return result;
+    }
+
+    /// <summary>
+    /// Finds the first node whose key is not less than _Keyval. It returns the head sentinel when
+    /// every key is smaller. The walk stops at a node whose nil flag is set.
+    /// </summary>
+    internal static unsafe std.MapBase._Node* FindLowerBoundNode(std.OrderedMap* map, uint* _Keyval)
+    {
+        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)czs(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
+        while (*czm(_Pnode) == 0)
+        {
+            if (IsKeyLess((std.KeyCompare*)((sbyte*)map + 8), GetNodeValueKey(_Pnode), _Keyval))
+                _Pnode = *(std.MapBase._Node**)cyy(_Pnode);
+            else
+            {
+                _Wherenode = _Pnode;
+                _Pnode = *(std.MapBase._Node**)cyw(_Pnode);
+            }
+        }
+        return _Wherenode;
+    }
+
+    /// <summary>
+    /// Finds the first node whose key is strictly greater than _Keyval, or the head sentinel if
+    /// there is none. Keys 1,3,3,5 searched with 3 give 5 here and the first 3 in
+    /// FindLowerBoundNode.
+    /// </summary>
+    internal static unsafe std.MapBase._Node* FindUpperBoundNode(std.OrderedMap* map, uint* _Keyval)
+    {
+        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)czs(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
+        while (*czm(_Pnode) == 0)
+        {
+            if (IsKeyLess((std.KeyCompare*)((sbyte*)map + 8), _Keyval, GetNodeValueKey(_Pnode)))
+            {
+                _Wherenode = _Pnode;
+                _Pnode = *(std.MapBase._Node**)cyw(_Pnode);
+            }
+            else
+                _Pnode = *(std.MapBase._Node**)cyy(_Pnode);
+        }
+        return _Wherenode;
+    }
+
+    /// <summary>
+    /// Returns capacity (end of storage minus first), and 0 while nothing is allocated.
+    /// </summary>
+    internal static unsafe uint GetVectorCapacityDelta(std.VectorBase* vec)
+    {
+        uint _Size;
+        if (*(byte**)((sbyte*)vec + 12) == null)
+            _Size = 0;
+        else
+            _Size = (uint)(*(byte**)((sbyte*)vec + 20) - *(byte**)((sbyte*)vec + 12));
+        return _Size;
+    }
+
+    internal static unsafe std.VectorIterator* GetVectorBeginIterator(std.VectorBase* vec, std.VectorIterator* iter)
+    {
+        dhv(iter, *(byte**)((sbyte*)vec + 12), (std._Container_base_aux*)vec);
+        return iter;
+    }
+
+    internal static unsafe std.VectorIterator* GetVectorEndIterator(std.VectorBase* vec, std.VectorIterator* iter)
+    {
+        dhv(iter, *(byte**)((sbyte*)vec + 16), (std._Container_base_aux*)vec);
+        return iter;
+    }
+
+    /// <summary>
+    /// The pointers are cleared before anything else, so the vector is empty even when the call
+    /// returns false for a capacity of 0.
+    /// </summary>
+    internal static unsafe bool ReserveVector(std.VectorBase* vec, uint _Capacity)
+    {
+        *(byte**)((sbyte*)vec + 12) = null;
+        *(byte**)((sbyte*)vec + 16) = null;
+        *(byte**)((sbyte*)vec + 20) = null;
+
+        if (_Capacity == 0)
+            return false;
+        if (GetVectorAllocCapacity(vec) < _Capacity)
+        {
+            dgx();
+        }
+        else
+        {
+            *(byte**)((sbyte*)vec + 12) = AllocBuffer((std.Allocator*)((sbyte*)vec + 8), _Capacity);
+            *(byte**)((sbyte*)vec + 16) = *(byte**)((sbyte*)vec + 12);
+            *(byte**)((sbyte*)vec + 20) = *(byte**)((sbyte*)vec + 12) + _Capacity;
+        }
+
+        return true;
+    }
+
+    /// <summary>
+    /// Live elements are destroyed first. Then the whole capacity, not just the used part, is
+    /// freed. The pointers are nulled, so a second call does nothing.
+    /// </summary>
+    internal static unsafe void ReleaseVector(std.VectorBase* vec)
+    {
+        if (*(byte**)((sbyte*)vec + 12) != null)
+        {
+            DestroyVectorRange(vec, *(byte**)((sbyte*)vec + 12), *(byte**)((sbyte*)vec + 16));
+            DeallocBuffer((std.Allocator*)((sbyte*)vec + 8), *(byte**)((sbyte*)vec + 12), (uint)(*(byte**)((sbyte*)vec + 20) - *(byte**)((sbyte*)vec + 12)));
+        }
+        *(byte**)((sbyte*)vec + 12) = null;
+        *(byte**)((sbyte*)vec + 16) = null;
+        *(byte**)((sbyte*)vec + 20) = null;
+    }
+
+    internal static unsafe byte* UninitFill(std.VectorBase* vec, byte* _Ptr, uint _Count, byte* _Val)
+    {
+        dkc(_Ptr, _Count, _Val, (std.Allocator*)((sbyte*)vec + 8));
+        return _Ptr + _Count;
+    }
+
+    internal static unsafe sbyte* GetNodeFlagPtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (sbyte*)_Pnode + 41;
+    }
+
+    internal static unsafe std.ItemBlock* GetNodeValuePtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return IdentityValue(GetNodeStoredValue(_Pnode));
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetNodeLeftPtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (std.TreeNodeBase2._Node**)_Pnode;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetNodeRightPtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (std.TreeNodeBase2._Node**)((sbyte*)_Pnode + 8);
+    }
+
+    internal static unsafe std.OrderedSet.iterator* GetListBeginIterator(std.OrderedSet* set, std.OrderedSet.iterator* iter)
+    {
+        InitListIterator(iter, *GetListHeadLinkPtr(set), set);
+        return iter;
+    }
+
+    internal static unsafe std.InsertResult* InsertPair(std.OrderedSet* set, std.InsertResult* result, std.ItemBlock* _Keyval)
+    {
+        dhf(set, result, _Keyval);
+        return result;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetListHeadPtr(std.OrderedSet* set)
+    {
+        return GetNodeParentPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
+    }
+
+    internal static unsafe std.ItemBlock* IdentityValue(std.ItemBlock* _Val)
+    {
+        return _Val;
+    }
+
+    internal static unsafe std.OrderedSet.iterator* InitListIterator(std.OrderedSet.iterator* iter, std.TreeNodeBase2._Node* _Pnode, std.OrderedSet* _Plist)
+    {
+        InitListConstIterator((std.OrderedSet.const_iterator*)iter, _Pnode, _Plist);
+        return iter;
+    }
+
+    internal static unsafe std.OrderedSet.iterator* IncrementListIterator(std.OrderedSet.iterator* iter)
+    {
+        IncrementListConstIterator((std.OrderedSet.const_iterator*)iter);
+        return iter;
+    }
+
+    /// <summary>
+    /// Both iterators must belong to the same container before their nodes are compared.
+    /// </summary>
+    internal static unsafe bool IsEqualListIterator(std.OrderedSet.const_iterator* iter, std.OrderedSet.const_iterator* _Right)
+    {
+        if (!IsIteratorValid((std._Iterator_base_aux*)iter) || !SameContainerOwner((std._Iterator_base_aux*)iter, (std._Iterator_base_aux*)_Right))
+            _invalid_parameter_noinfo();
+
+        if (*(std.TreeNodeBase2._Node**)((sbyte*)iter + 4) == *(std.TreeNodeBase2._Node**)((sbyte*)_Right + 4))
+            return true;
+        else
+            return false;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node* GetIteratorNode(std.OrderedSet.const_iterator* iter)
+    {
+        return *(std.TreeNodeBase2._Node**)((sbyte*)iter + 4);
+    }
+
+    /// <summary>
+    /// This is the allocated size (offset 20 minus 12). GetStringLength uses offset 16 instead, for
+    /// the used length.
+    /// </summary>
+    internal static unsafe uint GetStringSize(std.StringBuffer* buf)
+    {
+        uint _Size;
+        if (*(sbyte**)((sbyte*)buf + 12) == null)
+            _Size = 0;
+        else
+            _Size = (uint)(*(sbyte**)((sbyte*)buf + 20) - *(sbyte**)((sbyte*)buf + 12));
+        return _Size;
+    }
+
+    internal static unsafe std.StringIterator* GetStringBegin(std.StringBuffer* buf, std.StringIterator* iter)
+    {
+        dhz(iter, *(sbyte**)((sbyte*)buf + 12), (std._Container_base_aux*)buf);
+        return iter;
+    }
+
+    internal static unsafe std.StringIterator* GetStringEnd(std.StringBuffer* buf, std.StringIterator* iter)
+    {
+        dhz(iter, *(sbyte**)((sbyte*)buf + 16), (std._Container_base_aux*)buf);
+        return iter;
+    }
+
+    internal static unsafe uint GetStringLength(std.StringBuffer* buf)
+    {
+        return (uint)(*(sbyte**)((sbyte*)buf + 16) - *(sbyte**)((sbyte*)buf + 12));
+    }
+
+    internal static unsafe uint GetStringCapacityRaw(std.StringBuffer* buf)
+    {
+        return (uint)dsy((std.StringAllocator*)((sbyte*)buf + 8));
+    }
+
+    /// <summary>
+    /// As in ReserveVector, the buffer is reset first, and a capacity of 0 returns false with no
+    /// allocation.
+    /// </summary>
+    internal static unsafe bool ReserveString(std.StringBuffer* buf, uint _Capacity)
+    {
+        *(sbyte**)((sbyte*)buf + 12) = null;
+        *(sbyte**)((sbyte*)buf + 16) = null;
+        *(sbyte**)((sbyte*)buf + 20) = null;
+
+        if (_Capacity == 0)
+            return false;
+        if (GetStringCapacityRaw(buf) < _Capacity)
+        {
+            dgj();
+        }
+        else
+        {
+            *(sbyte**)((sbyte*)buf + 12) = (sbyte*)dsz((std.StringAllocator*)((sbyte*)buf + 8), _Capacity);
+            *(sbyte**)((sbyte*)buf + 16) = *(sbyte**)((sbyte*)buf + 12);
+            *(sbyte**)((sbyte*)buf + 20) = *(sbyte**)((sbyte*)buf + 12) + _Capacity;
+        }
+
+        return true;
+    }
+
+    internal static unsafe void DeallocStringRange(std.StringBuffer* buf, sbyte* _First, sbyte* _Last)
+    {
+        dkd(_First, _Last, (std.StringAllocator*)((sbyte*)buf + 8));
+    }
+
+    internal static unsafe void ReleaseString(std.StringBuffer* buf)
+    {
+        if (*(sbyte**)((sbyte*)buf + 12) != null)
+        {
+            DeallocStringRange(buf, *(sbyte**)((sbyte*)buf + 12), *(sbyte**)((sbyte*)buf + 16));
+            dtc((std.StringAllocator*)((sbyte*)buf + 8), *(sbyte**)((sbyte*)buf + 12), (uint)(*(sbyte**)((sbyte*)buf + 20) - *(sbyte**)((sbyte*)buf + 12)));
+        }
+        *(sbyte**)((sbyte*)buf + 12) = null;
+        *(sbyte**)((sbyte*)buf + 16) = null;
+        *(sbyte**)((sbyte*)buf + 20) = null;
+    }
+
+    internal static unsafe sbyte* FillString(std.StringBuffer* buf, sbyte* _Ptr, uint _Count, sbyte* _Val)
+    {
+        dke(_Ptr, _Count, _Val, (std.StringAllocator*)((sbyte*)buf + 8));
+        return _Ptr + _Count;
+    }
+
+    internal static unsafe void DeallocBuffer(std.Allocator* alloc, byte* _Ptr, uint count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe byte* AllocBuffer(std.Allocator* alloc, uint _Count)
+    {
+        return dkf(_Count, 0);
+    }
+
+    /// <summary>
+    /// A new map has only its head sentinel, which is flagged as nil. Root, leftmost and rightmost
+    /// all point back at it, and the count is 0. Lookups rely on that flag to stop.
+    /// </summary>
+    internal static unsafe void InitMap(std.OrderedMap* map)
+    {
+        *(std.MapBase._Node**)((sbyte*)map + 24) = dig(map);
+        *czm(*(std.MapBase._Node**)((sbyte*)map + 24)) = 1;
+        *(std.MapBase._Node**)czs(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(std.MapBase._Node**)czg(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(std.MapBase._Node**)czr(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(uint*)((sbyte*)map + 28) = 0;
+    }
+
+    internal static unsafe uint* GetPairValuePtr(std.MapPair* _Val)
+    {
+        return (uint*)_Val;
+    }
+
+    internal static unsafe uint GetVectorAllocCapacity(std.VectorBase* vec)
+    {
+        return (uint)die((std.Allocator*)((sbyte*)vec + 8));
+    }
+
+    internal static unsafe void DestroyVectorRange(std.VectorBase* vec, byte* _First, byte* _Last)
+    {
+        dkg(_First, _Last, (std.Allocator*)((sbyte*)vec + 8));
+    }
+
+    internal static unsafe sbyte* GetNodeColorPtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (sbyte*)_Pnode + 40;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetNodeParentPtr(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (std.TreeNodeBase2._Node**)((sbyte*)_Pnode + 4);
+    }
+
+    internal static unsafe std.ItemBlock* GetNodeStoredValue(std.TreeNodeBase2._Node* _Pnode)
+    {
+        return (std.ItemBlock*)((sbyte*)_Pnode + 12);
+    }
+
+    internal static unsafe std.OrderedSet.iterator* GetListEndIterator(std.OrderedSet* set, std.OrderedSet.iterator* iter)
+    {
+        InitListIterator(iter, *(std.TreeNodeBase2._Node**)((sbyte*)set + 24), set);
+        return iter;
+    }
+
+    internal static unsafe uint GetListSize(std.OrderedSet* set)
+    {
+        return MaxItemCountA((std.HolderRef*)((sbyte*)set + 20));
+    }
+
+    /// <summary>
+    /// The same empty-tree setup for the set: the head at offset 24 is flagged, its parent (root),
+    /// left and right all point at itself, and the count is 0.
+    /// </summary>
+    internal static unsafe void InitList(std.OrderedSet* set)
+    {
+        *(std.TreeNodeBase2._Node**)((sbyte*)set + 24) = dhl(set);
+        *GetNodeFlagPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24)) = 1;
+        *GetListHeadPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *GetListHeadLinkPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *GetListRootLinkPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *(uint*)((sbyte*)set + 28) = 0;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetListHeadLinkPtr(std.OrderedSet* set)
+    {
+        return GetNodeLeftPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
+    }
+
+    /// <summary>
+    /// Left rotation: the right child of _Wherenode takes its place, and _Wherenode becomes that
+    /// child's left child.
+    /// </summary>
+    internal static unsafe void RotateNodeLeft(std.OrderedSet* set, std.TreeNodeBase2._Node* _Wherenode)
+    {
+        std.TreeNodeBase2._Node* _Pnode;
+        _Pnode = *GetNodeRightPtr(_Wherenode);
+        *GetNodeRightPtr(_Wherenode) = *GetNodeLeftPtr(_Pnode);
+        // The moved subtree is re-parented only when it is a real node, so the shared sentinel's
+        // parent link is never overwritten.
+        if (*GetNodeFlagPtr(*GetNodeLeftPtr(_Pnode)) == 0)
+            *GetNodeParentPtr(*GetNodeLeftPtr(_Pnode)) = _Wherenode;
+        *GetNodeParentPtr(_Pnode) = *GetNodeParentPtr(_Wherenode);
+        // When _Wherenode is the root (the head's parent), the head's root link is updated instead
+        // of a parent's child link.
+        if (_Wherenode != *GetListHeadPtr(set))
+            if (_Wherenode != *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)))
+                *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
+            else
+                *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
+        else
+            *GetListHeadPtr(set) = _Pnode;
+        *GetNodeLeftPtr(_Pnode) = _Wherenode;
+        *GetNodeParentPtr(_Wherenode) = _Pnode;
+    }
+
+    internal static unsafe std.TreeNodeBase2._Node** GetListRootLinkPtr(std.OrderedSet* set)
+    {
+        return GetNodeRightPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
+    }
+
+    /// <summary>
+    /// The mirror of RotateNodeLeft, with left and right swapped.
+    /// </summary>
+    internal static unsafe void RotateNodeRight(std.OrderedSet* set, std.TreeNodeBase2._Node* _Wherenode)
+    {
+        std.TreeNodeBase2._Node* _Pnode;
+        _Pnode = *GetNodeLeftPtr(_Wherenode);
+        *GetNodeLeftPtr(_Wherenode) = *GetNodeRightPtr(_Pnode);
+        if (*GetNodeFlagPtr(*GetNodeRightPtr(_Pnode)) == 0)
+            *GetNodeParentPtr(*GetNodeRightPtr(_Pnode)) = _Wherenode;
+        *GetNodeParentPtr(_Pnode) = *GetNodeParentPtr(_Wherenode);
+        if (_Wherenode != *GetListHeadPtr(set))
+            if (_Wherenode != *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)))
+                *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
+            else
+                *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
+        else
+            *GetListHeadPtr(set) = _Pnode;
+        *GetNodeRightPtr(_Pnode) = _Wherenode;
+        *GetNodeParentPtr(_Wherenode) = _Pnode;
+    }
+
+    internal static unsafe void DeallocNode(std.NodeAllocator2* alloc, std.TreeNodeBase2._Node* _Ptr, uint count)
+    {
+        delete((void*)_Ptr);
+    }
+
+    internal static unsafe void DeallocNodePtr(std.NodeDeallocator* alloc, std.TreeNodeBase2._Node** _Ptr)
+    {
+        dkl(_Ptr);
+    }
+
+    internal static unsafe std.OrderedSet.const_iterator* InitListConstIterator(std.OrderedSet.const_iterator* iter,
+        std.TreeNodeBase2._Node* _Pnode, std.OrderedSet* _Plist)
+    {
+        dic((std.ConstIteratorBase*)iter);
+        *(std.TreeNodeBase2._Node**)((sbyte*)iter + 4) = _Pnode;
+        // The node is stored before the container check, so the iterator is only bound to a
+        // non-null container.
+        if (_Plist == null)
+            _invalid_parameter_noinfo();
+        BindIteratorToContainer((std._Iterator_base_aux*)iter, (std._Container_base_aux*)_Plist);
+        return iter;
+    }
+
+    internal static unsafe std.OrderedSet.const_iterator* IncrementListConstIterator(std.OrderedSet.const_iterator* iter)
+    {
+        dio(iter);
+        return iter;
+    }
+
+    internal static unsafe std.OrderedMap.iterator* IncrementMapIterator(std.OrderedMap.iterator* iter)
+    {
+        dip((std.OrderedMap.const_iterator*)iter);
+        return iter;
+    }
+}
