@@ -1,27 +1,15 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
+using std;
 
 internal partial class Module1
 {
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void* memmove(void* p0, void* p1, uint p2);
 
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("server_main.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern unsafe void dis(void* p0);
-
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void delete(void* p0);
-
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-    internal static extern unsafe int inflateReset(z_stream_s* p0);
 
     /// <summary>
     /// Moves whole ints from [_First, _Last) to _Dest and returns one past the last int written.

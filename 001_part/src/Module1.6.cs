@@ -1,17 +1,8 @@
 internal partial class Module1
   {
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+    [System.Runtime.InteropServices.DllImport("server_main.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal extern unsafe static void dhc(std._Container_base0* p0);
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
-      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void* memmove(void* p0, void* p1, uint p2);
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
-      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void dis(void* p0);
-    [System.Runtime.InteropServices.DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
-      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void delete(void* p0);
     internal static unsafe std.MapNodeA._Node** NodeToLinkPointer(std.MapNodeA._Node* _Pnode)
       {
         return ((std.MapNodeA._Node**)_Pnode);

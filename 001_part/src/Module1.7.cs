@@ -706,43 +706,6 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static void ToLowerInPlace(sbyte* str)
-	{
-		if (*str != 0)
-		{
-			do
-			{
-				sbyte b = *str;
-				// The byte wraps so that only 'A'..'Z' (65..90) map to 0..25. Bytes at 128 and
-				// above are left unchanged.
-				if ((byte)(b + 191) <= 25)
-				{
-					*str = (sbyte)((byte)(b + 32));
-				}
-				str++;
-			}
-			while (*str != 0);
-		}
-	}
-
-	internal unsafe static void ToUpperInPlace(sbyte* str)
-	{
-		if (*str != 0)
-		{
-			do
-			{
-				sbyte b = *str;
-				// Same wrap trick for 'a'..'z' (97..122).
-				if ((byte)(b + 159) <= 25)
-				{
-					*str = (sbyte)((byte)(b - 32));
-				}
-				str++;
-			}
-			while (*str != 0);
-		}
-	}
-
 	internal unsafe static sbyte* FindSubstring(sbyte* str, sbyte* sub_str)
 	{
 		return FindSubstring2(str, sub_str);

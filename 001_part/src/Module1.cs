@@ -4,34 +4,35 @@ using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Security;
 using System.Security.Permissions;
+using std;
 
 /// <summary>
 /// Holds process-wide state shared with native code, plus declarations for the native functions
 /// this module calls. Every member is static. Fields marked FixedAddressValueType keep one address
 /// for their whole life, so a native pointer taken to one stays valid across garbage collections.
 /// </summary>
-internal class Module1
+internal partial class Module1
 {
 	[FixedAddressValueType]
 	internal static int ProgressStepCount;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State ProgressStateA;
+	internal static CrtImplementationDetails.Progress.State ProgressStateA;
 
 	[FixedAddressValueType]
 	internal static bool IsProgressActive;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State ProgressStateB;
+	internal static CrtImplementationDetails.Progress.State ProgressStateB;
 
 	[FixedAddressValueType]
 	internal static int ProgressIndex;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State ProgressStateC;
+	internal static CrtImplementationDetails.Progress.State ProgressStateC;
 
 	[FixedAddressValueType]
-	internal static b.Progress.State ProgressStateD;
+	internal static CrtImplementationDetails.Progress.State ProgressStateD;
 
 	[FixedAddressValueType]
 	internal static std._Fac_tidy_reg_t FacetRegistration;
@@ -94,43 +95,43 @@ internal class Module1
 	/// expected type. The other parameters follow in declaration order.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe StringAssignBase* ReadIosPosition(StringAssignBase* p0, int* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe long IosWidth(std.ios_base* p0, long p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe long IosWidth(std.ios_base* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe void SwapContainers(std._Container_base0* p0, std._Container_base0* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void DestroyContainer(std._Container_base0* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int GetBufferState(StreamBufferBase* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe int GetBufferCount(StreamBufferBase* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe StreamBufferBase* GetCodecBuffer(Codec* p0);
 
 	/// <summary>
@@ -138,46 +139,46 @@ internal class Module1
 	/// stray bytes of the return register, so keep U1 on every bool return and parameter here.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal extern static unsafe bool TryWriteCharacter(CharSink* p0, short p1, sbyte p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal extern static unsafe bool SetBufferFlag(StringAssignBase* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void FreeSignedString(sbyte* p0);
 
 	/// <summary>
 	/// Handles overlapping ranges, which memcpy does not.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* memmove(void* p0, void* p1, uint p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void FreeSignedBlock(sbyte* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static int __CxxQueryExceptionSize();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe int __CxxDetectRethrow(void* p0);
@@ -185,17 +186,17 @@ internal class Module1
 	/// <summary>
 	/// Each successful register is matched by one unregister of the same storage.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -203,42 +204,42 @@ internal class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe Codec* CodecNext(Codec* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe uint GetLocaleIdIndex(LocaleId* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe uint InstallLocaleFacets(std.locale.facet** p0, std.locale* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe std.bad_cast* InitBadCast(std.bad_cast* p0, sbyte* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe std.locale* SetIosLocale(std.ios_base* p0, std.locale* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe std.exception* InitException(std.exception* p0, sbyte** p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void DisposeException(std.exception* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe std.exception* InitException(std.exception* p0, std.exception* p1);
 
 	/// <summary>
@@ -246,52 +247,52 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void SetCodecState(Codec* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe StringAssignBase* ReplaceBuffer(StringAssignBase* p0, StreamBufferBase* p1, [MarshalAs(UnmanagedType.U1)] bool p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void ResetBuffer(StringAssignBase* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void ResetCodec(Codec* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* @new(uint p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void ReleaseFacet(std.locale.facet* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe std.locale._Locimp* CreateLocaleImpl();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe StreamBufferBase* GetStreamBase(StreamBufferBase* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe void ClearStreamBase(StreamBufferBase* p0);
 
 	/// <summary>
@@ -304,100 +305,100 @@ internal class Module1
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe void SetStreamPointers(StreamBufferBase* p0, sbyte* p1, sbyte* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe sbyte* GetStringBuffer(StreamBufferBase* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe sbyte* GetStringEnd(StreamBufferBase* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void ReplaceStringRange(StreamBufferBase* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe void SetStreamCount(StreamBufferBase* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void SetStreamPointers(StreamBufferBase* p0, sbyte* p1, sbyte* p2, sbyte* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe sbyte* GetStringHead(StreamBufferBase* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe sbyte* GetStringTail(StreamBufferBase* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe sbyte* GetStringCursor(StreamBufferBase* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void SetStreamOffset(StreamBufferBase* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe sbyte* GetStreamPointer(StreamBufferBase* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static void ExitWithCode(int p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static void ExitWithCodeCdecl(int p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe std.locale.facet* GetFacetNext(std.locale.facet* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void ReleaseStreamBase(StreamBufferBase* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe sbyte* GetStreamMark(StreamBufferBase* p0);
 
 	/// <summary>
 	/// Returns 0 for text that is not a number, which cannot be told apart from a real 0.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe int atoi(sbyte* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void FreeRawPointer(void* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe void delete(void* p0);
 
 	/// <summary>
@@ -405,11 +406,11 @@ internal class Module1
 	/// handle afterwards.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int CloseHandle(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
@@ -427,7 +428,7 @@ internal class Module1
 	/// state.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void* CreateEventA(_SECURITY_ATTRIBUTES* p0, int p1, int p2, sbyte* p3);
 
@@ -436,13 +437,13 @@ internal class Module1
 	/// DeleteCriticalSection, called once no thread will enter it again.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int InitializeCriticalSectionAndSpinCount(_RTL_CRITICAL_SECTION* p0, uint p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe void __ExceptionPtrCopy(void* p0, void* p1);
 
 	/// <summary>
@@ -452,7 +453,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe uint GetFullPathNameW(char* p0, uint p1, char* p2, char** p3);
 
 	/// <summary>
@@ -460,13 +461,13 @@ internal class Module1
 	/// with ERROR_ALREADY_EXISTS (183).
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int CreateDirectoryW(char* p0, _SECURITY_ATTRIBUTES* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int FindClose(void* p0);
 
 	/// <summary>
@@ -474,7 +475,7 @@ internal class Module1
 	/// the . and .. entries.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int FindNextFileW(void* p0, _WIN32_FIND_DATAW* p1);
 
@@ -482,7 +483,7 @@ internal class Module1
 	/// Also returns INVALID_HANDLE_VALUE on failure. Its handle is closed with FindClose, never
 	/// CloseHandle.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* FindFirstFileW(char* p0, _WIN32_FIND_DATAW* p1);
@@ -493,14 +494,14 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int MoveFileW(char* p0, char* p1);
 
 	/// <summary>
 	/// p1 of 0 tests existence, 2 write, 4 read, 6 both. Returns 0 when allowed and -1 otherwise.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int _waccess(char* p0, int p1);
 
@@ -510,7 +511,7 @@ internal class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int DeleteFileW(char* p0);
 
 	/// <summary>
@@ -518,7 +519,7 @@ internal class Module1
 	/// file gives high 1 and low 0x40000000. Because 0xFFFFFFFF is a valid low part, only
 	/// GetLastError separates it from failure.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe uint GetFileSize(void* p0, uint* p1);
@@ -528,7 +529,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int GetFileTime(void* p0, _FILETIME* p1, _FILETIME* p2, _FILETIME* p3);
 
 	/// <summary>
@@ -537,14 +538,14 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe uint SetFilePointer(void* p0, int p1, int* p2, uint p3);
 
 	/// <summary>
 	/// p3 can come back below p2, so writing a full block means comparing the two.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int WriteFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
 
@@ -554,7 +555,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int ReadFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
 
 	/// <summary>
@@ -563,7 +564,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe void* CreateFileW(char* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
 
 	/// <summary>
@@ -572,7 +573,7 @@ internal class Module1
 	/// is too small.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int WideCharToMultiByte(uint p0, uint p1, char* p2, int p3, sbyte* p4, int p5, sbyte* p6, int* p7);
 
@@ -582,16 +583,16 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int MultiByteToWideChar(uint p0, uint p1, sbyte* p2, int p3, char* p4, int p5);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal extern static unsafe StringAssignBase* InitStreamBuffer(StringAssignBase* p0, sbyte* p1, long p2, sbyte p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal extern static unsafe bool IsStreamOpen(std.ios_base* p0);
@@ -602,7 +603,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int ReleaseMutex(void* p0);
 
 	/// <summary>
@@ -610,21 +611,21 @@ internal class Module1
 	/// 0x80 when a mutex was abandoned by a thread that exited while owning it (the caller still
 	/// gains ownership), and 0x102 on timeout.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe uint WaitForSingleObject(void* p0, uint p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int UnmapViewOfFile(void* p0);
 
 	/// <summary>
 	/// Returns null on failure. The offset in p2 and p3 must be a multiple of the allocation
 	/// granularity, and a p4 of 0 maps to the end. Each view needs one UnmapViewOfFile.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void* MapViewOfFile(void* p0, uint p1, uint p2, uint p3, uint p4);
@@ -635,7 +636,7 @@ internal class Module1
 	/// instance. A nonzero p1 grants ownership only when the mutex is newly created.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* CreateMutexA(_SECURITY_ATTRIBUTES* p0, int p1, sbyte* p2);
 
@@ -644,13 +645,13 @@ internal class Module1
 	/// mapping with the paging file. p3 and p4 are the high and low 32 bits of the size.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* CreateFileMappingA(void* p0, _SECURITY_ATTRIBUTES* p1, uint p2, uint p3, uint p4, sbyte* p5);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe int fclose(_iobuf* p0);
 
 	/// <summary>
@@ -658,7 +659,7 @@ internal class Module1
 	/// mode.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe _iobuf* fopen(sbyte* p0, sbyte* p1);
 
@@ -667,11 +668,11 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static int WSAGetLastError();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static uint GetDoubleClickTime();
 
@@ -680,7 +681,7 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int MessageBoxA(WindowHandle* p0, sbyte* p1, sbyte* p2, uint p3);
 
 	/// <summary>
@@ -688,7 +689,7 @@ internal class Module1
 	/// with it.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int SetCurrentDirectoryA(sbyte* p0);
 
@@ -696,7 +697,7 @@ internal class Module1
 	/// A null p0 gives the handle of the executable that started the process.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe HINSTANCE__* GetModuleHandleA(sbyte* p0);
 
@@ -705,14 +706,14 @@ internal class Module1
 	/// lack a terminator.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe uint GetModuleFileNameA(HINSTANCE__* p0, sbyte* p1, uint p2);
 
 	/// <summary>
 	/// Seconds since the Unix epoch in UTC. p0 may be null.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe long _time64(long* p0);
@@ -723,14 +724,14 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
 
 	/// <summary>
 	/// Returns a 32-bit offset, and -1 on error, so it cannot report positions past 2 GB.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int ftell(_iobuf* p0);
 
@@ -738,11 +739,11 @@ internal class Module1
 	/// p2 is 0 from the start, 1 from the current position, 2 from the end. Returns 0 on success.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int fseek(_iobuf* p0, int p1, int p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
@@ -854,7 +855,7 @@ internal class Module1
 	internal extern static unsafe int inflateInit_(z_stream_s* p0, sbyte* p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
@@ -863,11 +864,11 @@ internal class Module1
 	/// threads block for good.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void OutputDebugStringA(sbyte* p0);
@@ -878,13 +879,13 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe int vsnprintf(sbyte* p0, uint p1, sbyte* p2, sbyte* p3);
 
 	/// <summary>
 	/// Affects number and text conversions for the whole process by default.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe sbyte* setlocale(int p0, sbyte* p1);
@@ -893,7 +894,7 @@ internal class Module1
 	/// Counts milliseconds since boot and wraps after 2^32 ms, about 49.7 days. Subtracting two
 	/// values as uint still gives the interval across one wrap: 5 - 0xFFFFFFFB = 10.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static uint GetTickCount();
@@ -902,7 +903,7 @@ internal class Module1
 	/// Seeds rand for the calling thread only, because this runtime keeps per-thread state.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void srand(uint p0);
 
@@ -911,7 +912,7 @@ internal class Module1
 	/// stopped; if it equals p0, there were no digits.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe uint strtoul(sbyte* p0, sbyte** p1, int p2);
 
@@ -920,21 +921,21 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe long _atoi64(sbyte* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe int strtol(sbyte* p0, sbyte** p1, int p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe sbyte* FindSubstring2(sbyte* p0, sbyte* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void* malloc(uint p0);
 
@@ -942,26 +943,26 @@ internal class Module1
 	/// Local wall-clock time, which jumps when the clock or zone changes, so it is unsuited to
 	/// measuring intervals.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void GetLocalTime(_SYSTEMTIME* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static uint timeGetTime();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static uint timeEndPeriod(uint p0);
 
 	/// <summary>
 	/// Each timeBeginPeriod needs a timeEndPeriod with the same value. Until then, the finer
 	/// resolution applies to the whole system.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static uint timeBeginPeriod(uint p0);
@@ -972,11 +973,11 @@ internal class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	internal extern static unsafe int QueryPerformanceFrequency(_LARGE_INTEGER* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe int QueryPerformanceCounter(_LARGE_INTEGER* p0);
 
@@ -984,7 +985,7 @@ internal class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal extern static unsafe void* _getFiberPtrId();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void _amsg_exit(int p0);
@@ -997,7 +998,7 @@ internal class Module1
 	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
 	internal extern static void __security_init_cookie();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static void Sleep(uint p0);
@@ -1007,24 +1008,24 @@ internal class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static void _cexit();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal extern static void terminate();
 
 	/// <summary>
 	/// Source and destination must not overlap.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* memcpy(void* p0, void* p1, uint p2);
 }

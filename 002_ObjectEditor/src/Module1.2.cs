@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.InteropServices;
 using System.Threading;
+using std;
 
 internal unsafe partial class Module1
 {
@@ -538,21 +539,6 @@ internal unsafe partial class Module1
 		return minimum + (int)((long)rand() * (long)(maximum - minimum + 1) / 32768L);
 	}
 
-	internal static int Procent(int full, int peace)
-	{
-		// A zero total yields 0, and the result is truncated. Example: full 50, peace 20 gives 40.
-		int result = (full == 0) ? 0 : (peace * 100 / full);
-		return result;
-	}
-
-	internal static int DistSqrt(int x1, int y1, int x2, int y2)
-	{
-		y1 -= y2;
-		x1 -= x2;
-		int num = (int)sqrt(x1 * x1 + y1 * y1);
-		return num;
-	}
-
 	internal static int DistGame(int x1, int y1, int x2, int y2)
 	{
 		int num = ((x1 > x2) ? (x1 - x2) : (x2 - x1));
@@ -562,14 +548,6 @@ internal unsafe partial class Module1
 		// e.g. (1,5) to (3,5) gives 2.
 		int num2 = ((x1 % 2 == 0) ? ((y2 > y1) ? (y2 - y1 - (num + 1) / 2) : (y1 - y2 - num / 2)) : ((y2 >= y1) ? (y2 - y1 - num / 2) : (y1 - y2 - (num + 1) / 2)));
 		return (int)((long)num + (long)((int)((0 >= num2) ? 0u : ((uint)num2)) & 0xFFFFFFFFu));
-	}
-
-	internal static uint NumericalNumber(uint num)
-	{
-		// Both branches equal n*(n+1)/2, the triangular number, split by parity so the halving
-		// stays exact. Example: 4 gives 8 + 2 = 10.
-		uint result = (uint)((num % 2 == 0) ? (num * num / 2 + num / 2) : (num * (num / 2 + 1)));
-		return result;
 	}
 
 	internal static int NextLevel(int cur_level)
@@ -728,62 +706,12 @@ internal unsafe partial class Module1
 		return true;
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool CheckDist(ushort x1, ushort y1, ushort x2, ushort y2, uint dist)
-	{
-		bool result;
-		if ((uint)DistGame(x1, y1, x2, y2) > dist)
-		{
-			result = false;
-		}
-		else
-		{
-			result = true;
-		}
-		return result;
-	}
-
 	internal static int ReverseDir(int dir)
 	{
 		int num = dir + 3;
 		// Opposite direction for 0..5. Example: 4 gives 1.
 		int result = (num <= 5) ? num : (num - 6);
 		return result;
-	}
-
-	internal static void GetStepsXY(float* sx, float* sy, int x1, int y1, int x2, int y2)
-	{
-		float num = ((x2 - x1 >= 0) ? (x2 - x1) : (-(x2 - x1)));
-		float num2 = ((y2 - y1 >= 0) ? (y2 - y1) : (-(y2 - y1)));
-		*sx = 1f;
-		*sy = 1f;
-		// The larger axis gets step 1 and the other a fraction. Example: (0,0) to (4,-2) gives sx
-		// 1, sy -0.5. Equal points divide 0 by 0 in the else branch and give NaN.
-		if ((double)num < (double)num2)
-		{
-			*sx = (float)((double)num / (double)num2);
-		}
-		else
-		{
-			*sy = (float)((double)num2 / (double)num);
-		}
-		if (x2 < x1)
-		{
-			*sx = -*sx;
-		}
-		if (y2 < y1)
-		{
-			*sy = -*sy;
-		}
-	}
-
-	internal static void ChangeStepsXY(float* sx, float* sy, float deq)
-	{
-		float num = (float)((double)deq * 3.1415927410125732 / 180.0);
-		// The old sx is kept because sx is overwritten before sy is rotated.
-		float num2 = *sx;
-		*sx = (float)((double)num2 * CosFloat(num) - (double)*sy * SinFloat(num));
-		*sy = (float)((double)num2 * SinFloat(num) + (double)*sy * CosFloat(num));
 	}
 
 	internal static void MoveHexByDir(ushort* hx, ushort* hy, byte dir, ushort maxhx, ushort maxhy)
@@ -881,48 +809,9 @@ internal unsafe partial class Module1
 		}
 	}
 
-	[return: MarshalAs(UnmanagedType.U1)]
-	internal static bool IntersectCircleLine(int cx, int cy, int radius, int x1, int y1, int x2, int y2)
-	{
-		int num = x1 - cx;
-		int num2 = y1 - cy;
-		int num3 = x2 - cx - num;
-		int num4 = y2 - cy - num2;
-		int num5 = num3 * num3 + num4 * num4;
-		int num6 = (num * num3 + num2 * num4) * 2;
-		int num7 = num * num + num2 * num2 - radius * radius;
-		bool result;
-		if (-num6 >= 0)
-		{
-			// The segment is x1,y1 + t*(dx,dy) with t in [0,1], giving a*t² + b*t + c with a =
-			// num5, b = num6, c = num7. If the nearest point lies at t >= 1 the end point is
-			// tested; otherwise the discriminant is tested. Touching exactly does not count as a
-			// hit.
-			result = ((-num6 >= num5 * 2) ? ((num5 + num6 + num7 < 0) ? true : false) : ((num5 * 4 * num7 - num6 * num6 < 0) ? true : false));
-		}
-		else if (num7 < 0)
-		{
-			result = true;
-		}
-		else
-		{
-			result = false;
-		}
-		return result;
-	}
-
 	internal static void ReleaseGameOptionsBuffer(GameOptions* options)
 	{
 		ReleaseItemBlock((ItemBlock*)((nint)options + 432));
-	}
-
-	internal static void CloseFileLogger(FileLogger* logger)
-	{
-		if (*(int*)logger != 0)
-		{
-			fclose(*(int*)logger);
-			*(int*)logger = 0;
-		}
 	}
 
 	internal static void StringCopy(sbyte* to, uint size, sbyte* from)
@@ -999,12 +888,6 @@ internal unsafe partial class Module1
 		*(int*)((nint)manager + 20) = 0;
 		*(int*)((nint)manager + 24) = 0;
 		return manager;
-	}
-
-	internal static void ResetFileManager(FileManager* manager)
-	{
-		ResetBufferedFile(manager);
-		ResetWriteBuffer(manager);
 	}
 
 	internal static void ReserveVector(SequenceHolder* holder, uint newSize)

@@ -1,3 +1,5 @@
+using std;
+
 internal partial class Module1 {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IteratorsEqual(PointerIterator* b, PointerIterator* _Right) {
@@ -132,8 +134,6 @@ internal partial class Module1 {
         *(std._Container_base_aux**)b = _Pcont;
         return b;
     }
-    internal static unsafe void delete(void* b, void* c) {
-    }
     internal static unsafe void* AllocatePlacement(uint __unnamed000, void* _Where) {
         return _Where;
     }
@@ -157,90 +157,6 @@ internal partial class Module1 {
     internal static float CosFloat(float _X) {
         float b = CosSingle(_X);
         return b;
-    }
-    internal static float atan2f(float _Y, float _X) {
-        float b = (float)atan2(_Y, _X);
-        return b;
-    }
-    /// <summary>
-    /// Fills the 256-entry lookup table at the start of the manager using the reflected polynomial
-    /// 0xEDB88320 (3988292384). Entry 1, for example, ends as 0x77073096 after eight shift steps.
-    /// </summary>
-    internal static unsafe CryptManager* BuildCrcTable(CryptManager* b) {
-        uint* table = (uint*)b;
-        for (uint e = 0u; e < 256u; e++) {
-            uint c = e;
-            for (uint f = 8u; f != 0u; f--) {
-                if ((c & 1u) != 0u) {
-                    // Shifting right and XORing the polynomial when the low bit is set keeps the
-                    // table in reflected bit order, so lookups are indexed by the low byte of the
-                    // running value.
-                    c = c >> 1 ^ 3988292384u;
-                } else {
-                    c = c >> 1;
-                }
-            }
-            table[e] = c;
-        }
-        return b;
-    }
-    /// <summary>
-    /// The running value lives in slot 256, just past the table, so the manager must hold at least
-    /// 257 uints. Each call starts that slot at zero, and it is overwritten on every call.
-    /// </summary>
-    internal static unsafe uint ComputeCrc(CryptManager* b, byte* data, uint len) {
-        uint* table = (uint*)b;
-        table[256] = 0u;
-        while (len-- != 0u) {
-            // Only the low byte of the running value selects the table entry, and that matches the
-            // reflected table built above.
-            table[256] = table[(byte)table[256] ^ *data] ^ table[256] >> 8;
-            data = data + 1;
-            // Every byte is also XORed with a fixed constant, so the result differs from a plain
-            // CRC-32 of the same data.
-            table[256] = table[256] ^ 3523407757u;
-        }
-        return table[256];
-    }
-    /// <summary>
-    /// This variant continues from a caller-held value. Chained calls over split data give the same
-    /// result as one call over the whole buffer when the starting value is equal.
-    /// </summary>
-    internal static unsafe void UpdateCrc(CryptManager* b, byte* data, uint len, uint* crc) {
-        uint* table = (uint*)b;
-        while (len-- != 0u) {
-            *crc = table[(byte)*crc ^ *data] ^ *crc >> 8;
-            data = data + 1;
-            *crc = *crc ^ 3523407757u;
-        }
-    }
-    /// <summary>
-    /// The sum sits at byte offset 1024, which is the same slot the CRC uses. Calling either method
-    /// overwrites the other's last result.
-    /// </summary>
-    internal static unsafe uint ComputeChecksum(CryptManager* b, byte* data, uint len) {
-        uint* sum = (uint*)((nint)b + 1024);
-        *sum = 0u;
-        // The unsigned addition wraps modulo 2^32 on large inputs.
-        while (len-- != 0u) {
-            *sum = *sum + *data;
-            data = data + 1;
-        }
-        return *sum;
-    }
-    /// <summary>
-    /// The key repeats across the data, so key byte c is index e mod xor_len. Applying the same key
-    /// twice gives back the original bytes. A zero xor_len still reads xor[0], so the key must be
-    /// non-empty.
-    /// </summary>
-    internal static unsafe void XorBuffer(CryptManager* b, sbyte* data, uint len, sbyte* xor, uint xor_len) {
-        uint c = 0u;
-        for (uint e = 0u; e < len; e++, c++) {
-            if (c >= xor_len) {
-                c = 0u;
-            }
-            data[e] = (sbyte)(data[e] ^ xor[c]);
-        }
     }
     /// <summary>
     /// Each byte is shifted by a position-dependent amount before the key XOR. At c = 2 that amount

@@ -724,16 +724,6 @@ internal unsafe partial class Module1
     {
     }
 
-    internal static unsafe void SwapBytes(sbyte* _Left, sbyte* _Right)
-    {
-        if (_Left != _Right)
-        {
-            var temp = *_Left;
-            *_Left = *_Right;
-            *_Right = temp;
-        }
-    }
-
     internal static unsafe std.NodeLinkAllocator* GetNodeLinkAllocator(std.NodeLinkAllocator* self, std.NodeAllocatorBase* allocator)
     {
         return self;

@@ -21,49 +21,22 @@ internal partial class Module1
     [FixedAddressValueType]
     internal static int StateIndex;
     [FixedAddressValueType]
-    internal static d.Progress.State ActiveState;
+    internal static CrtImplementationDetails.Progress.State ActiveState;
     [FixedAddressValueType]
     internal static bool IsStarted;
     [FixedAddressValueType]
-    internal static d.Progress.State PendingState;
+    internal static CrtImplementationDetails.Progress.State PendingState;
     [FixedAddressValueType]
     internal static int StepCount;
     [FixedAddressValueType]
-    internal static d.Progress.State WaitState;
+    internal static CrtImplementationDetails.Progress.State WaitState;
     [FixedAddressValueType]
-    internal static d.Progress.State ThreadState;
+    internal static CrtImplementationDetails.Progress.State ThreadState;
     [FixedAddressValueType]
     internal static unsafe void* ScratchPointer;
     [FixedAddressValueType]
     internal static int ThreadCounter;
 
-    /// <summary>
-    /// MethodImplOptions.Unmanaged marks a body compiled as native code inside this image, so no
-    /// DLL lookup takes place. PreserveSig hands back the native result as it is instead of turning
-    /// it into an exception.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* _getFiberPtrId();
-    /// <summary>
-    /// SetLastError saves the thread's last error right after the call, so
-    /// Marshal.GetLastWin32Error sees this call's error and not one left by later runtime work.
-    /// Cdecl means the caller pops the arguments; a mismatched convention unbalances the stack on
-    /// x86. This routine never returns.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "_amsg_exit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void _amsg_exit(int p0);
-    /// <summary>
-    /// This must run before any function that checks the stack cookie returns. A cookie that
-    /// changes mid-frame fails the check and ends the process.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static extern void __security_init_cookie();
-    /// <summary>
-    /// Sleep(0) gives up the rest of the time slice. No messages are pumped while asleep, so
-    /// sleeping on the UI thread freezes its windows.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static extern void Sleep(uint p0);
     /// <summary>
     /// LogError and LogMessage bind to the same export and differ only in what they marshal.
     /// Strings go over as ANSI, the DllImport default.
@@ -84,29 +57,12 @@ internal partial class Module1
     [DllImport("server_main.dll", EntryPoint = "?putch@ctype_base@std@@SAXDPADI@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern void RegisterExitHandler(EventHandler p0);
     /// <summary>
-    /// Runs the registered exit routines and flushes streams, but leaves the process running.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "_cexit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void _cexit();
-    /// <summary>
-    /// Never returns to the caller.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "terminate", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void terminate();
-    /// <summary>
     /// _decode_pointer(_encode_pointer(p)) gives back p.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "_encode_pointer", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _encode_pointer(void* p0);
     [DllImport("server_main.dll", EntryPoint = "_decode_pointer", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* _decode_pointer(void* p0);
-    /// <summary>
-    /// A stored encoded value means "none" when it equals this result, not when it is zero.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "_encoded_null", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* _encoded_null();
-    [DllImport("server_main.dll", EntryPoint = "?getline@?$basic_istream@DU?$char_traits@D@std@@@std@@QAEAAV12@PADHD@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.locale.facet* ReleaseLocaleFacet(std.locale.facet* p0);
     /// <summary>
     /// ThisCall passes the first argument as the object pointer in a register, so every ThisCall
     /// declaration here needs a valid object as p0.
@@ -117,10 +73,6 @@ internal partial class Module1
     public static unsafe extern void ResetStream(ItemBlock* p0);
     [DllImport("server_main.dll", EntryPoint = "?precision@ios_base@std@@QBE_JXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern sbyte* GetStreamBuffer(ItemBlock* p0);
-    [DllImport("server_main.dll", EntryPoint = "new", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* @new(uint p0);
-    [DllImport("server_main.dll", EntryPoint = "delete", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void delete(void* p0);
     [DllImport("server_main.dll", EntryPoint = "dry", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void ReleaseBlock(void* p0);
     [DllImport("server_main.dll", EntryPoint = "?formatn@num_get@std@@AAEPADPADQADABVlocale@2@DABV?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@2@1@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -133,8 +85,6 @@ internal partial class Module1
     public static unsafe extern void ReleaseException(exception* p0);
     [DllImport("server_main.dll", EntryPoint = "abort", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern void abort();
-    [DllImport("server_main.dll", EntryPoint = "__FrameUnwindFilter", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
     [DllImport("server_main.dll", EntryPoint = "?pcount@strstreambuf@std@@QAEIXZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint GetStreamCount(ItemBlock* p0);
     [DllImport("server_main.dll", EntryPoint = "_strlwr_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -160,16 +110,8 @@ internal partial class Module1
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "strcpy_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int strcpy_s(sbyte* p0, uint p1, sbyte* p2);
-    /// <summary>
-    /// Returns 0 both for "0" and for text with no leading digits, so 0 alone does not show a
-    /// failed parse.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "atoi", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int atoi(sbyte* p0);
     [DllImport("server_main.dll", EntryPoint = "vfprintf", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int vfprintf(_iobuf* p0, sbyte* p1, sbyte* p2);
-    [DllImport("server_main.dll", EntryPoint = "fclose", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int fclose(_iobuf* p0);
     /// <summary>
     /// Returns 0 on success with the stream in *p0. On failure it returns an errno value and sets
     /// *p0 to null.
@@ -185,22 +127,6 @@ internal partial class Module1
     public static unsafe extern exception* ReadExceptionMessage(exception* p0, sbyte** p1);
     [DllImport("server_main.dll", EntryPoint = "dse", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern sbyte* GetExceptionWhat(exception* p0);
-    [DllImport("server_main.dll", EntryPoint = "__CxxUnregisterExceptionObject", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void __CxxUnregisterExceptionObject(void* p0, int p1);
-    [DllImport("server_main.dll", EntryPoint = "__CxxQueryExceptionSize", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern int __CxxQueryExceptionSize();
-    [DllImport("server_main.dll", EntryPoint = "__CxxDetectRethrow", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int __CxxDetectRethrow(void* p0);
-    [DllImport("server_main.dll", EntryPoint = "__CxxRegisterExceptionObject", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int __CxxRegisterExceptionObject(void* p0, void* p1);
-    [DllImport("server_main.dll", EntryPoint = "__CxxExceptionFilter", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
-    /// <summary>
-    /// Raises a native C++ exception and never returns. p1 describes the thrown type so that catch
-    /// clauses can match it.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "_CxxThrowException", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
     [DllImport("server_main.dll", EntryPoint = "?assign@?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAEAAV12@PBD@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern ItemBlock* SeekStream(ItemBlock* p0, sbyte* p1);
     /// <summary>
@@ -233,49 +159,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* AllocateMemory(uint p0);
     /// <summary>
-    /// Source and destination must not overlap.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "memcpy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void* memcpy(void* p0, void* p1, uint p2);
-    /// <summary>
     /// Invokes the installed invalid-parameter handler, which by default ends the process.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "_invalid_parameter_noinfo", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern void _invalid_parameter_noinfo();
     [DllImport("server_main.dll", EntryPoint = "strcmp", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int strcmp(sbyte* p0, sbyte* p1);
-    /// <summary>
-    /// Returns whole items, not bytes. A count below p2 means end of file or an error.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "fread", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern uint fread(void* p0, uint p1, uint p2, _iobuf* p3);
-    /// <summary>
-    /// Returns -1 on failure. The int result cannot report positions past 2,147,483,647.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "ftell", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int ftell(_iobuf* p0);
-    [DllImport("server_main.dll", EntryPoint = "fseek", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int fseek(_iobuf* p0, int p1, int p2);
-    [DllImport("server_main.dll", EntryPoint = "fwrite", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern uint fwrite(void* p0, uint p1, uint p2, _iobuf* p3);
-    /// <summary>
-    /// Returns null on failure.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "fopen", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern _iobuf* fopen(sbyte* p0, sbyte* p1);
-    /// <summary>
-    /// p1 works both ways: on entry it holds the capacity of p0, on return the bytes written. Z_OK
-    /// is 0. Z_BUF_ERROR (-5) means p0 was too small, and Z_DATA_ERROR (-3) means p2 is not valid
-    /// zlib data.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int uncompress(byte* p0, uint* p1, byte* p2, uint p3);
-    /// <summary>
-    /// The same in/out length rule applies. A capacity of compressBound(n) always suffices; for n =
-    /// 100000 that is 100000 + 24 + 6 + 0 + 13 = 100043 bytes.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int compress(byte* p0, uint* p1, byte* p2, uint p3);
     [DllImport("server_main.dll", EntryPoint = "?insert@?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QAEAAV12@IABV12@@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern ItemBlock* MoveStream(ItemBlock* p0, [In] ItemBlock* p1);
     [DllImport("server_main.dll", EntryPoint = "??1_Lockit@std@@QAE@XZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
@@ -290,19 +179,10 @@ internal partial class Module1
     public static unsafe extern int FindNextFileA(void* p0, _WIN32_FIND_DATAA* p1);
     [DllImport("server_main.dll", EntryPoint = "_stricmp", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int _stricmp(sbyte* p0, sbyte* p1);
-    [DllImport("server_main.dll", EntryPoint = "?_Tidy@ios_base@std@@AAEXXZ", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern sbyte* FindSubstring(sbyte* p0, sbyte* p1);
     [DllImport("server_main.dll", EntryPoint = "DeleteFileA", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int DeleteFileA(sbyte* p0);
-    /// <summary>
-    /// With a null p4, p3 must not be null and receives the bytes written.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "WriteFile", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int WriteFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
     [DllImport("server_main.dll", EntryPoint = "_strlwr", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern sbyte* _strlwr(sbyte* p0);
-    [DllImport("server_main.dll", EntryPoint = "FindClose", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int FindClose(void* p0);
     /// <summary>
     /// Failure returns INVALID_HANDLE_VALUE (-1), not null. Each handle returned is closed with
     /// CloseHandle.
@@ -315,29 +195,8 @@ internal partial class Module1
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "FindFirstFileA", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* FindFirstFileA(sbyte* p0, _WIN32_FIND_DATAA* p1);
-    [DllImport("server_main.dll", EntryPoint = "CloseHandle", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int CloseHandle(void* p0);
-    /// <summary>
-    /// With a null p4, p3 must not be null and receives the count. Success with a count of 0 means
-    /// end of file.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "ReadFile", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int ReadFile(void* p0, void* p1, uint p2, uint* p3, _OVERLAPPED* p4);
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void* AllocateMemoryNoThrow(uint p0, nothrow_t* p1);
-    /// <summary>
-    /// Returns only the low 32 bits; the high part goes to p1 when p1 is not null. A 5 GiB file
-    /// (0x140000000 bytes) gives 0x40000000 with 1 in p1. A result of 0xFFFFFFFF is a failure only
-    /// when the last error is nonzero, because it can be a real low part.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "GetFileSize", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern uint GetFileSize(void* p0, uint* p1);
-    /// <summary>
-    /// p1 receives creation time, p2 last access and p3 last write; any of them may be null. Values
-    /// count 100-nanosecond intervals in UTC.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "GetFileTime", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int GetFileTime(void* p0, _FILETIME* p1, _FILETIME* p2, _FILETIME* p3);
     /// <summary>
     /// Only the low byte of p1 is used, so 0x1FF fills with 0xFF.
     /// </summary>
@@ -364,8 +223,6 @@ internal partial class Module1
     public static unsafe extern void CloseStream(ItemBlock* p0);
     [DllImport("server_main.dll", EntryPoint = "?capacity@?$basic_string@DU?$char_traits@D@std@@V?$allocator@D@2@@std@@QBE?AII2@ZZ", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void SetStreamPosition(ItemBlock* p0, uint p1);
-    [DllImport("server_main.dll", EntryPoint = "LeaveCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void LeaveCriticalSection(_RTL_CRITICAL_SECTION* p0);
     [DllImport("server_main.dll", EntryPoint = "SetEvent", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int SetEvent(void* p0);
     /// <summary>
@@ -374,17 +231,6 @@ internal partial class Module1
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "SendMessageA", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int SendMessageA(HWND__* p0, uint p1, uint p2, int p3);
-    /// <summary>
-    /// Re-entrant for the owning thread. Each Enter needs its own Leave on that thread before
-    /// another thread can get in.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "EnterCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void EnterCriticalSection(_RTL_CRITICAL_SECTION* p0);
-    /// <summary>
-    /// Only valid when no thread owns or waits on the section; any use afterwards is undefined.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "DeleteCriticalSection", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
     /// <summary>
     /// A critical section must be initialised before the first Enter. It must not move while in
     /// use, so its storage cannot be movable managed memory.
@@ -401,20 +247,6 @@ internal partial class Module1
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "GetPrivateProfileStringA", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint GetPrivateProfileStringA(sbyte* p0, sbyte* p1, sbyte* p2, sbyte* p3, uint p4, sbyte* p5);
-    /// <summary>
-    /// Sets the locale followed by the case-changing and case-insensitive routines here; p0 selects
-    /// the category.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "setlocale", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern sbyte* setlocale(int p0, sbyte* p1);
-    /// <summary>
-    /// The count wraps after 2^32 ms, about 49.7 days. Unsigned subtraction still gives the right
-    /// span across one wrap: 0x00000100 - 0xFFFFFF00 = 0x200, or 512 ms.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "GetTickCount", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static extern uint GetTickCount();
-    [DllImport("server_main.dll", EntryPoint = "srand", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void srand(uint p0);
     /// <summary>
     /// char here is UTF-16. With a null p0 it returns the needed byte count without the terminator.
     /// It returns 0xFFFFFFFF when a character has no form in the current code page.
@@ -447,8 +279,6 @@ internal partial class Module1
     public static unsafe extern ItemBlock* ConcatStreams(ItemBlock* p0, ItemBlock* p1, ItemBlock* p2);
     [DllImport("server_main.dll", EntryPoint = "dsk", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern ItemBlock* CopyStream(ItemBlock* p0, ItemBlock* p1);
-    [DllImport("server_main.dll", EntryPoint = "_atoi64", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern long _atoi64(sbyte* p0);
     [DllImport("server_main.dll", EntryPoint = "dsx", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint GetStreamLength(ItemBlock* p0);
     [DllImport("server_main.dll", EntryPoint = "dsy", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
@@ -481,61 +311,13 @@ internal partial class Module1
     public static unsafe extern int FileTimeToSystemTime(_FILETIME* p0, _SYSTEMTIME* p1);
     [DllImport("server_main.dll", EntryPoint = "SystemTimeToFileTime", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int SystemTimeToFileTime(_SYSTEMTIME* p0, _FILETIME* p1);
-    [DllImport("server_main.dll", EntryPoint = "timeGetTime", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static extern uint timeGetTime();
-    /// <summary>
-    /// Raises the system-wide timer resolution to p0 ms and returns 0 on success. Each call must be
-    /// matched by timeEndPeriod with the same value.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "timeBeginPeriod", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static extern uint timeBeginPeriod(uint p0);
-    [DllImport("server_main.dll", EntryPoint = "QueryPerformanceFrequency", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int QueryPerformanceFrequency(_LARGE_INTEGER* p0);
-    /// <summary>
-    /// Elapsed seconds are the counter difference divided by the frequency. A difference of
-    /// 25,000,000 at 10,000,000 counts per second is 2.5 s. The frequency is fixed after boot, so
-    /// one reading suffices.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "QueryPerformanceCounter", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int QueryPerformanceCounter(_LARGE_INTEGER* p0);
-    /// <summary>
-    /// Z_STREAM_END (1) marks the end of the data, while Z_OK only means progress, so callers loop
-    /// until input or output space runs out. Z_BUF_ERROR (-5) means no progress was possible and is
-    /// not fatal.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int inflate(z_stream_s* p0, int p1);
-    /// <summary>
-    /// p1 is the low 32 bits of the distance and p2, when not null, the high part on the way in and
-    /// out. p3 is the origin: 0 begin, 1 current, 2 end. A return of 0xFFFFFFFF needs the same
-    /// last-error check as GetFileSize.
-    /// </summary>
-    [DllImport("server_main.dll", EntryPoint = "SetFilePointer", SetLastError = true, CallingConvention = CallingConvention.StdCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern uint SetFilePointer(void* p0, int p1, int* p2, uint p3);
     [DllImport("server_main.dll", EntryPoint = "dtf", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern uint FindChar(ItemBlock* p0, sbyte p1, uint p2);
     [DllImport("server_main.dll", EntryPoint = "??0?$basic_istream@DU?$char_traits@D@std@@@std@@QAE@PAV?$basic_streambuf@DU?$char_traits@D@std@@@1@@Z", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern int ReadStreamBytes(ItemBlock* p0, uint p1, uint p2, sbyte* p3);
     /// <summary>
-    /// Frees the state set up by inflateInit_. It is needed on every path, errors included, once
-    /// init has succeeded.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int inflateEnd(z_stream_s* p0);
-    /// <summary>
     /// Reached when a pure virtual function is called; by default it ends the process.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "_purecall", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern int _purecall();
-    /// <summary>
-    /// Keeps the allocated window, so the stream can decode new input without another init.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int inflateReset(z_stream_s* p0);
-    /// <summary>
-    /// p1 is the zlib version string and p2 the size of z_stream_s; zlib checks both and returns
-    /// Z_VERSION_ERROR (-6) on a mismatch. zalloc, zfree and opaque must be set before the call.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int inflateInit_(z_stream_s* p0, sbyte* p1, int p2);
 }
