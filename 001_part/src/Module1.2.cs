@@ -171,7 +171,7 @@ internal unsafe partial class Module1
 			*(int*)((byte*) val + 20) = 15;
 			*(int*)((byte*) val + 16) = 0;
 			*((sbyte*) val) = 0;
-			AssignSubstring(val, (std.StringBuffer*)((uint*) _Val + 1), 0U, uint.MaxValue);
+			bfb(val, (std.StringBuffer*)((uint*) _Val + 1), 0U, uint.MaxValue);
 			dead = true;
 		}
 		finally
@@ -216,7 +216,7 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - text);
-		AssignChars(val, text, (uint) count);
+		bfb(val, text, (uint) count);
 		return self;
 	}
 
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
 		*(int*)((byte*) val + 20) = 15;
 		*(int*)((byte*) val + 16) = 0;
 		*((sbyte*) val) = 0;
-		AssignSubstring(val, (std.StringBuffer*)((uint*) _Right + 1), 0U, uint.MaxValue);
+		bfb(val, (std.StringBuffer*)((uint*) _Right + 1), 0U, uint.MaxValue);
 		return self;
 	}
 
@@ -238,7 +238,7 @@ internal unsafe partial class Module1
 		*(int*)((byte*) val + 20) = 15;
 		*(int*)((byte*) val + 16) = 0;
 		*((sbyte*) val) = 0;
-		AssignSubstring(val, _Val2, 0U, uint.MaxValue);
+		bfb(val, _Val2, 0U, uint.MaxValue);
 		return self;
 	}
 
@@ -306,7 +306,7 @@ internal unsafe partial class Module1
 		{
 			Ptr = (sbyte*)_Right;
 		}
-		return CompareCString(self, 0U, (uint) *(int*)((byte*) self + 16), Ptr, str_size);
+		return CompareChars(self, 0U, (uint) *(int*)((byte*) self + 16), Ptr, str_size);
 	}
 
 	internal static unsafe sbyte* GetBytePointer(sbyte* _Arg)
@@ -347,12 +347,12 @@ internal unsafe partial class Module1
 
 	internal static unsafe std.StringBuffer* AssignStringBody(std.StringBuffer* self, std.StringBuffer* _Right)
 	{
-		return AssignSubstring(self, _Right, 0U, uint.MaxValue);
+		return bfb(self, _Right, 0U, uint.MaxValue);
 	}
 
 	internal static unsafe std.StringBuffer* CopyStringBody(std.StringBuffer* self, std.StringBuffer* _Right)
 	{
-		return AssignSubstring(self, _Right, 0U, uint.MaxValue);
+		return bfb(self, _Right, 0U, uint.MaxValue);
 	}
 
 	/// <summary>
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - _Ptr);
-		return AssignChars(self, _Ptr, (uint) count);
+		return bfb(self, _Ptr, (uint) count);
 	}
 
 	internal static unsafe std.StringBuffer* InitFromCString(std.StringBuffer* self, sbyte* _Ptr)
@@ -504,13 +504,13 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - _Ptr);
-		AssignChars(self, _Ptr, (uint) count);
+		bfb(self, _Ptr, (uint) count);
 		return self;
 	}
 
 	internal static unsafe void ReleaseLocaleFacet(std.locale.facet* self)
 	{
-		DecrementFacetReference(self);
+		ReleaseFacet(self);
 	}
 
 	internal static unsafe std.locale* AssignLocale(std.locale* self, std.locale* _Right)
@@ -523,17 +523,17 @@ internal unsafe partial class Module1
 
 	internal static unsafe void DestroyIosFailure(std.ios_base.failure* self)
 	{
-		DestroyException((std.exception*) self);
+		DisposeException((std.exception*) self);
 	}
 
 	internal static unsafe void DestroySystemError(std.system_error* self)
 	{
-		DestroyException((std.exception*) self);
+		DisposeException((std.exception*) self);
 	}
 
 	internal static unsafe void DestroyRuntimeError(std.runtime_error* self)
 	{
-		DestroyException((std.exception*) self);
+		DisposeException((std.exception*) self);
 	}
 
 	/// <summary>
@@ -544,7 +544,7 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static unsafe void InitStringStreamBuffer(std.strstreambuf* self, long _Count, sbyte* _Gp, sbyte* _Pp, int _Mode)
 	{
-		InitStreamBufferBase((std.StreamBufferBase*) self);
+		ClearStreamBase((std.StreamBufferBase*) self);
 		*(int*)((byte*) self + 60) = 32;
 		*(int*)((byte*) self + 64) = 0;
 		*(int*)((byte*) self + 68) = 0;
@@ -585,7 +585,7 @@ internal unsafe partial class Module1
 			*(sbyte**)((byte*) self + 68) = end;
 			if (_Pp == null)
 			{
-				SetReadArea((std.StreamBufferBase*) self, _Gp, _Gp, end);
+				SetStreamPointers((std.StreamBufferBase*) self, _Gp, _Gp, end);
 			}
 			else
 			{
@@ -600,8 +600,8 @@ internal unsafe partial class Module1
 				{
 					_Pp = end;
 				}
-				SetWriteArea((std.StreamBufferBase*) self, _Pp, end);
-				SetReadArea((std.StreamBufferBase*) self, _Gp, _Gp, _Pp);
+				SetStreamPointers((std.StreamBufferBase*) self, _Pp, end);
+				SetStreamPointers((std.StreamBufferBase*) self, _Gp, _Gp, _Pp);
 			}
 		}
 	}
@@ -614,23 +614,23 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static unsafe int UnderflowOrPutback(std.strstreambuf* self, int _Meta)
 	{
-		if (GetNextReadPointer((std.StreamBufferBase*) self) != null
-			&& GetNextReadPointer((std.StreamBufferBase*) self) > GetReadBeginPointer((std.StreamBufferBase*) self))
+		if (GetStringCursor((std.StreamBufferBase*) self) != null
+			&& GetStringCursor((std.StreamBufferBase*) self) > GetStringHead((std.StreamBufferBase*) self))
 		{
 			if (_Meta == -1
-				|| (byte) _Meta == (byte) *(GetNextReadPointer((std.StreamBufferBase*) self) - 1)
+				|| (byte) _Meta == (byte) *(GetStringCursor((std.StreamBufferBase*) self) - 1)
 				|| (*(int*)((byte*) self + 72) & 2) == 0)
 			{
-				AdvanceReadPointer((std.StreamBufferBase*) self, -1);
+				SetStreamOffset((std.StreamBufferBase*) self, -1);
 				if (_Meta == -1)
 				{
 					return 0;
 				}
-				sbyte* current = GetNextReadPointer((std.StreamBufferBase*) self);
+				sbyte* current = GetStringCursor((std.StreamBufferBase*) self);
 				sbyte value = (sbyte) _Meta;
 				if (*current != value)
 				{
-					*GetNextReadPointer((std.StreamBufferBase*) self) = value;
+					*GetStringCursor((std.StreamBufferBase*) self) = value;
 				}
 				return (byte) _Meta;
 			}
@@ -644,25 +644,25 @@ internal unsafe partial class Module1
 	/// </summary>
 	internal static unsafe int PeekNextChar(std.strstreambuf* self)
 	{
-		if (GetNextReadPointer((std.StreamBufferBase*) self) == null)
+		if (GetStringCursor((std.StreamBufferBase*) self) == null)
 		{
 			return -1;
 		}
-		if (GetNextReadPointer((std.StreamBufferBase*) self) < GetReadEndPointer((std.StreamBufferBase*) self))
+		if (GetStringCursor((std.StreamBufferBase*) self) < GetStringTail((std.StreamBufferBase*) self))
 		{
-			return (byte) *GetNextReadPointer((std.StreamBufferBase*) self);
+			return (byte) *GetStringCursor((std.StreamBufferBase*) self);
 		}
-		if (GetNextWritePointer((std.StreamBufferBase*) self) != null)
+		if (GetStreamPointer((std.StreamBufferBase*) self) != null)
 		{
-			if (GetNextWritePointer((std.StreamBufferBase*) self) > GetNextReadPointer((std.StreamBufferBase*) self)
-				|| !(*(sbyte**)((byte*) self + 68) <= GetNextReadPointer((std.StreamBufferBase*) self)))
+			if (GetStreamPointer((std.StreamBufferBase*) self) > GetStringCursor((std.StreamBufferBase*) self)
+				|| !(*(sbyte**)((byte*) self + 68) <= GetStringCursor((std.StreamBufferBase*) self)))
 			{
-				if (!(*(sbyte**)((byte*) self + 68) >= GetNextWritePointer((std.StreamBufferBase*) self)))
+				if (!(*(sbyte**)((byte*) self + 68) >= GetStreamPointer((std.StreamBufferBase*) self)))
 				{
-					*(sbyte**)((byte*) self + 68) = GetNextWritePointer((std.StreamBufferBase*) self);
+					*(sbyte**)((byte*) self + 68) = GetStreamPointer((std.StreamBufferBase*) self);
 				}
-				SetReadArea((std.StreamBufferBase*) self, GetReadBeginPointer((std.StreamBufferBase*) self), GetNextReadPointer((std.StreamBufferBase*) self), *(sbyte**)((byte*) self + 68));
-				return (byte) *GetNextReadPointer((std.StreamBufferBase*) self);
+				SetStreamPointers((std.StreamBufferBase*) self, GetStringHead((std.StreamBufferBase*) self), GetStringCursor((std.StreamBufferBase*) self), *(sbyte**)((byte*) self + 68));
+				return (byte) *GetStringCursor((std.StreamBufferBase*) self);
 			}
 		}
 		return -1;
@@ -830,7 +830,7 @@ internal unsafe partial class Module1
 			// The 262144-byte input buffer is allocated on first use and kept for later calls.
 			if (*(void**)((byte*) self + 20) == null)
 			{
-				*(void**)((byte*) self + 20) = AllocateBuffer(262144U);
+				*(void**)((byte*) self + 20) = malloc(262144U);
 			}
 			*(void**)((byte*) self + 44) = buf;
 			*(int*)((byte*) self + 48) = toRead;
@@ -1019,7 +1019,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe char* AllocateWideChars(std.StringAllocatorBase* self, uint _Count)
 	{
-		return AllocateWideCharBlock(_Count, 0);
+		return AllocateWideCharBlock(_Count, null);
 	}
 
 	internal static unsafe uint GetMaxAllocationCount(std.StringAllocatorBase* self)
@@ -1086,7 +1086,7 @@ internal unsafe partial class Module1
 	internal static unsafe void CopyToTextBuffer(Game.MediumBuffer* to, sbyte* from)
 	{
 		// The copy is capped at 4096 bytes.
-		CopyStringSafe((sbyte*) to, 4096U, from);
+		StringCopy((sbyte*) to, 4096U, from);
 	}
 
 	internal static unsafe bool IniHasData(IniParser* self)
@@ -1112,7 +1112,7 @@ internal unsafe partial class Module1
 		void* data = *((void**) self);
 		if (data != null)
 		{
-			FreeBuffer(data);
+			ReleaseBlock(data);
 		}
 		*((int*) self) = 0;
 		*(int*)((byte*) self + 4) = 0;
@@ -1139,7 +1139,7 @@ internal unsafe partial class Module1
 		*((uint*) iter) = 0;
 		if (app_name != null)
 		{
-			if (*(uint*)((byte*) self + 136) != 0 && CStringsEqual(app_name, (sbyte*)((byte*) self + 8)))
+			if (*(uint*)((byte*) self + 136) != 0 && AreStringsEqual(app_name, (sbyte*)((byte*) self + 8)))
 			{
 				*((uint*) iter) = *(uint*)((byte*) self + 136);
 			}
@@ -1260,7 +1260,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe std.MapNodeType._Node* AllocateMapNodes(std.MapAllocator* self, uint _Count)
 	{
-		return AllocateMapNodeBlock(_Count, 0);
+		return AllocateMapNodeBlock(_Count, null);
 	}
 
 	internal static unsafe std.MapIterator* InitMapIterator(std.MapIterator* self, std.MapNodeType._Node* _Pnode, std.MapListHolder* _Plist)
@@ -1286,5 +1286,23 @@ internal unsafe partial class Module1
 	internal static unsafe bool MapIteratorsNotEqual(std.MapIterator* self, std.MapIterator* _Right)
 	{
 		return ((*((uint*) self) != *((uint*) _Right)) ? 1 : 0) != 0;
+	}
+
+	/// <summary>
+	/// Reads up to size bytes of file into buf; *read receives the bytes actually read. ReadFile
+	/// returns 0 on failure, and that is taken as failure here.
+	/// </summary>
+	internal static unsafe bool FileRead(void* file, void* buf, uint size, uint* read)
+	{
+		int result;
+		if (ReadFile(file, buf, size, read, null) == 0)
+		{
+			result = 0;
+		}
+		else
+		{
+			result = 1;
+		}
+		return (byte) result != 0;
 	}
 }

@@ -81,7 +81,7 @@ internal partial class Module1
 	{
 		// The destination is passed with a size of 128 bytes, so the buffer must hold at least
 		// that many.
-		Module1.dbt((sbyte*)to, 128u, from);
+		Module1.StringCopy((sbyte*)to, 128u, from);
 	}
 
 	internal static unsafe std.InsertResult* InsertStringValue(std.MapBase* self, std.InsertResult* result, std.StringBuffer* _Val)

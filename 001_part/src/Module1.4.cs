@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Security;
 
 partial class Module1
 {
@@ -550,7 +552,7 @@ partial class Module1
         uint num = *(uint*)c;
         if (num != 0u)
         {
-            fclose(num);
+            fclose((_iobuf*)num);
             *(int*)c = 0;
         }
     }
@@ -563,12 +565,12 @@ partial class Module1
         uint num = *(uint*)((sbyte*)c + 8);
         if (num != 0u)
         {
-            CloseHandle(num);
+            CloseHandle((void*)num);
         }
         uint num2 = *(uint*)((sbyte*)c + 4);
         if (num2 != 0u)
         {
-            CloseHandle(num2);
+            CloseHandle((void*)num2);
         }
         *(int*)((sbyte*)c + 8) = 0;
         *(int*)((sbyte*)c + 12) = 0;
@@ -593,7 +595,7 @@ partial class Module1
         }
         *(int*)((sbyte*)c + 4) = *(int*)((sbyte*)ptr + 4);
         UnmapViewOfFile(ptr);
-        return *(int*)((sbyte*)c + 4) != 0 && bwb(c);
+        return *(int*)((sbyte*)c + 4) != 0 && RefreshInterprocessData(c);
     }
     /// <summary>
     /// Cond 2 sets only anim2ko and cond 3 sets only anim2dead. Any other cond leaves both
@@ -842,11 +844,11 @@ partial class Module1
     }
     internal unsafe static void CopySmallBuffer(Game.SmallBuffer* to, sbyte* from)
     {
-        dbu((sbyte*)to, 8192u, from);
+        StringCopy((sbyte*)to, 8192u, from);
     }
     internal unsafe static void CopyMediumBuffer(Game.MediumBuffer* to, sbyte* from)
     {
-        dbu((sbyte*)to, 4096u, from);
+        StringCopy((sbyte*)to, 4096u, from);
     }
     /// <summary>
     /// The byte count takes elements as 4 bytes wide, matching the 32-bit layout used throughout.
@@ -957,7 +959,7 @@ partial class Module1
     }
     internal unsafe static int MessageBox(HWND__* hWnd, sbyte* lpText, sbyte* lpCaption, uint uType)
     {
-        return MessageBoxA(hWnd, lpText, lpCaption, uType);
+        return MessageBoxA((WindowHandle*)hWnd, lpText, lpCaption, uType);
     }
     internal unsafe static int SetCurrentDirectory(sbyte* lpPathName)
     {
@@ -1004,7 +1006,7 @@ partial class Module1
     {
         if (*(int*)((sbyte*)c + 2496) >= 624)
         {
-            byj(c);
+            RegenerateRandomizer(c);
         }
         int num = *(int*)((sbyte*)c + 2496);
         uint num2 = *(uint*)((sbyte*)c + num * 4);
@@ -1029,11 +1031,11 @@ partial class Module1
     /// </summary>
     internal unsafe static void SeedRandomizer(Randomizer* c)
     {
-        byk(c, (uint)_time64(null));
+        ReseedRandomizer(c, (uint)_time64(null));
     }
     internal unsafe static Randomizer* CreateRandomizer(Randomizer* c)
     {
-        byk(c, (uint)_time64(null));
+        ReseedRandomizer(c, (uint)_time64(null));
         return c;
     }
     internal unsafe static void ResetFOMsgBuffer(FOMsg* c)
@@ -1106,11 +1108,131 @@ partial class Module1
     /// </summary>
     internal unsafe static void* DestroyCraftItem(CraftItem* c, uint o__param0)
     {
-        bzj(c);
+        DestructCraftItem(c);
         if ((o__param0 & 1u) != 0u)
         {
             delete(c);
         }
         return c;
     }
+    /// <summary>
+    /// Refills the 624-word table with the Mersenne twister step and sets the read index at byte
+    /// 2496 back to 0 (byj in the comment on NextRandomInRange).
+    /// </summary>
+    internal unsafe static void RegenerateRandomizer(Randomizer* c)
+    {
+        uint* state = (uint*)c;
+        uint num;
+        int i = 0;
+        // Words 0..226 mix with the word 397 ahead, words 227..622 with the one 227 behind (both
+        // already renewed), and word 623 wraps round to words 0 and 396.
+        for (; i < 227; i++)
+        {
+            num = (state[i] & 0x80000000u) | (state[i + 1] & 0x7fffffffu);
+            state[i] = state[i + 397] ^ num >> 1 ^ (((num & 1u) != 0u) ? 0x9908b0dfu : 0u);
+        }
+        for (; i < 623; i++)
+        {
+            num = (state[i] & 0x80000000u) | (state[i + 1] & 0x7fffffffu);
+            state[i] = state[i - 227] ^ num >> 1 ^ (((num & 1u) != 0u) ? 0x9908b0dfu : 0u);
+        }
+        num = (state[623] & 0x80000000u) | (state[0] & 0x7fffffffu);
+        state[623] = state[396] ^ num >> 1 ^ (((num & 1u) != 0u) ? 0x9908b0dfu : 0u);
+        *(int*)((sbyte*)c + 2496) = 0;
+    }
+    /// <summary>
+    /// Fills the table from the seed (word i = 1812433253 × (word i-1 ^ word i-1 >> 30) + i), then
+    /// regenerates it (byk in the comments above).
+    /// </summary>
+    internal unsafe static void ReseedRandomizer(Randomizer* c, uint seed)
+    {
+        uint* state = (uint*)c;
+        state[0] = seed;
+        for (int i = 1; i < 624; i++)
+        {
+            state[i] = 1812433253u * (state[i - 1] ^ state[i - 1] >> 30) + (uint)i;
+        }
+        RegenerateRandomizer(c);
+    }
+    /// <summary>
+    /// Waits for the mutex at offset 4 and maps a view of the file at offset 8, keeping it at
+    /// offset 12 until UnlockInterprocessData. Without a map file it fails at once.
+    /// </summary>
+    internal unsafe static bool LockInterprocessData(InterprocessData* c)
+    {
+        uint num = *(uint*)((sbyte*)c + 8);
+        if (num == 0u)
+        {
+            return false;
+        }
+        if (WaitForSingleObject((void*)*(uint*)((sbyte*)c + 4), uint.MaxValue) != 0u)
+        {
+            return false;
+        }
+        void* ptr = MapViewOfFile((void*)num, 2u, 0u, 0u, 0u);
+        *(int*)((sbyte*)c + 12) = (int)ptr;
+        return ptr != null;
+    }
+    internal unsafe static void UnlockInterprocessData(InterprocessData* c)
+    {
+        uint num = *(uint*)((sbyte*)c + 12);
+        if (*(int*)((sbyte*)c + 8) == 0 || num == 0u)
+        {
+            return;
+        }
+        UnmapViewOfFile((void*)num);
+        *(int*)((sbyte*)c + 12) = 0;
+        ReleaseMutex((void*)*(uint*)((sbyte*)c + 4));
+    }
+    /// <summary>
+    /// The shared view mirrors this object (its word at offset 4 is the mutex handle, as
+    /// OpenInterprocessMap reads it), so the 4 bytes of data in front of the handles are copied
+    /// from it under the lock (bwb in the comment on OpenInterprocessMap).
+    /// </summary>
+    internal unsafe static bool RefreshInterprocessData(InterprocessData* c)
+    {
+        if (!LockInterprocessData(c))
+        {
+            return false;
+        }
+        *(int*)c = *(int*)*(uint*)((sbyte*)c + 12);
+        UnlockInterprocessData(c);
+        return true;
+    }
+    /// <summary>
+    /// The item's destructor (bzj in DestroyCraftItem), in reverse member order: the string at
+    /// 284, the fourteen 16-byte vectors from 268 down to 60, then the strings at 32 and 4. Only
+    /// the buffers are freed, so the element types of the vectors do not matter.
+    /// </summary>
+    internal unsafe static void DestructCraftItem(CraftItem* c)
+    {
+        sbyte* item = (sbyte*)c;
+        ResetStringA((std.StringA*)(item + 284));
+        for (int offset = 268; offset >= 60; offset -= 16)
+        {
+            ClearVectorStorage((std.VectorBase*)(item + offset));
+        }
+        ResetStringA((std.StringA*)(item + 32));
+        ResetStringA((std.StringA*)(item + 4));
+    }
+    [DllImport("server_main.dll", EntryPoint = "bff", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.StringBuffer* bff(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
+    [DllImport("server_main.dll", EntryPoint = "bun", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapNodeHandle* bun(std.MapNodeHandle* p0);
+    [DllImport("server_main.dll", EntryPoint = "buq", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapNodes._Node* buq(std.Header* p0, std.KeyPairC* p1);
+    [DllImport("server_main.dll", EntryPoint = "bur", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapNodes._Node* bur(std.Header* p0, std.IntStringPair* p1);
+    [DllImport("server_main.dll", EntryPoint = "bxq", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern sbyte** bxq(uint p0, sbyte** p1);
+    [DllImport("server_main.dll", EntryPoint = "bzo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.CraftAttribute* bzo(std.CraftAttribute* p0, std.CraftAttribute* p1);
+    [DllImport("server_main.dll", EntryPoint = "bzt", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.CraftRange* bzt(std.CraftRange* p0, std.CraftRange* p1);
+    [DllImport("server_main.dll", EntryPoint = "bzy", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.ByteSource* bzy(std.ByteSource* p0, std.ByteSource* p1);
+    [DllImport("server_main.dll", EntryPoint = "cab", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.CraftSlot* cab(std.CraftSlot* p0, std.CraftSlot* p1);
+    [DllImport("server_main.dll", EntryPoint = "cai", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cai(std.CraftBase* p0);
 }

@@ -12,6 +12,61 @@ internal partial class Module1
     internal static extern unsafe void dis(void* p0);
 
     /// <summary>
+    /// Constructors of the iterator bases of the two maps (cqq and cqr in Module1.6.cs).
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "cqq", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.IteratorBaseA* ClearIteratorBaseA(std.IteratorBaseA* p0);
+
+    [DllImport("server_main.dll", EntryPoint = "cqr", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.IteratorBaseB* ClearIteratorBaseB(std.IteratorBaseB* p0);
+
+    /// <summary>
+    /// The map destructors: every node is freed.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ClearMapA", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void ClearMapA(std.MapA* p0);
+
+    [DllImport("server_main.dll", EntryPoint = "ClearMapB", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe void ClearMapB(std.MapB* p0);
+
+    /// <summary>
+    /// The node holding the key p1, inserted first when the map has none (as map::operator[]).
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "FindOrInsertNodeA", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.MapNodeA._Node* FindOrInsertNodeA(std.MapA* p0, std.StringBuffer* p1);
+
+    [DllImport("server_main.dll", EntryPoint = "FindOrInsertNodeB", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe std.MapNodeB._Node* FindOrInsertNodeB(std.MapB* p0, std.StringBuffer* p1);
+
+    /// <summary>
+    /// The CRT's at-exit registration: p0 runs when the module shuts down. Returns 0 on success.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "_atexit_m", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern unsafe int _atexit_m(delegate*<void> p0);
+
+    /// <summary>
+    /// The at-exit destructor of a global object, registered by RegisterExitHandler.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ExitHandler", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [SuppressUnmanagedCodeSecurity]
+    [MethodImpl(MethodImplOptions.Unmanaged)]
+    internal static extern void ExitHandler();
+
+    /// <summary>
     /// Moves whole ints from [_First, _Last) to _Dest and returns one past the last int written.
     /// memmove is used, so overlapping ranges are allowed.
     /// </summary>
@@ -102,7 +157,7 @@ internal partial class Module1
 
     internal static unsafe std.IteratorA* ResetIteratorA(std.IteratorA* iterator)
     {
-        ResetIteratorBase((std.IteratorBase*)iterator);
+        ResetIteratorBase((std._Iterator_base0*)iterator, null);
         return iterator;
     }
 
@@ -117,7 +172,7 @@ internal partial class Module1
 
     internal static unsafe std.IteratorB* ResetIteratorB(std.IteratorB* iterator)
     {
-        ResetIteratorBase((std.IteratorBase*)iterator);
+        ResetIteratorBase((std._Iterator_base0*)iterator, null);
         return iterator;
     }
 
@@ -813,7 +868,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void WriteNameBuffer(Game.NameBuffer* to, sbyte* from)
     {
-        CopyCStringBounded((sbyte*)to, 32, from);
+        StringCopy((sbyte*)to, 32, from);
     }
 
     internal static unsafe int GetFileFlags(CFile* file)
@@ -823,7 +878,7 @@ internal partial class Module1
 
     internal static unsafe int GetPlainFileOffset(CPlainFile* file)
     {
-        return (FileSetPointer(*(int*)((nint)file + 4), 0, 1) ? 1 : 0) - *(int*)((nint)file + 8);
+        return (FileSetPointer((void*)*(int*)((nint)file + 4), 0, 1) ? 1 : 0) - *(int*)((nint)file + 8);
     }
 
     internal static unsafe int GetPackedSize(CPackedFile* file)
@@ -844,7 +899,7 @@ internal partial class Module1
         inflateReset((z_stream_s*)stream);
         // Seeks the handle at offset 4 back to the start offset stored at offset 8, using origin
         // 0.
-        FileSetPointer(*(int*)((nint)file + 4), *(int*)((nint)file + 8), 0);
+        FileSetPointer((void*)*(int*)((nint)file + 4), *(int*)((nint)file + 8), 0);
         *(int*)((nint)file + 28) = 0;
         *(int*)stream = 0;
         *(int*)((nint)file + 36) = 0;

@@ -3,6 +3,71 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("server_main.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
     internal extern unsafe static void dhc(std._Container_base0* p0);
+    /// <summary>
+    /// Raw storage for p0 tree nodes (cpt, cpx) or p0 file pointers (cwr); p1 is only a type tag.
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.MapNodeA._Node* cpt(uint p0, uint p1);
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpx", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.MapNodeB._Node* cpx(uint p0, uint p1);
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cwr", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static FileManager** cwr(uint p0, uint p1);
+    /// <summary>
+    /// A new tree node holding a copy of p1 (cqt, cqx).
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.MapNodeA._Node* cqt(std.NodeListA* p0, std.StringA* p1);
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqx", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.MapNodeB._Node* cqx(std.NodeListB* p0, std.StringC* p1);
+    /// <summary>
+    /// Links the new node p2 into the tree; the iterator and inserted flag go to p1, which is
+    /// returned (cpy, cqa).
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpy", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.qz* cpy(std.MapA* p0, std.qz* p1, std.MapNodeA._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqa", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.ra* cqa(std.MapB* p0, std.ra* p1, std.MapNodeB._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    /// <summary>
+    /// Copy-constructs the string p2 in place at p1.
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cru", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static void cru(std.ListIteratorB* p0, std.NodeValueRefB* p1, std.StringC* p2);
+    /// <summary>
+    /// Vector growth: makes room for p1 more elements (cbd, cuz).
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cbd", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static void cbd(std.CraftRange* p0, uint p1);
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cuz", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static void cuz(std.rj* p0, uint p1);
+    /// <summary>
+    /// Vector insert of *p3 before p2; the iterator to the new element goes to p1.
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cwv", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static std.ri* cwv(std.fb* p0, std.ri* p1, std.rg p2, DataFile** p3);
+    /// <summary>
+    /// The at-exit destructor of a global object, registered by RegisterExitHandler2.
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "csd", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static void csd();
+    /// <summary>
+    /// Path preparation in place before CreateDirectoriesFor splits the path at its backslashes;
+    /// its body is in neither part.
+    /// </summary>
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cts", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
+      System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
+    internal extern unsafe static void cts(sbyte* p0, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p1);
     internal static unsafe std.MapNodeA._Node** NodeToLinkPointer(std.MapNodeA._Node* _Pnode)
       {
         return ((std.MapNodeA._Node**)_Pnode);
@@ -352,13 +417,13 @@ internal partial class Module1
     
     internal static unsafe std.MapIteratorA* ClearMapStorage(std.MapIteratorA* self)
       {
-        cqq(((std.IteratorBaseA*)self));
+        ClearIteratorBaseA(((std.IteratorBaseA*)self));
         return (self);
       }
     
     internal static unsafe std.MapIteratorB* ClearSetStorage(std.MapIteratorB* self)
       {
-        cqr(((std.IteratorBaseB*)self));
+        ClearIteratorBaseB(((std.IteratorBaseB*)self));
         return (self);
       }
     
@@ -374,13 +439,13 @@ internal partial class Module1
     
     internal static unsafe std.MapIteratorTagA* ClearIteratorStorage(std.MapIteratorTagA* self)
       {
-        cqq(((std.IteratorBaseA*)self));
+        ClearIteratorBaseA(((std.IteratorBaseA*)self));
         return (self);
       }
     
     internal static unsafe std.MapIteratorTagB* ClearSetIteratorStorage(std.MapIteratorTagB* self)
       {
-        cqr(((std.IteratorBaseB*)self));
+        ClearIteratorBaseB(((std.IteratorBaseB*)self));
         return (self);
       }
     
@@ -579,7 +644,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void* DisposeFileManager(FileManager* self, uint flags)
       {
-        apt(self);
+        DestructFileManager(self);
         if (!(((flags & 1) == 0)))
           {
             delete(((void*)self));
@@ -698,13 +763,42 @@ internal partial class Module1
         
             do
               {
-                if (!(ctg(self)))
+                if (!(GrowWriteBuffer(self)))
                     return;
               }
             while (!((pos <= (uint)*(int*)((int)self + 24))));
         
           }
         *(uint*)((int)self + 16) = pos;
+      }
+    
+    /// <summary>
+    /// Grows the write buffer at offset 12 (ctg in the comment on SeekFileTo), whose capacity is
+    /// at offset 24: an empty one gets 1024 zeroed bytes, any other is doubled, the old bytes copied
+    /// and the rest zeroed. The old buffer is freed with dis. False when the allocation fails.
+    /// </summary>
+    internal static unsafe bool GrowWriteBuffer(FileManager* self)
+      {
+        uint capacity =  (uint)*(int*)((int)self + 24);
+        uint size =  (capacity == 0) ? 1024u : capacity * 2;
+        byte* buffer =  ((byte*)@new(size));
+        if (buffer == null)
+          {
+            return (false);
+          }
+        memset(((void*)buffer), 0, size);
+        uint _Off =  (uint)*(int*)((int)self + 12);
+        if (capacity != 0)
+          {
+            memcpy(((void*)buffer), ((void*)_Off), capacity);
+          }
+        if (_Off != 0)
+          {
+            dis((void*)_Off);
+          }
+        *(int*)((int)self + 12) = (int)buffer;
+        *(uint*)((int)self + 24) = size;
+        return (true);
       }
     
     /// <summary>
@@ -715,7 +809,7 @@ internal partial class Module1
     internal static unsafe void CreateDirectoriesFor(sbyte* path)
       {
         sbyte* cursor;
-        sbyte* _Arg =  ((sbyte*)(dbv(path)));
+        sbyte* _Arg =  ((sbyte*)(DuplicateString(path)));
         cts(_Arg, ((false)));
         cursor = _Arg;
         // An empty copy skips the loop. Without this check, the do-while would step past the
@@ -752,7 +846,7 @@ internal partial class Module1
           {
             return (((sbyte*)0));
           }
-        sbyte* _Ptr =  ((sbyte*)(ctx(fname)));
+        sbyte* _Ptr =  ((sbyte*)(FindExtension(fname)));
         if (!((_Ptr == null)))
           {
             *(sbyte*)((int)_Ptr - 1) = 0;
@@ -1219,7 +1313,7 @@ internal partial class Module1
         
           }
         int _Count =  ((int)cursor - (int)_Right);
-        return ((CompareCString(_Left, ((uint)(0)), (uint)(*(int*)((int)_Left + 16)), _Right, (uint)_Count) == 0));
+        return ((CompareChars(_Left, ((uint)(0)), (uint)(*(int*)((int)_Left + 16)), _Right, (uint)_Count) == 0));
       }
     
     internal static unsafe std.ri* InsertDataAt(std.fb* self, std.ri* result, std.rg _Where, DataFile** _Val)
@@ -1297,5 +1391,30 @@ internal partial class Module1
     
     internal static unsafe void NoOpFileRangeDestroy(FileManager** _First, FileManager** _Last, std.rm* _Al)
       {
+      }
+    
+    /// <summary>
+    /// The destructor body (apt in the comment on DisposeFileManager): frees the read side, then
+    /// the write buffer at offset 12, which ReleaseReadBuffer frees.
+    /// </summary>
+    internal static unsafe void DestructFileManager(FileManager* self)
+      {
+        ResetFileManager(self);
+        ReleaseReadBuffer(self);
+      }
+    
+    /// <summary>
+    /// Creates one folder; its parent must exist. The path is UTF-8 and is widened for
+    /// CreateDirectoryW (65001 is CP_UTF8), at most 1023 characters.
+    /// </summary>
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    internal static unsafe bool MakeDirectory(sbyte* path)
+      {
+        char* wide = stackalloc char[1024];
+        if (MultiByteToWideChar(65001, 0, path, -1, wide, 1023) == 0)
+          {
+            *wide = (char)0;
+          }
+        return ((CreateDirectoryW(wide, null) != 0));
       }
   }

@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Security;
 using System.Windows.Forms;
 
 internal partial class Module1
@@ -471,7 +472,7 @@ internal partial class Module1
 		}
 		int length = (int)(end - _Ptr);
 		// length excludes the NUL terminator.
-		return bet(c, 0U, (uint)(*((int*)c + 4)), _Ptr, (uint)length);
+		return CompareChars(c, 0U, (uint)(*((int*)c + 4)), _Ptr, (uint)length);
 	}
 
 	internal unsafe static void RegisterExitHandler3()
@@ -640,13 +641,13 @@ internal partial class Module1
 	}
 
 	[STAThread]
-	internal static int main(string[] args)
+	internal static int Main(string[] args)
 	{
 		Application.EnableVisualStyles();
 		// This must run before any window is created, or it throws.
 		Application.SetCompatibleTextRenderingDefault(false);
 		// Blocks until the main form closes.
-		Application.Run(new MrFixitEditor.Form1());
+		Application.Run(new ObjectEditor.Form1());
 		return 0;
 	}
 
@@ -1300,4 +1301,22 @@ internal partial class Module1
 			while (*str != 0);
 		}
 	}
+
+	/// <summary>
+	/// Vector growth: makes room for p1 more elements.
+	/// </summary>
+	[DllImport("server_main.dll", EntryPoint = "cxn", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+	public static unsafe extern void cxn(std.DataFileBuffer* p0, uint p1);
+
+	/// <summary>
+	/// Raw storage for p0 pointers; p1 is only a type tag.
+	/// </summary>
+	[DllImport("server_main.dll", EntryPoint = "cye", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+	public static unsafe extern DataFile** cye(uint p0, DataFile** p1);
+
+	/// <summary>
+	/// The at-exit destructor of a global object, registered by RegisterExitHandler3.
+	/// </summary>
+	[DllImport("server_main.dll", EntryPoint = "cyv", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+	public static extern void cyv();
 }

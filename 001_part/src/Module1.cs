@@ -1028,4 +1028,185 @@ internal partial class Module1
 	[DllImport("server_main.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal extern static unsafe void* memcpy(void* p0, void* p1, uint p2);
+
+	/// <summary>
+	/// std::string::compare(pos, n, ptr, count): the first n characters of p0 from p1 against p4
+	/// characters at p3. Returns below, at or above 0 like memcmp.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bet", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe int CompareChars(std.StringBuffer* p0, uint p1, uint p2, sbyte* p3, uint p4);
+
+	/// <summary>
+	/// std::string::assign: p2 characters at p1, or up to p3 characters of the string p1 from
+	/// position p2 (uint.MaxValue meaning to its end).
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bfb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.StringBuffer* bfb(std.StringBuffer* p0, sbyte* p1, uint p2);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bfb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.StringBuffer* bfb(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bff", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.StringBuffer* bff(std.StringBuffer* p0, sbyte* p1, uint p2);
+
+	/// <summary>
+	/// std::wstring::assign from p3 characters of p1 starting at p2.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "AssignSmallSubstring", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.SmallString* AssignSmallSubstring(std.SmallString* p0, std.SmallString* p1, uint p2, uint p3);
+
+	/// <summary>
+	/// Raw storage for p0 elements; the second argument is only a type tag and is passed null.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "AllocateWideCharBlock", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe char* AllocateWideCharBlock(uint p0, char* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "AllocateMapNodeBlock", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodeType._Node* AllocateMapNodeBlock(uint p0, std.MapNodeType._Node* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bta", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodes._Node* bta(uint p0, std.MapNodes._Node* p1);
+
+	/// <summary>
+	/// Copy-constructs the list p2 in place at p1.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "ConstructListCopy", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe void ConstructListCopy(std.ListAllocator* p0, std.ListHandle* p1, std.ListHandle* p2);
+
+	/// <summary>
+	/// Pair constructor: the string from the text *p1, then the int *p2.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "InitCountedStringList", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.CountedStringList* InitCountedStringList(std.CountedStringList* p0, sbyte** p1, int* p2);
+
+	/// <summary>
+	/// Adds one reference to the locale implementation p0.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "IncrementLocaleReference", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe void IncrementLocaleReference(void* p0);
+
+	/// <summary>
+	/// Map insert of the key p2; the pair of iterator and inserted flag is written to p1, which is
+	/// returned.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "InsertMapNode", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapPairRef* InsertMapNode(std.MapBase* p0, std.MapPairRef* p1, std.StringBuffer* p2);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "brb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapEmplaceResult* brb(std.MapContainer* p0, std.MapEmplaceResult* p1, uint* p2);
+
+	/// <summary>
+	/// Tree iterator constructors.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bmd", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.TreeIteratorBase* bmd(std.TreeIteratorBase* p0);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bmr", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.TreeIteratorBase* bmr(std.TreeIteratorBase* p0);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bqd", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodeHandle* bqd(std.MapNodeHandle* p0);
+
+	/// <summary>
+	/// Links the new node p2 into the tree; the iterator and inserted flag go to p1, which is
+	/// returned. p3 tells whether to insert leftmost among equal keys.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bml", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.InsertResult* bml(std.MapBase* p0, std.InsertResult* p1, std.MapNodeType._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bug", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapPairIterator* bug(std.MapContainer* p0, std.MapPairIterator* p1, std.MapNodes._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+
+	/// <summary>
+	/// Allocate a tree node and construct its value from p1.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bms", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodeType._Node* bms(std.MapListHolder* p0, std.StringBuffer* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bmu", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodeType._Node* bmu(std.MapListHolder* p0, Game.SmallBuffer* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "buo", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodes._Node* buo(std.Header* p0, std.KeyPairA* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bup", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodes._Node* bup(std.Header* p0, std.CStringArg* p1);
+
+	/// <summary>
+	/// Map destructor: frees every node, then the head.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bof", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe void bof(std.MapContainer* p0);
+
+	/// <summary>
+	/// Lower and upper bound of the key *p1; the head node when there is none.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bpj", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodes._Node* bpj(std.MapContainer* p0, uint* p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bpp", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe std.MapNodes._Node* bpp(std.MapContainer* p0, uint* p1);
+
+	/// <summary>
+	/// Vector growth: makes room for p1 more elements, reallocating if needed.
+	/// </summary>
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bql", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe void bql(std.CharVector* p0, uint p1);
+
+	[SuppressUnmanagedCodeSecurity]
+	[DllImport("server_main.dll", EntryPoint = "bqv", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+	[MethodImpl(MethodImplOptions.Unmanaged)]
+	internal extern static unsafe void bqv(std.ByteSource* p0, uint p1);
 }

@@ -128,7 +128,7 @@ internal unsafe partial class Module1
 	internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* support)
 	{
 		SetHandleMessage((NativeHandleSlot*)support, "The C++ module failed to load during registration for the unload events.\n");
-		RegisterUnloadHandler(OnAppDomainUnload);
+		RegisterExitHandler(OnAppDomainUnload);
 	}
 
 	internal static void RunAppExitCallback()
@@ -189,11 +189,11 @@ internal unsafe partial class Module1
 		}
 		catch (Exception ex)
 		{
-			ThrowHandlerException(innerException, ex);
+			LogNestedError(innerException, ex);
 		}
 		catch
 		{
-			ThrowHandlerException(innerException, null);
+			LogNestedError(innerException, null);
 		}
 	}
 
@@ -225,7 +225,7 @@ internal unsafe partial class Module1
 			{
 				ReleaseCallbackReference(support, ex);
 			}
-			ThrowModuleLoadException(GetHandleMessage((NativeHandleSlot*)support), ex);
+			LogError(GetHandleMessage((NativeHandleSlot*)support), ex);
 		}
 		catch
 		{
@@ -233,7 +233,7 @@ internal unsafe partial class Module1
 			{
 				ReleaseCallbackReference(support, null);
 			}
-			ThrowModuleLoadException(GetHandleMessage((NativeHandleSlot*)support), null);
+			LogError(GetHandleMessage((NativeHandleSlot*)support), null);
 		}
 	}
 
@@ -295,7 +295,7 @@ internal unsafe partial class Module1
 	[DebuggerStepThrough]
 	internal static void SetManagedHandleValue(object value)
 	{
-		LockHandle = 0;
+		LockHandle = null;
 		StoreLockObject(value);
 	}
 
@@ -316,7 +316,7 @@ internal unsafe partial class Module1
 		if (!HasLockObject())
 		{
 			object obj = new();
-			LockHandle = 0;
+			LockHandle = null;
 			StoreLockObject(obj);
 			LockDepth = 0;
 		}
@@ -430,12 +430,12 @@ internal unsafe partial class Module1
 	internal static sbyte* GetLogicErrorMessage(std.logic_error* error)
 	{
 		// The message string lies 12 bytes into the error object.
-		return GetStringData((ItemBlock*)((nint)error + 12));
+		return GetStreamBuffer((ItemBlock*)((nint)error + 12));
 	}
 
 	internal static sbyte* GetRuntimeErrorMessage(std.runtime_error* error)
 	{
-		return GetStringData((ItemBlock*)((nint)error + 12));
+		return GetStreamBuffer((ItemBlock*)((nint)error + 12));
 	}
 
 	internal static void _AtModuleExit_m(delegate*<void> function)
@@ -811,7 +811,7 @@ internal unsafe partial class Module1
 
 	internal static void ReleaseGameOptionsBuffer(GameOptions* options)
 	{
-		ReleaseItemBlock((ItemBlock*)((nint)options + 432));
+		DestructItemBlock((ItemBlock*)((nint)options + 432));
 	}
 
 	internal static void StringCopy(sbyte* to, uint size, sbyte* from)
@@ -1002,7 +1002,7 @@ internal unsafe partial class Module1
 
 	internal static void DestroyRange(SequenceHolder* holder, sbyte** _First, sbyte** _Last)
 	{
-		NoOpDestroyRange(_First, _Last, (AllocatorBase*)((nint)holder + 8));
+		FreePtrRange(_First, _Last, (VectorAllocator*)((nint)holder + 8));
 	}
 
 	internal static void DeallocateBuffer(AllocatorBase* allocator, sbyte** _Ptr, uint count)
@@ -1012,7 +1012,7 @@ internal unsafe partial class Module1
 
 	internal static sbyte** AllocateBuffer(AllocatorBase* allocator, uint _Count)
 	{
-		return AllocatePointerArray(_Count, null);
+		return bxq(_Count, null);
 	}
 
 	internal static PointerVectorIterator* InitIteratorAt(PointerVectorIterator* iterator, sbyte** _Ptr, std._Container_base_aux* _Pvector)
@@ -1075,5 +1075,114 @@ internal unsafe partial class Module1
 		BindIteratorToContainer((std._Iterator_base_aux*)iterator, _Pvector);
 		*(int*)((nint)iterator + 4) = (int)_Ptr;
 		return iterator;
+	}
+
+	[DebuggerStepThrough]
+	internal static object GetLockObject()
+	{
+		// The lock object is held by a GCHandle whose IntPtr form is kept in LockHandle.
+		if (LockHandle != null)
+		{
+			GCHandle gCHandle = (GCHandle)GetManagedHandleValue();
+			return gCHandle.Target;
+		}
+		return null;
+	}
+
+	[DebuggerStepThrough]
+	internal static void StoreLockObject(object value)
+	{
+		// The first store allocates the handle; later stores only retarget it.
+		if (LockHandle == null)
+		{
+			LockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+		}
+		else
+		{
+			GCHandle gCHandle = (GCHandle)GetManagedHandleValue();
+			gCHandle.Target = value;
+		}
+	}
+
+	[DebuggerStepThrough]
+	internal static void ReleaseLockObject()
+	{
+		if (LockHandle != null)
+		{
+			GCHandle gCHandle = (GCHandle)GetManagedHandleValue();
+			gCHandle.Free();
+			LockHandle = null;
+		}
+	}
+
+	/// <summary>
+	/// Per-domain start-up, exit and lock state; FixedAddressValueType as in Module1.cs.
+	/// </summary>
+	[FixedAddressValueType]
+	internal static int ExitHookArmed;
+
+	[FixedAddressValueType]
+	internal static int ExitGuard;
+
+	[FixedAddressValueType]
+	internal static bool IsInitialized;
+
+	[FixedAddressValueType]
+	internal static CrtImplementationDetails.Progress.State WorkerState;
+
+	[FixedAddressValueType]
+	internal static CrtImplementationDetails.Progress.State QueueState;
+
+	[FixedAddressValueType]
+	internal static CrtImplementationDetails.Progress.State TaskState;
+
+	[FixedAddressValueType]
+	internal static CrtImplementationDetails.Progress.State LoadState;
+
+	[FixedAddressValueType]
+	internal static void* LockHandle;
+
+	[FixedAddressValueType]
+	internal static int LockDepth;
+
+	/// <summary>
+	/// Process-wide start-up state. Both reasons start as uint.MaxValue, meaning not yet set.
+	/// </summary>
+	internal static int AppDomainCount;
+
+	internal static bool IsDomainStarted;
+
+	internal static bool IsNativeStarted;
+
+	internal static bool IsCrtInitialized;
+
+	internal static __enative_startup_state __native_startup_state;
+
+	internal static uint __native_dllmain_reason = uint.MaxValue;
+
+	internal static uint __native_vcclrit_reason = uint.MaxValue;
+
+	/// <summary>
+	/// The process exit list: begin is stored encoded, like __onexitbegin_app_domain.
+	/// </summary>
+	internal static delegate*<void>* __onexitbegin_m;
+
+	internal static delegate*<void>* __onexitend_m;
+
+	internal static uint __exit_list_size_m;
+
+	/// <summary>
+	/// Head of the list of facets that _Fac_tidy_m destroys at exit.
+	/// </summary>
+	internal static std._Fac_node* FacetListHead;
+
+	/// <summary>
+	/// Not among the types of NativeTypes.cs; declared here for __native_startup_state.
+	/// </summary>
+	internal enum __enative_startup_state
+	{
+		__uninitialized,
+		__initializing,
+		__initialized
 	}
 }

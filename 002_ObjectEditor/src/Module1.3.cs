@@ -25,7 +25,7 @@ internal partial class Module1 {
         // The new position must stay inside the owner's range, which runs from the first element
         // at +12 to the end at +16. The end position itself is allowed. Offsets are scaled by 4
         // because elements are pointer-sized.
-        if ((uint)(*(int*)((nint)b + 4) + _Off * 4) > (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 16)) || (uint)(*(int*)((nint)b + 4) + _Off * 4) < (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 12))) {
+        if ((uint)(*(int*)((nint)b + 4) + _Off * 4) > (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 16)) || (uint)(*(int*)((nint)b + 4) + _Off * 4) < (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 12))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)b + 4) = *(int*)((nint)b + 4) + _Off * 4;
@@ -37,7 +37,7 @@ internal partial class Module1 {
         return b;
     }
     internal static unsafe sbyte** LocateInsertionPoint(SequenceHolder* b, sbyte** _First, sbyte** _Last, sbyte** _Ptr) {
-        sbyte** c = bzf(_First, _Last, _Ptr, (AllocatorBase*)((nint)b + 8));
+        sbyte** c = CopyPtrRangeAllocated(_First, _Last, _Ptr, (VectorAllocator*)((nint)b + 8));
         return c;
     }
     internal static unsafe BoundAllocator* BindAllocator(BoundAllocator* b, AllocatorBase* c) {
@@ -73,14 +73,14 @@ internal partial class Module1 {
         return default(std._Undefined_move_tag);
     }
     internal static unsafe void FillCount(sbyte** _First, uint _Count, sbyte** _Val, AllocatorBase* __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        bzm(_First, _Count, _Val);
+        FillPtrRange(_First, _Count, _Val);
     }
     internal static unsafe sbyte** UnwrapIteratorTag(sbyte*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
         sbyte** b = *_It;
         return b;
     }
     internal static unsafe sbyte** CopyRangeMoved(sbyte** _First, sbyte** _Last, sbyte** _Dest, AllocatorBase* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        sbyte** b = bzn(_First, _Last, _Dest, _Al);
+        sbyte** b = CopyPtrRangeAllocated(_First, _Last, _Dest, (VectorAllocator*)_Al);
         return b;
     }
     internal static unsafe sbyte** CopyRangeBackward(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
@@ -187,7 +187,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ReleaseBuffer(UniqueBuffer* b) {
         if (*(byte**)b != null) {
-            dry(*(byte**)b);
+            ReleaseBlock(*(byte**)b);
         }
     }
     internal static unsafe byte* GetPointer(UniqueBuffer* b) {
@@ -207,7 +207,7 @@ internal partial class Module1 {
         // Replacing the pointer with the same value must not free it, or the field would be left
         // dangling.
         if (ptr != current && current != null) {
-            dry(current);
+            ReleaseBlock(current);
         }
         *(byte**)b = ptr;
     }
@@ -233,7 +233,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ResetBufferedFile(FileManager* b) {
         if (*(byte**)((nint)b + 4) != null) {
-            dry(*(byte**)((nint)b + 4));
+            ReleaseBlock(*(byte**)((nint)b + 4));
         }
         *(int*)((nint)b + 4) = 0;
         *(int*)b = 0;
@@ -271,7 +271,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ResetWriteBuffer(FileManager* b) {
         if (*(byte**)((nint)b + 12) != null) {
-            dry(*(byte**)((nint)b + 12));
+            ReleaseBlock(*(byte**)((nint)b + 12));
         }
         *(int*)((nint)b + 12) = 0;
         *(int*)((nint)b + 16) = 0;
@@ -282,7 +282,7 @@ internal partial class Module1 {
         // Past the capacity, cbt is called and the call is retried. If cbt returns false, the
         // request is dropped without notice.
         if (pos > (uint)(*(int*)((nint)b + 24))) {
-            if (cbt(b)) {
+            if (GrowWriteBuffer(b)) {
                 SetWritePosition(b, pos);
             }
         } else {
@@ -296,7 +296,7 @@ internal partial class Module1 {
         // When the data does not fit, cbt is called and the write is retried. This assumes cbt
         // enlarges the capacity, otherwise the retry loops again.
         if ((uint)(*(int*)((nint)b + 16) + (int)len) > (uint)(*(int*)((nint)b + 24))) {
-            if (cbt(b)) {
+            if (GrowWriteBuffer(b)) {
                 WriteBytes(b, data, len);
             }
         } else {
@@ -453,7 +453,7 @@ internal partial class Module1 {
         }
         // Dereferencing or advancing at or past the end (+16) is rejected, so the end position is
         // never read.
-        if ((uint)(*(int*)((nint)b + 4)) >= (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 16))) {
+        if ((uint)(*(int*)((nint)b + 4)) >= (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 16))) {
             _invalid_parameter_noinfo();
         }
         TDatFile** c = *(TDatFile***)((nint)b + 4);
@@ -463,7 +463,7 @@ internal partial class Module1 {
         if (!IsIteratorValid((std._Iterator_base_aux*)b)) {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)b + 4)) >= (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 16))) {
+        if ((uint)(*(int*)((nint)b + 4)) >= (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 16))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)b + 4) = *(int*)((nint)b + 4) + 4;
@@ -484,7 +484,7 @@ internal partial class Module1 {
         return *(int*)((nint)b + 4) == *(int*)((nint)_Right + 4);
     }
     internal static unsafe void SortIntRange(IntRangeAllocator* b, int* _First, int* _Last) {
-        cgk(_First, _Last, (IntAllocator*)((nint)b + 8));
+        DestroyInts(_First, _Last, (IntAllocator*)((nint)b + 8));
     }
     internal static unsafe RecordIterator* CopyRecordEndAt(EntryVector* b, RecordIterator* c) {
         CopyRecordIterator(c, *(ItemBlock**)((nint)b + 12), (std._Container_base_aux*)b);
@@ -604,7 +604,7 @@ internal partial class Module1 {
         if (!IsIteratorValid((std._Iterator_base_aux*)b)) {
             _invalid_parameter_noinfo();
         }
-        if ((uint)(*(int*)((nint)b + 4) + _Off * 4) > (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 16)) || (uint)(*(int*)((nint)b + 4) + _Off * 4) < (uint)(*(int*)((nint)bzs((std._Iterator_base_aux*)b) + 12))) {
+        if ((uint)(*(int*)((nint)b + 4) + _Off * 4) > (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 16)) || (uint)(*(int*)((nint)b + 4) + _Off * 4) < (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 12))) {
             _invalid_parameter_noinfo();
         }
         *(int*)((nint)b + 4) = *(int*)((nint)b + 4) + _Off * 4;

@@ -161,7 +161,7 @@ internal partial class Module1
 
 	internal static unsafe int* CopyIntsUninitialized(std.IntRangeAllocator* b, int* _First, int* _Last, int* _Ptr)
 	{
-		int* c = UninitializedCopyInts(_First, _Last, _Ptr, (std.IntAllocator*)((nint)b + 8));
+		int* c = UninitCopyInts(_First, _Last, _Ptr, (std.IntAllocator*)((nint)b + 8));
 		return c;
 	}
 
@@ -388,7 +388,7 @@ internal partial class Module1
 
 	internal static unsafe int* MoveIntsBackwardUndefined(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		int* b = MoveIntsBackwardChecked(_First, _Last, _Dest, _Al);
+		int* b = UninitCopyIntsB(_First, _Last, _Dest, _Al);
 		return b;
 	}
 
@@ -453,7 +453,7 @@ internal partial class Module1
 
 	internal static unsafe void SwapItemContents(std.ItemBlock* _Left, std.ItemBlock* _Right)
 	{
-		SwapItemBlocks(_Left, _Right);
+		SwapStreams(_Left, _Right);
 	}
 
 	internal static unsafe std.random_access_iterator_tag* GetFileIteratorCategory(std.random_access_iterator_tag* b, TDatFile*** c)

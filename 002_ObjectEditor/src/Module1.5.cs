@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.InteropServices;
+using System.Security;
 
 internal unsafe partial class Module1
 {
@@ -613,8 +615,8 @@ internal unsafe partial class Module1
 
         // The target is checked against the owning vector's first and last pointers, at offsets 12
         // and 16, before moving. The end position itself is allowed, but nothing past it.
-        if ((uint)(*(int*)((IntPtr)self + 4) + _Off * 380) > (uint)(*(int*)((IntPtr)bzs((std._Iterator_base_aux*)self) + 16)) ||
-            (uint)(*(int*)((IntPtr)self + 4) + _Off * 380) < (uint)(*(int*)((IntPtr)bzs((std._Iterator_base_aux*)self) + 12)))
+        if ((uint)(*(int*)((IntPtr)self + 4) + _Off * 380) > (uint)(*(int*)((IntPtr)GetContainer((std._Iterator_base_aux*)self) + 16)) ||
+            (uint)(*(int*)((IntPtr)self + 4) + _Off * 380) < (uint)(*(int*)((IntPtr)GetContainer((std._Iterator_base_aux*)self) + 12)))
         {
             _invalid_parameter_noinfo();
         }
@@ -955,7 +957,7 @@ internal unsafe partial class Module1
         {
             // -1 is the invalid-handle result of CreateFileA and must be mapped to zero so that
             // later checks treat the file as closed.
-            bpd = CreateFileA(fname, 1073741824u, 1u, 0, 2u, 2147483648u, 0);
+            bpd = (IntPtr)CreateFileA(fname, 1073741824u, 1u, null, 2u, 2147483648u, null);
             if (bpd != new IntPtr(-1))
             {
                 // LoggingType is a bit set: 1 means file and 4 means dialog, so both can be active
@@ -1007,12 +1009,12 @@ internal unsafe partial class Module1
 
     internal static unsafe bool MatchesName(SomeName* self, sbyte* name)
     {
-        return dsi((std.ItemBlock*)((IntPtr)self + 4), name);
+        return TryOpenStream((std.ItemBlock*)((IntPtr)self + 4), name);
     }
 
     internal static unsafe void ClearNameEntry(SomeName* self)
     {
-        drw((std.ItemBlock*)((IntPtr)self + 4));
+        DestructItemBlock((std.ItemBlock*)((IntPtr)self + 4));
     }
 
     internal static unsafe std.PointerIterator3* GetPointerVectorBegin(std.PointerVector* self, std.PointerIterator3* result)
@@ -1032,4 +1034,105 @@ internal unsafe partial class Module1
     {
         return cvk((std.PointerIteratorCore*)self);
     }
+
+    /// <summary>
+    /// The logging state. LoggingType is a bit set (1 file, 4 dialog); bpd is the log file
+    /// handle, zero while no file is open; LogDlgItem is the dialog control logged to.
+    /// </summary>
+    internal static int LoggingType;
+    internal static bool LoggingWithTime;
+    internal static uint StartLogTime;
+    internal static IntPtr bpd;
+    internal static unsafe HWND__* LogDlgItem;
+
+    /// <summary>
+    /// Ends the logging modes whose bits are set in log_type: bit 1 closes the log file and zeroes
+    /// its handle, bit 4 forgets the dialog control. Their bits are then cleared in LoggingType,
+    /// so the other mode keeps running.
+    /// </summary>
+    internal static unsafe void LogFinish(int log_type)
+    {
+        if ((log_type & 1) != 0 && bpd != IntPtr.Zero)
+        {
+            CloseHandle((void*)bpd);
+            bpd = IntPtr.Zero;
+        }
+
+        if ((log_type & 4) != 0 && LogDlgItem != null)
+        {
+            LogDlgItem = null;
+        }
+
+        LoggingType &= ~log_type;
+    }
+
+    /// <summary>
+    /// The millisecond tick that log times count from (see ResetLogStartTime).
+    /// </summary>
+    internal static uint dms()
+    {
+        return timeGetTime();
+    }
+
+    /// <summary>
+    /// ProtoItem assignment. The record holds no pointers, so it is copied whole, 380 bytes, as
+    /// ClearProtoItem zeroes it whole.
+    /// </summary>
+    internal static unsafe ProtoItem* cmu(ProtoItem* self, ProtoItem* other)
+    {
+        memcpy(self, other, 380u);
+        return self;
+    }
+
+    /// <summary>
+    /// ProtoItem destructor. The record owns nothing, so there is nothing to release.
+    /// </summary>
+    internal static unsafe void cmj(ProtoItem* self)
+    {
+    }
+
+    [DllImport("server_main.dll", EntryPoint = "cnr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cnr(std.NodeList* p0);
+    [DllImport("server_main.dll", EntryPoint = "cnn", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cnn(std.ProtoVector* p0, ProtoItem* p1);
+    [DllImport("server_main.dll", EntryPoint = "cod", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cod(std.ContainerBase* p0);
+    [DllImport("server_main.dll", EntryPoint = "coo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void coo(std.ProtoListCore* p0);
+    [DllImport("server_main.dll", EntryPoint = "cou", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cou(std.ProtoListLeaf* p0);
+    /// <summary>
+    /// cfg and com are the length errors of the entry and prototype vectors; they throw.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "cfg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void cfg();
+    [DllImport("server_main.dll", EntryPoint = "com", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void com();
+    [DllImport("server_main.dll", EntryPoint = "cra", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cra(ProtoItem* p0, ProtoItem* p1, std.ProtoAllocator* p2);
+    [DllImport("server_main.dll", EntryPoint = "crb", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void crb(ProtoItem* p0, uint p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "crd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ProtoItem* crd(uint p0, ProtoItem* p1);
+    [DllImport("server_main.dll", EntryPoint = "cpw", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.TreeNodeBase._Node* cpw(std.NodeList* p0);
+    [DllImport("server_main.dll", EntryPoint = "crn", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.TreeNodeBase._Node* crn(uint p0, std.TreeNodeBase._Node* p1);
+    [DllImport("server_main.dll", EntryPoint = "crw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ProtoItem* crw(std.ProtoIterator p0, std.ProtoIterator p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "csc", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ProtoItem* csc(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "csr", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void csr(ProtoItem* p0, ProtoItem* p1);
+    [DllImport("server_main.dll", EntryPoint = "ctd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ProtoItem* ctd(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    /// <summary>
+    /// std::swap of two prototype records.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ctg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void ctg(ProtoItem* p0, ProtoItem* p1);
+    [DllImport("server_main.dll", EntryPoint = "cvj", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.PointerIterator3* cvj(std.PointerIterator3* p0, int p1, std._Container_base_aux* p2);
+    [DllImport("server_main.dll", EntryPoint = "cvk", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern SomeName* cvk(std.PointerIteratorCore* p0);
 }

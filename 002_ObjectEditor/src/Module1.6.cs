@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Runtime.InteropServices;
+using System.Security;
 
 partial class Module1
 {
@@ -245,7 +247,7 @@ partial class Module1
         else
         {
             len = strlen(str);
-            ret_str = (sbyte*)dsg((uint)(len + 1));
+            ret_str = (sbyte*)AllocateMemory((uint)(len + 1));
             memcpy(ret_str, str, (uint)(len + 1));
         }
         return ret_str;
@@ -336,7 +338,7 @@ partial class Module1
         if (*data == null)
             return false;
 
-        sbyte* p = (sbyte*)dsg((uint)*data_size + len + 1);
+        sbyte* p = (sbyte*)AllocateMemory((uint)*data_size + len + 1);
 
         memcpy(p, buf, len);
         memcpy(p + len, *data, (uint)*data_size);
@@ -344,7 +346,7 @@ partial class Module1
 
         if (*data != null)
         {
-            dry(*data);
+            ReleaseBlock(*data);
         }
         *data = null;
         *data = p;
@@ -365,7 +367,7 @@ partial class Module1
         if (*data == null)
             return false;
 
-        sbyte* p = (sbyte*)dsg((uint)*data_size + len + 1);
+        sbyte* p = (sbyte*)AllocateMemory((uint)*data_size + len + 1);
 
         memcpy(p, *data, (uint)*data_size);
         memcpy(p + *data_size, buf, len);
@@ -373,7 +375,7 @@ partial class Module1
 
         if (*data != null)
         {
-            dry(*data);
+            ReleaseBlock(*data);
         }
         *data = null;
         *data = p;
@@ -388,7 +390,7 @@ partial class Module1
         sbyte** data = (sbyte**)parser;
         if (*data != null)
         {
-            dry(*data);
+            ReleaseBlock(*data);
         }
         *data = null;
         *(int*)((sbyte*)parser + 4) = 0;
@@ -417,12 +419,12 @@ partial class Module1
         {
             *iter = *cur_section_iter;
         }
-        else if (app_name != null && !dby(parser, app_name, iter))
+        else if (app_name != null && !FindIniSection(parser, app_name, iter))
         {
             return false;
         }
 
-        if (!dbz(parser, key_name, iter))
+        if (!FindIniKey(parser, key_name, iter))
             return false;
 
         return true;
@@ -430,19 +432,19 @@ partial class Module1
 
     internal static unsafe Int32 GetIntValue(IniParser* parser, sbyte* key_name, Int32 def_val)
     {
-        Int32 v = dcb(parser, null, key_name, def_val);
+        Int32 v = GetIniInt(parser, null, key_name, def_val);
         return v;
     }
 
     internal static unsafe bool GetStringValue(IniParser* parser, sbyte* key_name, sbyte* def_val, sbyte* ret_buf, sbyte end)
     {
-        bool ret = dcc(parser, null, key_name, def_val, ret_buf, end);
+        bool ret = GetIniString(parser, null, key_name, def_val, ret_buf, end);
         return ret;
     }
 
     internal static unsafe bool HasKey(IniParser* parser, sbyte* key_name)
     {
-        bool ret = dce(parser, null, key_name);
+        bool ret = IsIniKey(parser, null, key_name);
         return ret;
     }
 
@@ -457,7 +459,7 @@ partial class Module1
         {
             // A successful lookup stores the section position at offset 136, which is the cache
             // FindKey reuses.
-            ret = dby(parser, app_name, (uint*)((sbyte*)parser + 136));
+            ret = FindIniSection(parser, app_name, (uint*)((sbyte*)parser + 136));
         }
         return ret;
     }
@@ -487,7 +489,7 @@ partial class Module1
 
     internal static unsafe sbyte* GetPackString(LanguagePack* pack)
     {
-        return drx((std.ItemBlock*)((sbyte*)pack + 8));
+        return GetStreamBuffer((std.ItemBlock*)((sbyte*)pack + 8));
     }
 
     /// <summary>
@@ -549,7 +551,7 @@ partial class Module1
             _invalid_parameter_noinfo();
 
         // The end node is rejected, since the head sentinel holds no value.
-        if (*(std.MapBase._Node**)((sbyte*)iter + 4) == *(std.MapBase._Node**)((sbyte*)bzs((std._Iterator_base_aux*)iter) + 24))
+        if (*(std.MapBase._Node**)((sbyte*)iter + 4) == *(std.MapBase._Node**)((sbyte*)GetContainer((std._Iterator_base_aux*)iter) + 24))
             _invalid_parameter_noinfo();
 
         return GetNodeValueRef(*(std.MapBase._Node**)((sbyte*)iter + 4));
@@ -558,7 +560,7 @@ partial class Module1
     internal static unsafe std.MapPair* InitPair(std.MapPair* pair, uint* _Val1, std.ItemBlock* _Val2)
     {
         *(uint*)pair = *_Val1;
-        drv((std.ItemBlock*)((sbyte*)pair + 4), _Val2);
+        CopyStreamState((std.ItemBlock*)((sbyte*)pair + 4), _Val2);
         return pair;
     }
 
@@ -612,7 +614,7 @@ partial class Module1
 
     internal static unsafe bool IsEqualKey(std.KeyEqual* comparer, std.ItemBlock* _Left, std.ItemBlock* _Right)
     {
-        return dsv(_Left, _Right);
+        return StreamsEqual(_Left, _Right);
     }
 
     internal static unsafe std.Allocator* IdentityAllocator(std.Allocator* alloc)
@@ -875,7 +877,7 @@ partial class Module1
 
     internal static unsafe uint GetStringCapacityRaw(std.StringBuffer* buf)
     {
-        return (uint)dsy((std.StringAllocator*)((sbyte*)buf + 8));
+        return (uint)GetBufferSize((std.StringAllocator*)((sbyte*)buf + 8));
     }
 
     /// <summary>
@@ -896,7 +898,7 @@ partial class Module1
         }
         else
         {
-            *(sbyte**)((sbyte*)buf + 12) = (sbyte*)dsz((std.StringAllocator*)((sbyte*)buf + 8), _Capacity);
+            *(sbyte**)((sbyte*)buf + 12) = (sbyte*)GetBufferData((std.StringAllocator*)((sbyte*)buf + 8), _Capacity);
             *(sbyte**)((sbyte*)buf + 16) = *(sbyte**)((sbyte*)buf + 12);
             *(sbyte**)((sbyte*)buf + 20) = *(sbyte**)((sbyte*)buf + 12) + _Capacity;
         }
@@ -914,7 +916,7 @@ partial class Module1
         if (*(sbyte**)((sbyte*)buf + 12) != null)
         {
             DeallocStringRange(buf, *(sbyte**)((sbyte*)buf + 12), *(sbyte**)((sbyte*)buf + 16));
-            dtc((std.StringAllocator*)((sbyte*)buf + 8), *(sbyte**)((sbyte*)buf + 12), (uint)(*(sbyte**)((sbyte*)buf + 20) - *(sbyte**)((sbyte*)buf + 12)));
+            AssignBuffer((std.StringAllocator*)((sbyte*)buf + 8), *(sbyte**)((sbyte*)buf + 12), (uint)(*(sbyte**)((sbyte*)buf + 20) - *(sbyte**)((sbyte*)buf + 12)));
         }
         *(sbyte**)((sbyte*)buf + 12) = null;
         *(sbyte**)((sbyte*)buf + 16) = null;
@@ -934,7 +936,7 @@ partial class Module1
 
     internal static unsafe byte* AllocBuffer(std.Allocator* alloc, uint _Count)
     {
-        return dkf(_Count, 0);
+        return dkf(_Count, null);
     }
 
     /// <summary>
@@ -1099,4 +1101,321 @@ partial class Module1
         dip((std.OrderedMap.const_iterator*)iter);
         return iter;
     }
+
+    /// <summary>
+    /// Looks for the line "[app_name]" from *iter on; blanks before '[' are skipped. On success
+    /// *iter is left on the ']' and the section is cached for FindKey: its name at offset 8, its
+    /// position at 136.
+    /// </summary>
+    internal static unsafe bool FindIniSection(IniParser* parser, sbyte* app_name, uint* iter)
+    {
+        sbyte* data = *(sbyte**)parser;
+        uint data_size = (uint)*(int*)((sbyte*)parser + 4);
+        uint j;
+        for (; *iter < data_size; (*iter)++)
+        {
+            while (*iter < data_size && (data[*iter] == ' ' || data[*iter] == '\t'))
+                (*iter)++;
+            if (*iter >= data_size)
+                break;
+
+            if (data[*iter] == '[')
+            {
+                (*iter)++;
+                for (j = 0; app_name[j] != 0 && *iter < data_size && data[*iter] == app_name[j]; j++)
+                    (*iter)++;
+                if (app_name[j] == 0 && *iter < data_size && data[*iter] == ']')
+                {
+                    StringCopy((sbyte*)parser + 8, 128u, app_name);
+                    *(uint*)((sbyte*)parser + 136) = *iter;
+                    return true;
+                }
+            }
+
+            // Goes on to the line end; the loop step then passes the '\n'.
+            while (*iter < data_size && data[*iter] != '\n')
+                (*iter)++;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Looks for the line "key_name = ..." from *iter on, up to the next section header. Blanks
+    /// around the name are skipped. On success *iter is just past the '='.
+    /// </summary>
+    internal static unsafe bool FindIniKey(IniParser* parser, sbyte* key_name, uint* iter)
+    {
+        sbyte* data = *(sbyte**)parser;
+        uint data_size = (uint)*(int*)((sbyte*)parser + 4);
+        uint j;
+        for (; *iter < data_size; (*iter)++)
+        {
+            while (*iter < data_size && (data[*iter] == ' ' || data[*iter] == '\t'))
+                (*iter)++;
+            if (*iter >= data_size)
+                break;
+            if (data[*iter] == '[')
+                return false;
+
+            for (j = 0; key_name[j] != 0 && *iter < data_size && data[*iter] == key_name[j]; j++)
+                (*iter)++;
+            if (key_name[j] == 0)
+            {
+                while (*iter < data_size && (data[*iter] == ' ' || data[*iter] == '\t'))
+                    (*iter)++;
+                if (*iter < data_size && data[*iter] == '=')
+                {
+                    (*iter)++;
+                    return true;
+                }
+            }
+
+            while (*iter < data_size && data[*iter] != '\n')
+                (*iter)++;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Reads the value of the key as a number (atoi of at most 63 characters, up to a blank or
+    /// the line end). No text, no key or an empty value gives def_val.
+    /// </summary>
+    internal static unsafe Int32 GetIniInt(IniParser* parser, sbyte* app_name, sbyte* key_name, Int32 def_val)
+    {
+        sbyte* data = *(sbyte**)parser;
+        uint data_size = (uint)*(int*)((sbyte*)parser + 4);
+        uint iter;
+        if (data == null || !FindKey(parser, app_name, key_name, &iter))
+            return def_val;
+
+        sbyte* num = stackalloc sbyte[64];
+        uint j = 0;
+        while (iter < data_size && (data[iter] == ' ' || data[iter] == '\t'))
+            iter++;
+        for (; iter < data_size && j < 63; iter++)
+        {
+            if (data[iter] == 0 || data[iter] == ' ' || data[iter] == '\t' || data[iter] == '\r' || data[iter] == '\n')
+                break;
+            num[j++] = data[iter];
+        }
+        num[j] = 0;
+        if (j == 0)
+            return def_val;
+        return atoi(num);
+    }
+
+    /// <summary>
+    /// Copies the value of the key into ret_buf, without the blanks after '=' and at its end.
+    /// With end 0 the value runs to the line end, otherwise up to the first end character (lines
+    /// included). Without the key, ret_buf gets def_val (or "") and the result is false.
+    /// </summary>
+    internal static unsafe bool GetIniString(IniParser* parser, sbyte* app_name, sbyte* key_name, sbyte* def_val, sbyte* ret_buf, sbyte end)
+    {
+        sbyte* data = *(sbyte**)parser;
+        uint data_size = (uint)*(int*)((sbyte*)parser + 4);
+        uint iter;
+        uint j = 0;
+        if (data == null || !FindKey(parser, app_name, key_name, &iter))
+        {
+            *ret_buf = 0;
+            if (def_val != null)
+                strcpy(ret_buf, def_val);
+            return false;
+        }
+
+        while (iter < data_size && (data[iter] == ' ' || data[iter] == '\t'))
+            iter++;
+        for (; iter < data_size && data[iter] != 0; iter++)
+        {
+            if (end != 0 ? data[iter] == end : (data[iter] == '\r' || data[iter] == '\n'))
+                break;
+            ret_buf[j++] = data[iter];
+        }
+        while (j != 0 && (ret_buf[j - 1] == ' ' || ret_buf[j - 1] == '\t' || ret_buf[j - 1] == '\r' || ret_buf[j - 1] == '\n'))
+            j--;
+        ret_buf[j] = 0;
+        return true;
+    }
+
+    internal static unsafe bool IsIniKey(IniParser* parser, sbyte* app_name, sbyte* key_name)
+    {
+        uint iter;
+        if (*(sbyte**)parser == null)
+            return false;
+        return FindKey(parser, app_name, key_name, &iter);
+    }
+
+    /// <summary>
+    /// Sets the key to val. An existing value is replaced up to its line end. A missing key is
+    /// added as "key_name = val" on the line after its section header, a missing section is added
+    /// at the end of the text, and with a null app_name the key goes first, before any section.
+    /// The text is rebuilt in a new buffer, so the section cache is cleared as in AppendBuffer.
+    /// </summary>
+    internal static unsafe void SetIniString(IniParser* parser, sbyte* app_name, sbyte* key_name, sbyte* val)
+    {
+        if (key_name == null || key_name[0] == 0)
+            return;
+
+        sbyte** data = (sbyte**)parser;
+        int* data_size = (int*)((sbyte*)parser + 4);
+        uint size = (uint)*data_size;
+        uint key_len = strlen(key_name);
+        uint val_len = val != null ? strlen(val) : 0;
+        uint app_len = 0;
+        uint pos, cut = 0, iter;
+        bool new_key = true, new_app = false, new_line = false;
+
+        if (*data != null && FindKey(parser, app_name, key_name, &iter))
+        {
+            while (iter < size && ((*data)[iter] == ' ' || (*data)[iter] == '\t'))
+                iter++;
+            pos = iter;
+            while (iter < size && (*data)[iter] != '\r' && (*data)[iter] != '\n')
+                iter++;
+            cut = iter - pos;
+            new_key = false;
+        }
+        else if (app_name == null)
+        {
+            pos = 0;
+        }
+        else
+        {
+            iter = 0;
+            if (*data != null && FindIniSection(parser, app_name, &iter))
+            {
+                while (iter < size && (*data)[iter] != '\n')
+                    iter++;
+                pos = iter < size ? iter + 1 : size;
+            }
+            else
+            {
+                pos = size;
+                new_app = true;
+                app_len = strlen(app_name);
+            }
+            // A last line without its '\n' gets one before the new text.
+            new_line = pos != 0 && (*data)[pos - 1] != '\n';
+        }
+
+        // "\n", "[app_name]\n", "key_name = ", val, "\n", as needed.
+        uint ins_len = (new_line ? 1u : 0u) + (new_app ? app_len + 3 : 0u) + (new_key ? key_len + 4 : 0u) + val_len;
+        sbyte* p = (sbyte*)AllocateMemory(size - cut + ins_len + 1);
+        sbyte* q = p;
+        if (pos != 0)
+        {
+            memcpy(q, *data, pos);
+            q += pos;
+        }
+        if (new_line)
+            *q++ = (sbyte)'\n';
+        if (new_app)
+        {
+            *q++ = (sbyte)'[';
+            memcpy(q, app_name, app_len);
+            q += app_len;
+            *q++ = (sbyte)']';
+            *q++ = (sbyte)'\n';
+        }
+        if (new_key)
+        {
+            memcpy(q, key_name, key_len);
+            q += key_len;
+            *q++ = (sbyte)' ';
+            *q++ = (sbyte)'=';
+            *q++ = (sbyte)' ';
+        }
+        if (val_len != 0)
+        {
+            memcpy(q, val, val_len);
+            q += val_len;
+        }
+        if (new_key)
+            *q++ = (sbyte)'\n';
+        if (size - pos - cut != 0)
+        {
+            memcpy(q, *data + pos + cut, size - pos - cut);
+            q += size - pos - cut;
+        }
+        *q = 0;
+
+        if (*data != null)
+        {
+            ReleaseBlock(*data);
+        }
+        *data = p;
+        *data_size = (int)(q - p);
+        *((sbyte*)parser + 8) = 0;
+        *(uint*)((sbyte*)parser + 136) = 0;
+    }
+
+    [DllImport("server_main.dll", EntryPoint = "ddw", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void ddw(std.OrderedSet* p0);
+    [DllImport("server_main.dll", EntryPoint = "czv", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.OrderedMap.const_iterator* czv(std.OrderedMap.const_iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
+    [DllImport("server_main.dll", EntryPoint = "czh", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.OrderedMap.iterator* czh(std.OrderedMap.iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
+    /// <summary>
+    /// Tree node links: czs the root, czg the leftmost and czr the rightmost node of a map;
+    /// cyw and cyy the left and right links of a node, czm its nil flag.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "czs", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node** czs(std.OrderedMap* p0);
+    [DllImport("server_main.dll", EntryPoint = "czg", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node** czg(std.OrderedMap* p0);
+    [DllImport("server_main.dll", EntryPoint = "czr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node** czr(std.OrderedMap* p0);
+    [DllImport("server_main.dll", EntryPoint = "cyw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node** cyw(std.MapBase._Node* p0);
+    [DllImport("server_main.dll", EntryPoint = "cyy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node** cyy(std.MapBase._Node* p0);
+    [DllImport("server_main.dll", EntryPoint = "czm", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern sbyte* czm(std.MapBase._Node* p0);
+    [DllImport("server_main.dll", EntryPoint = "dig", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.MapBase._Node* dig(std.OrderedMap* p0);
+    [DllImport("server_main.dll", EntryPoint = "czi", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void czi(std.OrderedMap.const_iterator* p0);
+    [DllImport("server_main.dll", EntryPoint = "dip", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dip(std.OrderedMap.const_iterator* p0);
+    [DllImport("server_main.dll", EntryPoint = "dgo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.EqualRangeIter* dgo(std.OrderedMap* p0, std.EqualRangeIter* p1, uint* p2);
+    [DllImport("server_main.dll", EntryPoint = "dgo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.EqualRangeConstIter* dgo(std.OrderedMap* p0, std.EqualRangeConstIter* p1, uint* p2);
+    [DllImport("server_main.dll", EntryPoint = "dfi", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dfi(std.ListHolderBase* p0);
+    [DllImport("server_main.dll", EntryPoint = "dgl", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dgl(std.ListHeader* p0);
+    [DllImport("server_main.dll", EntryPoint = "dhv", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.VectorIterator* dhv(std.VectorIterator* p0, byte* p1, std._Container_base_aux* p2);
+    [DllImport("server_main.dll", EntryPoint = "dhz", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.StringIterator* dhz(std.StringIterator* p0, sbyte* p1, std._Container_base_aux* p2);
+    /// <summary>
+    /// dgx and dgj are the length errors of the byte vector and the string buffer; they throw.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "dgx", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void dgx();
+    [DllImport("server_main.dll", EntryPoint = "dgj", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void dgj();
+    [DllImport("server_main.dll", EntryPoint = "die", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern uint die(std.Allocator* p0);
+    [DllImport("server_main.dll", EntryPoint = "dkf", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern byte* dkf(uint p0, byte* p1);
+    [DllImport("server_main.dll", EntryPoint = "dkc", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dkc(byte* p0, uint p1, byte* p2, std.Allocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "dkg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dkg(byte* p0, byte* p1, std.Allocator* p2);
+    [DllImport("server_main.dll", EntryPoint = "dkd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dkd(sbyte* p0, sbyte* p1, std.StringAllocator* p2);
+    [DllImport("server_main.dll", EntryPoint = "dke", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dke(sbyte* p0, uint p1, sbyte* p2, std.StringAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "dhf", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.InsertResult* dhf(std.OrderedSet* p0, std.InsertResult* p1, std.ItemBlock* p2);
+    [DllImport("server_main.dll", EntryPoint = "dhl", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.TreeNodeBase2._Node* dhl(std.OrderedSet* p0);
+    [DllImport("server_main.dll", EntryPoint = "dkl", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dkl(std.TreeNodeBase2._Node** p0);
+    [DllImport("server_main.dll", EntryPoint = "dic", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern std.ConstIteratorBase* dic(std.ConstIteratorBase* p0);
+    [DllImport("server_main.dll", EntryPoint = "dio", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dio(std.OrderedSet.const_iterator* p0);
 }

@@ -320,4 +320,109 @@ internal partial class Module1
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "_purecall", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern int _purecall();
+    /// <summary>
+    /// C++/CLI start-up and exit machinery of the managed CRT (default-domain set-up, module
+    /// initialisation, exit callbacks, the app-domain at-exit list).
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "NeedsDomainStartup", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static extern bool NeedsDomainStartup();
+    [DllImport("server_main.dll", EntryPoint = "NeedsNativeStartup", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)]
+    public static extern bool NeedsNativeStartup();
+    [DllImport("server_main.dll", EntryPoint = "InitializeDefaultAppDomain", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void InitializeDefaultAppDomain();
+    [DllImport("server_main.dll", EntryPoint = "InitializeModule", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void InitializeModule(CrtImplementationDetails.LanguageSupport* p0);
+    [DllImport("server_main.dll", EntryPoint = "RunFinalExit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void RunFinalExit();
+    [DllImport("server_main.dll", EntryPoint = "_app_exit_callback", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void _app_exit_callback();
+    [DllImport("server_main.dll", EntryPoint = "_exit_callback", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void _exit_callback();
+    [DllImport("server_main.dll", EntryPoint = "_atexit_m_appdomain", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int _atexit_m_appdomain(delegate*<void> p0);
+    /// <summary>
+    /// std::_Lockit taken and released by lock kind (0 is the locale lock).
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "AcquireLockit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void AcquireLockit(int p0);
+    [DllImport("server_main.dll", EntryPoint = "ReleaseLockit", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void ReleaseLockit(int p0);
+    [DllImport("server_main.dll", EntryPoint = "DestroyFacetNodeContents", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void DestroyFacetNodeContents(_Fac_node* p0);
+    /// <summary>
+    /// vector::_Xlen for the char* and TDatFile* vectors: throws length_error.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ThrowLengthError", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void ThrowLengthError();
+    [DllImport("server_main.dll", EntryPoint = "cej", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static extern void cej();
+    /// <summary>
+    /// vector internals: resize with a fill value, the destructor bodies, the raw allocation of
+    /// _Count elements (the null second argument only selects the element type).
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ReserveVector", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void ReserveVector(SequenceHolder* p0, uint p1, sbyte* p2);
+    [DllImport("server_main.dll", EntryPoint = "ReleaseFastBufferBase", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void ReleaseFastBufferBase(FastBufferBase* p0);
+    [DllImport("server_main.dll", EntryPoint = "cdr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cdr(DatFileStorage* p0);
+    [DllImport("server_main.dll", EntryPoint = "AllocateAuxContArray", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern _Aux_cont* AllocateAuxContArray(uint p0, _Aux_cont* p1);
+    [DllImport("server_main.dll", EntryPoint = "cgu", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern TDatFile** cgu(uint p0, TDatFile** p1);
+    [DllImport("server_main.dll", EntryPoint = "cgv", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ItemBlock* cgv(uint p0, ItemBlock* p1);
+    [DllImport("server_main.dll", EntryPoint = "cgw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern int* cgw(uint p0, int* p1);
+    /// <summary>
+    /// Uninitialized fill of _Count copies, range destruction, unchecked fill and uninitialized
+    /// copy, one overload set per element type.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "FillUninitialized", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void FillUninitialized(sbyte** p0, uint p1, sbyte** p2, AllocatorBase* p3);
+    [DllImport("server_main.dll", EntryPoint = "cge", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cge(int* p0, uint p1, int* p2, IntAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "cgf", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cgf(ItemBlock* p0, uint p1, ItemBlock* p2, HolderRef* p3);
+    [DllImport("server_main.dll", EntryPoint = "cgs", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cgs(TDatFile** p0, uint p1, TDatFile** p2, FileAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "cgr", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cgr(TDatFile** p0, TDatFile** p1, FileAllocator* p2);
+    [DllImport("server_main.dll", EntryPoint = "cgx", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void cgx(ItemBlock* p0, ItemBlock* p1, HolderRef* p2);
+    [DllImport("server_main.dll", EntryPoint = "FillIntsUnchecked", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void FillIntsUnchecked(int* p0, uint p1, int* p2);
+    [DllImport("server_main.dll", EntryPoint = "FillFilesUnchecked", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void FillFilesUnchecked(TDatFile** p0, uint p1, TDatFile** p2);
+    [DllImport("server_main.dll", EntryPoint = "UninitializedCopyFiles", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern TDatFile** UninitializedCopyFiles(TDatFile** p0, TDatFile** p1, TDatFile** p2, FileAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "MoveFilesBackwardChecked", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern TDatFile** MoveFilesBackwardChecked(TDatFile** p0, TDatFile** p1, TDatFile** p2, FileAllocator* p3);
+    [DllImport("server_main.dll", EntryPoint = "UninitializedCopyItems", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ItemBlock* UninitializedCopyItems(ItemBlock* p0, ItemBlock* p1, ItemBlock* p2, HolderRef* p3);
+    /// <summary>
+    /// ItemBlock (28-byte string) construction from a copy, assignment and destruction.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "ConstructItemBlock", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void ConstructItemBlock(ItemBlock* p0, ItemBlock* p1);
+    [DllImport("server_main.dll", EntryPoint = "AssignItemBlock", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern ItemBlock* AssignItemBlock(ItemBlock* p0, ItemBlock* p1);
+    [DllImport("server_main.dll", EntryPoint = "DestructItemBlock", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void DestructItemBlock(ItemBlock* p0);
+    [DllImport("server_main.dll", EntryPoint = "SwapItemValues", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void SwapItemValues(Item* p0, Item* p1);
+    /// <summary>
+    /// The container an iterator is bound to, reached through its aux object.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "bzs", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern _Container_base_aux* GetContainer(_Iterator_base_aux* p0);
+    /// <summary>
+    /// Destructor body of a dat file object.
+    /// </summary>
+    [DllImport("server_main.dll", EntryPoint = "dnz", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern void dnz(TDatFile* p0);
+    [DllImport("server_main.dll", EntryPoint = "dpm", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
+    public static unsafe extern NativeRange* dpm(NativeRange* p0, NativeRange* p1);
 }

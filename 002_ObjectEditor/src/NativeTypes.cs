@@ -179,10 +179,12 @@ internal struct InterprocessData
 internal struct Item
 {
 }
-[StructLayout(LayoutKind.Sequential, Size = 4608400)]
+// Mono refuses value types over 1 MB, so the 4608400 bytes of the table are given by Size,
+// not by the layout.
 [NativeCppClass]
 internal struct ItemManager
 {
+	internal const int Size = 4608400;
 }
 [NativeCppClass]
 internal struct IteratorBaseHolder
