@@ -95,7 +95,7 @@ internal unsafe partial class Module1
 
 	internal static void ClearInitialized()
 	{
-		IsInitialized = false;
+		IsStarted = false;
 	}
 
 	internal static void ResetWorkerState()
@@ -1123,9 +1123,6 @@ internal unsafe partial class Module1
 
 	[FixedAddressValueType]
 	internal static int ExitGuard;
-
-	[FixedAddressValueType]
-	internal static bool IsInitialized;
 
 	[FixedAddressValueType]
 	internal static CrtImplementationDetails.Progress.State WorkerState;

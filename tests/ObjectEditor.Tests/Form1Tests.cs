@@ -127,9 +127,10 @@ namespace ObjectEditor.Tests
         [Fact]
         public void SavedFileLoadsIntoANewWindowWithTheSameList()
         {
-            WriteProtos((9, 2), (5, 1));
+            WriteProtos((9, 2), (5, 3));
             form.LoadProtoFile(file);
-            Control<NumericUpDown>("nPid").Value = 3;
+            // Adding over pid 5 clears its record: only the pid and the armor page's kind remain.
+            Control<NumericUpDown>("nPid").Value = 5;
             Control<Button>("bAdd").PerformClick();
             string saved = file + ".saved";
             form.SaveProtoFile(saved);
@@ -139,10 +140,12 @@ namespace ObjectEditor.Tests
             {
                 other.LoadProtoFile(saved);
                 File.Delete(saved);
-                Assert.Equal(new ushort[] { 3, 5, 9 }, Listed(other));
+                Assert.Equal(new ushort[] { 5, 9 }, Listed(other));
             }
-            Assert.Equal(3 * 380, written.Length);
-            Assert.Equal(original.Skip(380).Take(380), written.Skip(380).Take(380));
+            byte[] added = new byte[380];
+            added[0] = 5;
+            added[2] = 1;
+            Assert.Equal(added.Concat(original.Take(380)), written);
         }
     }
 }

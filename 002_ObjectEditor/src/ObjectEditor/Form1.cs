@@ -3293,15 +3293,6 @@ namespace ObjectEditor
 			// 
 			// cmbWeapPAtypeattack
 			// 
-			this.cmbWeapPAtypeattack.Items.AddRange(new object[] {
-				"Uncalled",
-				"Normal",
-				"Laser",
-				"Fire",
-				"Plasma",
-				"Electric",
-				"EMP",
-				"Explode"});
 			this.cmbWeapPAtypeattack.Location = new System.Drawing.Point(100, 60);
 			this.cmbWeapPAtypeattack.Name = "cmbWeapPAtypeattack";
 			this.cmbWeapPAtypeattack.Size = new System.Drawing.Size(120, 21);
@@ -3566,15 +3557,6 @@ namespace ObjectEditor
 			// 
 			// cmbWeapSAtypeattack
 			// 
-			this.cmbWeapSAtypeattack.Items.AddRange(new object[] {
-				"Uncalled",
-				"Normal",
-				"Laser",
-				"Fire",
-				"Plasma",
-				"Electric",
-				"EMP",
-				"Explode"});
 			this.cmbWeapSAtypeattack.Location = new System.Drawing.Point(100, 60);
 			this.cmbWeapSAtypeattack.Name = "cmbWeapSAtypeattack";
 			this.cmbWeapSAtypeattack.Size = new System.Drawing.Size(120, 21);
@@ -3839,15 +3821,6 @@ namespace ObjectEditor
 			// 
 			// cmbWeapTAtypeattack
 			// 
-			this.cmbWeapTAtypeattack.Items.AddRange(new object[] {
-				"Uncalled",
-				"Normal",
-				"Laser",
-				"Fire",
-				"Plasma",
-				"Electric",
-				"EMP",
-				"Explode"});
 			this.cmbWeapTAtypeattack.Location = new System.Drawing.Point(100, 60);
 			this.cmbWeapTAtypeattack.Name = "cmbWeapTAtypeattack";
 			this.cmbWeapTAtypeattack.Size = new System.Drawing.Size(120, 21);
