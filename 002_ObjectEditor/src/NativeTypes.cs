@@ -63,6 +63,7 @@ namespace CrtImplementationDetails
 	{
 	}
 }
+[StructLayout(LayoutKind.Sequential, Size = 1024)]
 [NativeCppClass]
 internal struct CryptManager
 {
@@ -107,6 +108,7 @@ internal struct FastBufferVector
 internal struct FileLogger
 {
 }
+[StructLayout(LayoutKind.Sequential, Size = 28)]
 [NativeCppClass]
 internal struct FileManager
 {
@@ -247,14 +249,6 @@ internal struct MapNodes
 	}
 }
 [NativeCppClass]
-internal struct MrFixitEditor
-{
-	[NativeCppClass]
-	internal struct Form1
-	{
-	}
-}
-[NativeCppClass]
 internal struct Mutex
 {
 }
@@ -358,6 +352,7 @@ internal struct ProtoItem
 		}
 	}
 }
+[StructLayout(LayoutKind.Sequential, Size = 2500)]
 [NativeCppClass]
 internal struct Randomizer
 {
@@ -712,6 +707,7 @@ namespace std
 	internal struct IntStringPair
 	{
 	}
+	[StructLayout(LayoutKind.Sequential, Size = 28)]
 	[NativeCppClass]
 	internal struct ItemBlock
 	{
@@ -762,10 +758,6 @@ namespace std
 	}
 	[NativeCppClass]
 	internal struct IteratorB
-	{
-	}
-	[NativeCppClass]
-	internal struct IteratorBase
 	{
 	}
 	[NativeCppClass]
