@@ -838,7 +838,7 @@ internal unsafe partial class Module1
 			// at 44, avail_out at 48 and total_out at 52. total_out is sampled here, and the bytes
 			// produced by this call are its difference at the end.
 			int num2 = *(int*)((byte*) self + 52);
-			int num3 = FileSetPointer(*(void**)((byte*) self + 4), 0, 1) ? 1 : 0;
+			int num3 = (int) SetFilePointer(*(void**)((byte*) self + 4), 0, null, 1);
 			int num4 = *(int*)((byte*) self + 24) + *(int*)((byte*) self + 8) - num3;
 			if (*(int*)((byte*) self + 48) != 0)
 			{
@@ -916,7 +916,7 @@ internal unsafe partial class Module1
 		if (pos >= 0 && blocks != null)
 		{
 			int low = 0;
-			int high = count;
+			int high = count - 1;
 			int result = -1;
 			int previousLow, previousHigh;
 			do

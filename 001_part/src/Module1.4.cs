@@ -421,12 +421,12 @@ partial class Module1
         return bff(c, _Right, 0u, uint.MaxValue);
     }
     /// <summary>
-    /// Reads the word at offset 16, the one the init helpers reset to 0 for an empty string. The 15
-    /// they write goes to offset 20.
+    /// Reads the reserved size at offset 20, where the init helpers write 15 for an empty string.
+    /// The length is at offset 16.
     /// </summary>
     internal unsafe static uint StringCapacity(std.StringBuffer* c)
     {
-        return *(uint*)((sbyte*)c + 16);
+        return *(uint*)((sbyte*)c + 20);
     }
     /// <summary>
     /// Integer percentage of peace in full, clamped to 0..100. A zero full returns 0 instead of
@@ -557,8 +557,8 @@ partial class Module1
         }
     }
     /// <summary>
-    /// Closes the handle at offset 8 first, then the one at offset 4. The fields are zeroed
-    /// afterwards.
+    /// Closes the handle at offset 8 first, then the one at offset 4. The fields at offsets 4, 8
+    /// and 12 are zeroed afterwards, so closing twice is harmless.
     /// </summary>
     internal unsafe static void CloseInterprocessHandles(InterprocessData* c)
     {
@@ -572,6 +572,7 @@ partial class Module1
         {
             CloseHandle((void*)num2);
         }
+        *(int*)((sbyte*)c + 4) = 0;
         *(int*)((sbyte*)c + 8) = 0;
         *(int*)((sbyte*)c + 12) = 0;
     }

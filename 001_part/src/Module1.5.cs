@@ -878,7 +878,7 @@ internal partial class Module1
 
     internal static unsafe int GetPlainFileOffset(CPlainFile* file)
     {
-        return (FileSetPointer((void*)*(int*)((nint)file + 4), 0, 1) ? 1 : 0) - *(int*)((nint)file + 8);
+        return (int)SetFilePointer((void*)*(int*)((nint)file + 4), 0, null, 1) - *(int*)((nint)file + 8);
     }
 
     internal static unsafe int GetPackedSize(CPackedFile* file)

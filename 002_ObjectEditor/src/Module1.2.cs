@@ -50,8 +50,8 @@ internal unsafe partial class Module1
 		{
 			return true;
 		}
-		// True when either reason is unset (uint.MaxValue), or when the DllMain reason is neither
-		// of the values IsProcessAttach and IsProcessDetach test.
+		// True when the DllMain reason is unset (uint.MaxValue), when the vcclrit reason is set, or
+		// when the DllMain reason is neither of the values IsProcessAttach and IsProcessDetach test.
 		int num3 = ((__native_dllmain_reason != 1 && __native_dllmain_reason != 0) ? 1 : 0);
 		return num3 != 0;
 	}

@@ -64,6 +64,7 @@ partial class Module1
         {
             *to_str++ = *from_str++;
         }
+        *to_str = 0;
     }
 
     /// <summary>
