@@ -209,46 +209,6 @@ internal struct LzssDecoder
 {
 }
 [NativeCppClass]
-internal struct MapBase
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
-internal struct MapNodeA
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
-internal struct MapNodeB
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
-internal struct MapNodeType
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
-internal struct MapNodes
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
 internal struct Mutex
 {
 }
@@ -282,42 +242,6 @@ namespace Native
 [NativeCppClass]
 internal struct NativeHandleSlot
 {
-}
-[NativeCppClass]
-internal struct NodeList
-{
-	[NativeCppClass]
-	internal struct const_iterator
-	{
-	}
-	[NativeCppClass]
-	internal struct iterator
-	{
-	}
-}
-[NativeCppClass]
-internal struct OrderedMap
-{
-	[NativeCppClass]
-	internal struct const_iterator
-	{
-	}
-	[NativeCppClass]
-	internal struct iterator
-	{
-	}
-}
-[NativeCppClass]
-internal struct OrderedSet
-{
-	[NativeCppClass]
-	internal struct const_iterator
-	{
-	}
-	[NativeCppClass]
-	internal struct iterator
-	{
-	}
 }
 [NativeCppClass]
 internal struct PointerIterator
@@ -388,22 +312,6 @@ internal struct StringBufSource
 [NativeCppClass]
 internal struct TDatFile
 {
-}
-[NativeCppClass]
-internal struct TreeNodeBase
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
-}
-[NativeCppClass]
-internal struct TreeNodeBase2
-{
-	[NativeCppClass]
-	internal struct _Node
-	{
-	}
 }
 [NativeCppClass]
 internal struct UniqueBuffer
