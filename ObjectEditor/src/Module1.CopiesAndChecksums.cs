@@ -12,7 +12,7 @@ internal partial class Module1
     internal static extern unsafe void dis(void* p0);
 
     /// <summary>
-    /// Constructors of the iterator bases of the two maps (cqq and cqr in Module1.6.cs).
+    /// Constructors of the iterator bases of the two maps (cqq and cqr in Module1.FileManager.cs).
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "cqq", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
