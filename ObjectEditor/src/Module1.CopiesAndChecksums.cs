@@ -6,13 +6,14 @@ using std;
 internal partial class Module1
 {
 
-    [DllImport("server_main.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
+    [DllImport("server_main.dll", EntryPoint = "dis", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern unsafe void dis(void* p0);
+    internal static extern unsafe void FreeMemory(void* p0);
 
     /// <summary>
-    /// Constructors of the iterator bases of the two maps (cqq and cqr in Module1.FileManager.cs).
+    /// Constructors of the iterator bases of the two maps (ClearIteratorBaseA and
+    /// ClearIteratorBaseB, called in Module1.FileManager.cs).
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "cqq", CallingConvention = CallingConvention.ThisCall, SetLastError = true)]
     [SuppressUnmanagedCodeSecurity]
@@ -823,7 +824,7 @@ internal partial class Module1
     {
         uint address = (uint)(*(int*)holder);
         if (address != 0)
-            dis((void*)address);
+            FreeMemory((void*)address);
     }
 
     internal static unsafe byte* GetHeldPointer(PointerHolder* holder)
@@ -848,7 +849,7 @@ internal partial class Module1
         // Frees the old pointer only when it differs from the new one. Resetting to the same
         // pointer keeps it alive, and 0 is never freed.
         if ((uint)ptr != current && current != 0)
-            dis((void*)current);
+            FreeMemory((void*)current);
         *(int*)holder = (int)ptr;
     }
 

@@ -1,66 +1,67 @@
 internal partial class Module1
   {
-    [System.Runtime.InteropServices.DllImport("server_main.dll", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
+    [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "dhc", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void dhc(std._Container_base0* p0);
+    internal extern unsafe static void DestroyContainerBase(std._Container_base0* p0);
     /// <summary>
-    /// Raw storage for p0 tree nodes (cpt, cpx) or p0 file pointers (cwr); p1 is only a type tag.
+    /// Raw storage for p0 tree nodes (AllocateMapNodeBlockA, AllocateMapNodeBlockB) or p0 file
+    /// pointers (AllocateFileManagerPointerBlock); p1 is only a type tag.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.MapNodeA._Node* cpt(uint p0, uint p1);
+    internal extern unsafe static std.MapNodeA._Node* AllocateMapNodeBlockA(uint p0, uint p1);
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpx", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.MapNodeB._Node* cpx(uint p0, uint p1);
+    internal extern unsafe static std.MapNodeB._Node* AllocateMapNodeBlockB(uint p0, uint p1);
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cwr", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static FileManager** cwr(uint p0, uint p1);
+    internal extern unsafe static FileManager** AllocateFileManagerPointerBlock(uint p0, uint p1);
     /// <summary>
-    /// A new tree node holding a copy of p1 (cqt, cqx).
+    /// A new tree node holding a copy of p1 (CreateMapNodeA, CreateMapNodeB).
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqt", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.MapNodeA._Node* cqt(std.NodeListA* p0, std.StringA* p1);
+    internal extern unsafe static std.MapNodeA._Node* CreateMapNodeA(std.NodeListA* p0, std.StringA* p1);
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqx", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.MapNodeB._Node* cqx(std.NodeListB* p0, std.StringC* p1);
+    internal extern unsafe static std.MapNodeB._Node* CreateMapNodeB(std.NodeListB* p0, std.StringC* p1);
     /// <summary>
     /// Links the new node p2 into the tree; the iterator and inserted flag go to p1, which is
-    /// returned (cpy, cqa).
+    /// returned (LinkMapNodeA, LinkMapNodeB).
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cpy", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.qz* cpy(std.MapA* p0, std.qz* p1, std.MapNodeA._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    internal extern unsafe static std.MapInsertResultA* LinkMapNodeA(std.MapA* p0, std.MapInsertResultA* p1, std.MapNodeA._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cqa", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.ra* cqa(std.MapB* p0, std.ra* p1, std.MapNodeB._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
+    internal extern unsafe static std.MapInsertResultB* LinkMapNodeB(std.MapB* p0, std.MapInsertResultB* p1, std.MapNodeB._Node* p2, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool p3);
     /// <summary>
     /// Copy-constructs the string p2 in place at p1.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cru", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void cru(std.ListIteratorB* p0, std.NodeValueRefB* p1, std.StringC* p2);
+    internal extern unsafe static void CopyConstructStringB(std.ListIteratorB* p0, std.NodeValueRefB* p1, std.StringC* p2);
     /// <summary>
-    /// Vector growth: makes room for p1 more elements (cbd, cuz).
+    /// Vector growth: makes room for p1 more elements (ReserveIntVector, ReserveFileVector).
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cbd", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void cbd(std.CraftRange* p0, uint p1);
+    internal extern unsafe static void ReserveIntVector(std.CraftRange* p0, uint p1);
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cuz", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void cuz(std.rj* p0, uint p1);
+    internal extern unsafe static void ReserveFileVector(std.FileVector* p0, uint p1);
     /// <summary>
     /// Vector insert of *p3 before p2; the iterator to the new element goes to p1.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "cwv", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.ThisCall),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static std.ri* cwv(std.fb* p0, std.ri* p1, std.rg p2, DataFile** p3);
+    internal extern unsafe static std.DataFileVectorIterator* InsertIntoDataFileVector(std.DataFileVector* p0, std.DataFileVectorIterator* p1, std.DataFileVectorConstIterator p2, DataFile** p3);
     /// <summary>
     /// The at-exit destructor of a global object, registered by RegisterExitHandler2.
     /// </summary>
     [System.Runtime.InteropServices.DllImport("server_main.dll", EntryPoint = "csd", SetLastError = true, CallingConvention = System.Runtime.InteropServices.CallingConvention.Cdecl),
       System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged), System.Security.SuppressUnmanagedCodeSecurity]
-    internal extern unsafe static void csd();
+    internal extern unsafe static void ExitHandler2();
     /// <summary>
     /// Path preparation in place before CreateDirectoriesFor splits the path at its backslashes;
     /// its body is in neither part.
@@ -90,7 +91,7 @@ internal partial class Module1
     /// <summary>
     /// count is not used; the block is freed in one call.
     /// </summary>
-    internal static unsafe void FreeTreeNode(std.qv* self, std.MapNodeA._Node* _Ptr, uint count)
+    internal static unsafe void FreeTreeNode(std.MapNodeAllocatorA* self, std.MapNodeA._Node* _Ptr, uint count)
       {
         delete(((void*)_Ptr));
       }
@@ -111,7 +112,7 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe void FreeSetNode(std.qw* self, std.MapNodeB._Node* _Ptr, uint count)
+    internal static unsafe void FreeSetNode(std.MapNodeAllocatorB* self, std.MapNodeB._Node* _Ptr, uint count)
       {
         delete(((void*)_Ptr));
       }
@@ -169,9 +170,9 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe std.MapNodeA._Node* AllocateNodes(std.qv* self, uint _Count)
+    internal static unsafe std.MapNodeA._Node* AllocateNodes(std.MapNodeAllocatorA* self, uint _Count)
       {
-        return (cpt(_Count, ((uint)(0))));
+        return (AllocateMapNodeBlockA(_Count, ((uint)(0))));
       }
     
     internal static unsafe std.MapNodeB._Node** SetHeadLinkPointer(std.MapB* self)
@@ -205,9 +206,9 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe std.MapNodeB._Node* AllocateSetNodes(std.qw* self, uint _Count)
+    internal static unsafe std.MapNodeB._Node* AllocateSetNodes(std.MapNodeAllocatorB* self, uint _Count)
       {
-        return (cpx(_Count, ((uint)(0))));
+        return (AllocateMapNodeBlockB(_Count, ((uint)(0))));
       }
     
     internal static unsafe std.IteratorBaseA* InitConstIteratorAtNode(std.IteratorBaseA* self, std.MapNodeA._Node* _Pnode, std.NodeListA* _Plist)
@@ -311,15 +312,15 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe std.qz* MapFindIterator(std.MapA* self, std.qz* result, std.StringA* _Val)
+    internal static unsafe std.MapInsertResultA* MapFindIterator(std.MapA* self, std.MapInsertResultA* result, std.StringA* _Val)
       {
-        cpy(self, result, cqt(((std.NodeListA*)self), _Val), (false));
+        LinkMapNodeA(self, result, CreateMapNodeA(((std.NodeListA*)self), _Val), (false));
         return (result);
       }
     
-    internal static unsafe std.ra* SetFindIterator(std.MapB* self, std.ra* result, std.StringC* _Val)
+    internal static unsafe std.MapInsertResultB* SetFindIterator(std.MapB* self, std.MapInsertResultB* result, std.StringC* _Val)
       {
-        cqa(self, result, cqx(((std.NodeListB*)self), _Val), (false));
+        LinkMapNodeB(self, result, CreateMapNodeB(((std.NodeListB*)self), _Val), (false));
         return (result);
       }
     
@@ -361,7 +362,7 @@ internal partial class Module1
         *(sbyte*)_Pdest = 0;
       }
     
-    internal static unsafe std.qv* ReturnAllocatorRef(std.qv* self, std.ListIteratorA* other)
+    internal static unsafe std.MapNodeAllocatorA* ReturnAllocatorRef(std.MapNodeAllocatorA* self, std.ListIteratorA* other)
       {
         return (self);
       }
@@ -386,7 +387,7 @@ internal partial class Module1
         *(sbyte*)_Pdest = 0;
       }
     
-    internal static unsafe std.qw* ReturnSetAllocatorRef(std.qw* self, std.ListIteratorB* other)
+    internal static unsafe std.MapNodeAllocatorB* ReturnSetAllocatorRef(std.MapNodeAllocatorB* self, std.ListIteratorB* other)
       {
         return (self);
       }
@@ -574,9 +575,9 @@ internal partial class Module1
         *(sbyte*)self = 0;
       }
     
-    internal static unsafe void ResetRefStorage(std.re* self)
+    internal static unsafe void ResetRefStorage(std.StringE* self)
       {
-        std.re* capacity =  ((std.re*)((int)self + 20));
+        std.StringE* capacity =  ((std.StringE*)((int)self + 20));
         if (16 <= (uint)(*(int*)capacity))
           {
             delete(*(void**)self);
@@ -586,9 +587,9 @@ internal partial class Module1
         *(sbyte*)self = 0;
       }
     
-    internal static unsafe void ResetRfStorage(std.rf* self)
+    internal static unsafe void ResetRfStorage(std.StringF* self)
       {
-        std.rf* capacity =  ((std.rf*)((int)self + 20));
+        std.StringF* capacity =  ((std.StringF*)((int)self + 20));
         if (16 <= (uint)(*(int*)capacity))
           {
             delete(*(void**)self);
@@ -600,7 +601,7 @@ internal partial class Module1
     
     internal static unsafe void ConstructWideStringFrom(std.ListIteratorB* _Alval, std.NodeValueRefB* _Pdest, std.StringC* _Src)
       {
-        cru(_Alval, _Pdest, _Src);
+        CopyConstructStringB(_Alval, _Pdest, _Src);
       }
     
     internal static unsafe std.MapIteratorA* ReturnMapArgAlt(std.MapIteratorA* _Arg)
@@ -631,11 +632,11 @@ internal partial class Module1
       }
     
     /// <summary>
-    /// Registers csd through _atexit_m so that it runs at process exit.
+    /// Registers ExitHandler2 through _atexit_m so that it runs at process exit.
     /// </summary>
     internal static unsafe void RegisterExitHandler2()
       {
-        _atexit_m(((delegate* <void>)&csd));
+        _atexit_m(((delegate* <void>)&ExitHandler2));
       }
     
     /// <summary>
@@ -653,7 +654,8 @@ internal partial class Module1
       }
     
     /// <summary>
-    /// Frees the buffer at offset 4 through dis only when it is non-null, then zeroes offsets 0, 4
+    /// Frees the buffer at offset 4 through FreeMemory only when it is non-null, then zeroes
+    /// offsets 0, 4
     /// and 8. A second call frees nothing.
     /// </summary>
     internal static unsafe void ResetFileManager(FileManager* self)
@@ -661,7 +663,7 @@ internal partial class Module1
         uint _Off =  (uint)*(int*)((int)self + 4);
         if (_Off != 0)
           {
-            dis((void*)_Off);
+            FreeMemory((void*)_Off);
           }
         *(int*)((int)self + 4) = 0;
         *(int*)self = 0;
@@ -743,7 +745,7 @@ internal partial class Module1
         uint _Off =  (uint)*(int*)((int)self + 12);
         if (_Off != 0)
           {
-            dis((void*)_Off);
+            FreeMemory((void*)_Off);
           }
         *(int*)((int)self + 12) = 0;
         *(uint*)((int)self + 16) = 0;
@@ -752,8 +754,10 @@ internal partial class Module1
       }
     
     /// <summary>
-    /// Keeps calling ctg until the value at offset 24 reaches pos, then stores pos at offset 16. If
-    /// ctg returns false first, the method returns early and offset 16 keeps its old value. The
+    /// Keeps calling GrowWriteBuffer until the value at offset 24 reaches pos, then stores pos at
+    /// offset 16. If
+    /// GrowWriteBuffer returns false first, the method returns early and offset 16 keeps its old
+    /// value. The
     /// return type is void, so the caller gets no sign of which case happened.
     /// </summary>
     internal static unsafe void SeekFileTo(FileManager* self, uint pos)
@@ -773,9 +777,10 @@ internal partial class Module1
       }
     
     /// <summary>
-    /// Grows the write buffer at offset 12 (ctg in the comment on SeekFileTo), whose capacity is
+    /// Grows the write buffer at offset 12, whose capacity is
     /// at offset 24: an empty one gets 1024 zeroed bytes, any other is doubled, the old bytes copied
-    /// and the rest zeroed. The old buffer is freed with dis. False when the allocation fails.
+    /// and the rest zeroed. The old buffer is freed with FreeMemory. False when the allocation
+    /// fails.
     /// </summary>
     internal static unsafe bool GrowWriteBuffer(FileManager* self)
       {
@@ -794,7 +799,7 @@ internal partial class Module1
           }
         if (_Off != 0)
           {
-            dis((void*)_Off);
+            FreeMemory((void*)_Off);
           }
         *(int*)((int)self + 12) = (int)buffer;
         *(uint*)((int)self + 24) = size;
@@ -803,7 +808,8 @@ internal partial class Module1
     
     /// <summary>
     /// Creates each folder named by a backslash-terminated prefix of the path. It works on a copy
-    /// from dbv, which is freed with dis at the end. The part after the last backslash is never
+    /// from DuplicateString, which is freed with FreeMemory at the end. The part after the last
+    /// backslash is never
     /// created. If the copy reads a\b\c.txt after cts, MakeDirectory gets a and then a\b.
     /// </summary>
     internal static unsafe void CreateDirectoriesFor(sbyte* path)
@@ -833,12 +839,14 @@ internal partial class Module1
             while (!((*cursor == 0)));
         
           }
-        dis(_Arg);
+        FreeMemory(_Arg);
       }
     
     /// <summary>
-    /// Writes a zero one byte before the pointer that ctx returns, which shortens fname in place.
-    /// It returns the same pointer it was given. Null input returns null without calling ctx.
+    /// Writes a zero one byte before the pointer that FindExtension returns, which shortens fname
+    /// in place.
+    /// It returns the same pointer it was given. Null input returns null without calling
+    /// FindExtension.
     /// </summary>
     internal static unsafe sbyte* TrimPathTrailing(sbyte* fname)
       {
@@ -874,7 +882,7 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe std.fb* InitDataVector(std.fb* self)
+    internal static unsafe std.DataFileVector* InitDataVector(std.DataFileVector* self)
       {
         *(int*)self = 0;
         *(int*)((int)self + 4) = 0;
@@ -883,14 +891,15 @@ internal partial class Module1
       }
     
     /// <summary>
-    /// Calls dhc and frees the storage only when begin is non-null. It then zeroes all three words,
+    /// Calls DestroyContainerBase and frees the storage only when begin is non-null. It then zeroes
+    /// all three words,
     /// so a second call does nothing.
     /// </summary>
-    internal static unsafe void DisposeDataVector(std.fb* self)
+    internal static unsafe void DisposeDataVector(std.DataFileVector* self)
       {
         if (!((*(FileManager***)self == null)))
           {
-            dhc(((std._Container_base0*)self));
+            DestroyContainerBase(((std._Container_base0*)self));
             delete(*(void**)self);
           }
         *(int*)self = 0;
@@ -898,19 +907,19 @@ internal partial class Module1
         *(int*)((int)self + 8) = 0;
       }
     
-    internal static unsafe std.ri* GetVectorBegin(std.fb* self, std.ri* result)
+    internal static unsafe std.DataFileVectorIterator* GetVectorBegin(std.DataFileVector* self, std.DataFileVectorIterator* result)
       {
         *(int*)result = *(int*)self;
         return (result);
       }
     
-    internal static unsafe std.ri* GetVectorEnd(std.fb* self, std.ri* result)
+    internal static unsafe std.DataFileVectorIterator* GetVectorEnd(std.DataFileVector* self, std.DataFileVectorIterator* result)
       {
         *(int*)result = *(int*)((int)self + 4);
         return (result);
       }
     
-    internal static unsafe std.rj* InitFileVector(std.rj* self)
+    internal static unsafe std.FileVector* InitFileVector(std.FileVector* self)
       {
         *(int*)self = 0;
         *(int*)((int)self + 4) = 0;
@@ -918,11 +927,11 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe void DisposeFileVector(std.rj* self)
+    internal static unsafe void DisposeFileVector(std.FileVector* self)
       {
         if (!((*(FileManager****)self == null)))
           {
-            dhc(((std._Container_base0*)self));
+            DestroyContainerBase(((std._Container_base0*)self));
             delete(*(void**)self);
           }
         *(int*)self = 0;
@@ -931,7 +940,7 @@ internal partial class Module1
       }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool FileVectorEmpty(std.rj* self)
+    internal static unsafe bool FileVectorEmpty(std.FileVector* self)
       {
         // The vector is empty when begin equals end, which includes the zeroed state left by
         // InitFileVector.
@@ -940,10 +949,11 @@ internal partial class Module1
     
     /// <summary>
     /// Appends *_Val at the end. When _Val points into this vector's own slots, its index is saved
-    /// first, because growth through cuz may move the storage and leave _Val dangling. The element
+    /// first, because growth through ReserveFileVector may move the storage and leave _Val
+    /// dangling. The element
     /// is then re-read from the new storage by that index.
     /// </summary>
-    internal static unsafe void PushBackFile(std.rj* self, FileManager** _Val)
+    internal static unsafe void PushBackFile(std.FileVector* self, FileManager** _Val)
       {
         FileManager** slot;
         uint end =  (uint)*(int*)((int)self + 4);
@@ -955,7 +965,7 @@ internal partial class Module1
             // Storage grows only when end has reached the end of capacity.
             if ((int)end == *(int*)((int)self + 8))
               {
-                cuz(self, 1);
+                ReserveFileVector(self, 1);
               }
             // Rebuilt from the saved index after any growth. For example, index 2 with begin
             // 0x2000 gives 0x2008.
@@ -971,7 +981,7 @@ internal partial class Module1
           {
             if ((int)end == *(int*)((int)self + 8))
               {
-                cuz(self, 1);
+                ReserveFileVector(self, 1);
               }
             slot = *(FileManager***)((int)self + 4);
             if (slot != null)
@@ -986,7 +996,7 @@ internal partial class Module1
     /// Drops the last entry by moving end back 4 bytes, and leaves an empty vector as it is. The
     /// FileManager that entry pointed to is not freed here.
     /// </summary>
-    internal static unsafe void PopBackFile(std.rj* self)
+    internal static unsafe void PopBackFile(std.FileVector* self)
       {
         uint end =  (uint)*(int*)((int)self + 4);
         if (!((*(int*)self == (int)end)))
@@ -995,25 +1005,25 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe DataFile** DerefDataFilePtr(std.ri* self)
+    internal static unsafe DataFile** DerefDataFilePtr(std.DataFileVectorIterator* self)
       {
         return ((DataFile**)(*(int*)self));
       }
     
-    internal static unsafe std.ri* IncrementDataIter(std.ri* self)
+    internal static unsafe std.DataFileVectorIterator* IncrementDataIter(std.DataFileVectorIterator* self)
       {
         *(int*)self += 4;
         return (self);
       }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool DataIterNotEqual(std.rg* self, std.rg* _Right)
+    internal static unsafe bool DataIterNotEqual(std.DataFileVectorConstIterator* self, std.DataFileVectorConstIterator* _Right)
       {
         return (!(*(int*)self == *(int*)_Right));
       }
     
     /// <summary>
-    /// Same append logic as PushBackFile, for int entries, growing through cbd.
+    /// Same append logic as PushBackFile, for int entries, growing through ReserveIntVector.
     /// </summary>
     internal static unsafe void InsertIntAt(std.CraftRange* self, int* _Val)
       {
@@ -1024,7 +1034,7 @@ internal partial class Module1
             int index =  ((int)_Val - *(int*)self >> 2);
             if ((int)end == *(int*)((int)self + 8))
               {
-                cbd(self, 1);
+                ReserveIntVector(self, 1);
               }
             int* source = (int*)(index * 4 + *(int*)self);
             slot = *(int**)((int)self + 4);
@@ -1038,7 +1048,7 @@ internal partial class Module1
           {
             if ((int)end == *(int*)((int)self + 8))
               {
-                cbd(self, 1);
+                ReserveIntVector(self, 1);
               }
             slot = *(int**)((int)self + 4);
             if (slot != null)
@@ -1049,11 +1059,11 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe void ClearDataVector(std.fb* self)
+    internal static unsafe void ClearDataVector(std.DataFileVector* self)
       {
         if (!((*(FileManager***)self == null)))
           {
-            dhc(((std._Container_base0*)self));
+            DestroyContainerBase(((std._Container_base0*)self));
             delete(*(void**)self);
           }
         *(int*)self = 0;
@@ -1061,7 +1071,7 @@ internal partial class Module1
         *(int*)((int)self + 8) = 0;
       }
     
-    internal static unsafe std.ro* InitDataAllocator(std.ro* self, std.rk* _Al)
+    internal static unsafe std.DataFileVectorBase* InitDataAllocator(std.DataFileVectorBase* self, std.DataFileVectorAllocator* _Al)
       {
         *(int*)self = 0;
         *(int*)((int)self + 4) = 0;
@@ -1069,39 +1079,39 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe void DestroyDataAllocator(std.ro* self)
+    internal static unsafe void DestroyDataAllocator(std.DataFileVectorBase* self)
       {
       }
     
-    internal static unsafe std.rk* AllocatorAddress(std.rk* self)
+    internal static unsafe std.DataFileVectorAllocator* AllocatorAddress(std.DataFileVectorAllocator* self)
       {
         return (self);
       }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.rk* CopyAllocator(std.rk* self, std.rk* other)
+    internal static unsafe std.DataFileVectorAllocator* CopyAllocator(std.DataFileVectorAllocator* self, std.DataFileVectorAllocator* other)
       {
         return (self);
       }
     
-    internal static unsafe std.rp* GetFileVectorEnd(std.rj* self, std.rp* result)
+    internal static unsafe std.FileVectorIterator* GetFileVectorEnd(std.FileVector* self, std.FileVectorIterator* result)
       {
         *(int*)result = *(int*)((int)self + 4);
         return (result);
       }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool FileIsInRange(std.rj* self, FileManager** _Ptr)
+    internal static unsafe bool FileIsInRange(std.FileVector* self, FileManager** _Ptr)
       {
         int inRange =  ((uint)_Ptr < (uint)(*(int*)((int)self + 4)) && (uint)(*(int*)self) <= (uint)_Ptr) ? 1 : 0;
         return ((inRange != 0));
       }
     
-    internal static unsafe void ClearFileVector(std.rj* self)
+    internal static unsafe void ClearFileVector(std.FileVector* self)
       {
         if (!((*(FileManager***)self == null)))
           {
-            dhc(((std._Container_base0*)self));
+            DestroyContainerBase(((std._Container_base0*)self));
             delete(*(void**)self);
           }
         *(int*)self = 0;
@@ -1109,11 +1119,11 @@ internal partial class Module1
         *(int*)((int)self + 8) = 0;
       }
     
-    internal static unsafe void NoOpFileRange(std.rj* self, FileManager** first, FileManager** last)
+    internal static unsafe void NoOpFileRange(std.FileVector* self, FileManager** first, FileManager** last)
       {
       }
     
-    internal static unsafe std.rq* InitFileAllocatorVector(std.rq* self, std.rm* _Al)
+    internal static unsafe std.FileVectorBase* InitFileAllocatorVector(std.FileVectorBase* self, std.FileVectorAllocator* _Al)
       {
         *(int*)self = 0;
         *(int*)((int)self + 4) = 0;
@@ -1121,54 +1131,54 @@ internal partial class Module1
         return (self);
       }
     
-    internal static unsafe void DestroyFileAllocator(std.rq* self)
+    internal static unsafe void DestroyFileAllocator(std.FileVectorBase* self)
       {
       }
     
-    internal static unsafe std.rm* AllocatorAddressFile(std.rm* self)
+    internal static unsafe std.FileVectorAllocator* AllocatorAddressFile(std.FileVectorAllocator* self)
       {
         return (self);
       }
     
     [System.Runtime.CompilerServices.SpecialName]
-    internal static unsafe std.rm* CopyFileAllocator(std.rm* self, std.rm* other)
+    internal static unsafe std.FileVectorAllocator* CopyFileAllocator(std.FileVectorAllocator* self, std.FileVectorAllocator* other)
       {
         return (self);
       }
     
-    internal static unsafe std.ri* InitDataIterAt(std.ri* self, DataFile** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.DataFileVectorIterator* InitDataIterAt(std.DataFileVectorIterator* self, DataFile** _Parg, std._Container_base0* _Pvector)
       {
         *(int*)self = (int)_Parg;
         return (self);
       }
     
-    internal static unsafe DataFile** DerefDataIter(std.rg* self)
+    internal static unsafe DataFile** DerefDataIter(std.DataFileVectorConstIterator* self)
       {
         return ((DataFile**)(*(int*)self));
       }
     
-    internal static unsafe std.rg* AdvanceDataIter(std.rg* self)
+    internal static unsafe std.DataFileVectorConstIterator* AdvanceDataIter(std.DataFileVectorConstIterator* self)
       {
         *(int*)self += 4;
         return (self);
       }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool DataIterEqual(std.rg* self, std.rg* _Right)
+    internal static unsafe bool DataIterEqual(std.DataFileVectorConstIterator* self, std.DataFileVectorConstIterator* _Right)
       {
         return ((*(int*)self == *(int*)_Right));
       }
     
-    internal static unsafe FileManager** DerefFileIter(std.rp* self)
+    internal static unsafe FileManager** DerefFileIter(std.FileVectorIterator* self)
       {
         return (((FileManager**)(*(int*)self)));
       }
     
-    internal static unsafe void NoOpDataRange(std.fb* self, DataFile** _First, DataFile** _Last)
+    internal static unsafe void NoOpDataRange(std.DataFileVector* self, DataFile** _First, DataFile** _Last)
       {
       }
     
-    internal static unsafe void FreeDataArray(std.rk* self, DataFile** _Ptr, uint count)
+    internal static unsafe void FreeDataArray(std.DataFileVectorAllocator* self, DataFile** _Ptr, uint count)
       {
         delete(((void*)_Ptr));
       }
@@ -1177,24 +1187,24 @@ internal partial class Module1
     /// Counts the allocated slots, (offset 8 - offset 0) / 4, not the slots in use; FileVectorSize
     /// measures to offset 4 for that. For example, begin 0x1000 and capacity end 0x1020 give 8.
     /// </summary>
-    internal static unsafe uint FileVectorCapacityUsed(std.rj* self)
+    internal static unsafe uint FileVectorCapacityUsed(std.FileVector* self)
       {
         return ((uint)(*(int*)((int)self + 8) - *(int*)self >> 2));
       }
     
-    internal static unsafe uint FileVectorSize(std.rj* self)
+    internal static unsafe uint FileVectorSize(std.FileVector* self)
       {
         return ((uint)(*(int*)((int)self + 4) - *(int*)self >> 2));
       }
     
-    internal static unsafe uint FileVectorMaxSize(std.rj* self)
+    internal static unsafe uint FileVectorMaxSize(std.FileVector* self)
       {
         // 1073741823 slots of 4 bytes come to 4294967292 bytes, the largest multiple of 4 that
         // fits in 32 bits.
         return (1073741823u);
       }
     
-    internal static unsafe void NoOpFileRangeAlt(std.rj* self, FileManager** _First, FileManager** _Last)
+    internal static unsafe void NoOpFileRangeAlt(std.FileVector* self, FileManager** _First, FileManager** _Last)
       {
       }
     
@@ -1203,7 +1213,7 @@ internal partial class Module1
     /// is larger. For example, 10 slots with _Count 11 gives 15, and 10 slots with _Count 20 gives
     /// 20. With 0 or 1 slot, half adds nothing, so a larger _Count wins.
     /// </summary>
-    internal static unsafe uint GrowFileCapacity(std.rj* self, uint _Count)
+    internal static unsafe uint GrowFileCapacity(std.FileVector* self, uint _Count)
       {
         uint grown;
         uint capacity =  (uint)(*(int*)((int)self + 8) - *(int*)self >> 2);
@@ -1226,22 +1236,22 @@ internal partial class Module1
         return (result);
       }
     
-    internal static unsafe void FreeFileArray(std.rm* self, FileManager** _Ptr, uint count)
+    internal static unsafe void FreeFileArray(std.FileVectorAllocator* self, FileManager** _Ptr, uint count)
       {
         delete(((void*)_Ptr));
       }
     
-    internal static unsafe std.rg* InitDataIter(std.rg* self, DataFile** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.DataFileVectorConstIterator* InitDataIter(std.DataFileVectorConstIterator* self, DataFile** _Parg, std._Container_base0* _Pvector)
       {
         *(int*)self = (int)_Parg;
         return (self);
       }
     
-    internal static unsafe void NoOpDataIterCopy(std.rg* self, std.rg* other)
+    internal static unsafe void NoOpDataIterCopy(std.DataFileVectorConstIterator* self, std.DataFileVectorConstIterator* other)
       {
       }
     
-    internal static unsafe std.rp* InitFileIter(std.rp* self, FileManager** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FileVectorIterator* InitFileIter(std.FileVectorIterator* self, FileManager** _Parg, std._Container_base0* _Pvector)
       {
         *(int*)self = (int)_Parg;
         return (self);
@@ -1250,23 +1260,23 @@ internal partial class Module1
     /// <summary>
     /// Moves the iterator back by _Off entries of 4 bytes each. A negative _Off moves it forward.
     /// </summary>
-    internal static unsafe std.rp* OffsetFileIter(std.rp* self, int _Off)
+    internal static unsafe std.FileVectorIterator* OffsetFileIter(std.FileVectorIterator* self, int _Off)
       {
         *(int*)self -= _Off << 2;
         return (self);
       }
     
-    internal static unsafe FileManager** DerefFileIterRr(std.rr* self)
+    internal static unsafe FileManager** DerefFileIterRr(std.FileVectorConstIterator* self)
       {
         return (((FileManager**)(*(int*)self)));
       }
     
-    internal static unsafe FileManager** AllocateFileArray(std.rm* self, uint _Count)
+    internal static unsafe FileManager** AllocateFileArray(std.FileVectorAllocator* self, uint _Count)
       {
-        return (cwr(_Count, ((uint)(0))));
+        return (AllocateFileManagerPointerBlock(_Count, ((uint)(0))));
       }
     
-    internal static unsafe uint FileAllocatorMaxSize(std.rm* self)
+    internal static unsafe uint FileAllocatorMaxSize(std.FileVectorAllocator* self)
       {
         return (1073741823u);
       }
@@ -1274,19 +1284,19 @@ internal partial class Module1
     /// <summary>
     /// Moves the iterator forward by _Off entries of 4 bytes each.
     /// </summary>
-    internal static unsafe std.rp* OffsetFileIterBytes(std.rp* self, int _Off)
+    internal static unsafe std.FileVectorIterator* OffsetFileIterBytes(std.FileVectorIterator* self, int _Off)
       {
         *(int*)self += _Off << 2;
         return (self);
       }
     
-    internal static unsafe std.rr* InitFileIterRr(std.rr* self, FileManager** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FileVectorConstIterator* InitFileIterRr(std.FileVectorConstIterator* self, FileManager** _Parg, std._Container_base0* _Pvector)
       {
         *(int*)self = (int)_Parg;
         return (self);
       }
     
-    internal static unsafe std.rr* OffsetFileIterRr(std.rr* self, int _Off)
+    internal static unsafe std.FileVectorConstIterator* OffsetFileIterRr(std.FileVectorConstIterator* self, int _Off)
       {
         *(int*)self += _Off << 2;
         return (self);
@@ -1316,9 +1326,9 @@ internal partial class Module1
         return ((CompareChars(_Left, ((uint)(0)), (uint)(*(int*)((int)_Left + 16)), _Right, (uint)_Count) == 0));
       }
     
-    internal static unsafe std.ri* InsertDataAt(std.fb* self, std.ri* result, std.rg _Where, DataFile** _Val)
+    internal static unsafe std.DataFileVectorIterator* InsertDataAt(std.DataFileVector* self, std.DataFileVectorIterator* result, std.DataFileVectorConstIterator _Where, DataFile** _Val)
       {
-        cwv(self, result, _Where, _Val);
+        InsertIntoDataFileVector(self, result, _Where, _Val);
         return (result);
       }
     
@@ -1330,7 +1340,7 @@ internal partial class Module1
     /// <summary>
     /// Writes nothing when _Pdest is null.
     /// </summary>
-    internal static unsafe void ConstructFileSlot(std.rm* _Alval, FileManager** _Pdest, FileManager** _Src)
+    internal static unsafe void ConstructFileSlot(std.FileVectorAllocator* _Alval, FileManager** _Pdest, FileManager** _Src)
       {
         if (_Pdest != null)
           {
@@ -1338,7 +1348,7 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe void ConstructFileSlotAlt(std.rm* _Alval, FileManager** _Pdest, FileManager** _Src)
+    internal static unsafe void ConstructFileSlotAlt(std.FileVectorAllocator* _Alval, FileManager** _Pdest, FileManager** _Src)
       {
         if (_Pdest != null)
           {
@@ -1346,7 +1356,7 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe void NoOpDestroyFileSlot(std.rm* _Alval, FileManager** _Pdest)
+    internal static unsafe void NoOpDestroyFileSlot(std.FileVectorAllocator* _Alval, FileManager** _Pdest)
       {
       }
     
@@ -1375,7 +1385,7 @@ internal partial class Module1
         return ((DataFile**)((int)_Count + (int)_Dest));
       }
     
-    internal static unsafe void NoOpDataRangeDestroy(DataFile** _First, DataFile** _Last, std.rk* _Al)
+    internal static unsafe void NoOpDataRangeDestroy(DataFile** _First, DataFile** _Last, std.DataFileVectorAllocator* _Al)
       {
       }
     
@@ -1383,13 +1393,13 @@ internal partial class Module1
     /// Same as CopyDataRange, for file handles. The return value builds on memmove's result, which
     /// is _Ptr.
     /// </summary>
-    internal static unsafe FileManager** CopyFileRange(std.rj* self, FileManager** _First, FileManager** _Last, FileManager** _Ptr)
+    internal static unsafe FileManager** CopyFileRange(std.FileVector* self, FileManager** _First, FileManager** _Last, FileManager** _Ptr)
       {
         uint _Count =  (uint)(((int)_Last - (int)_First >> 2) * 4);
         return ((FileManager**)((int)memmove(((void*)_Ptr), ((void*)_First), _Count) + (int)_Count));
       }
     
-    internal static unsafe void NoOpFileRangeDestroy(FileManager** _First, FileManager** _Last, std.rm* _Al)
+    internal static unsafe void NoOpFileRangeDestroy(FileManager** _First, FileManager** _Last, std.FileVectorAllocator* _Al)
       {
       }
     

@@ -7,12 +7,12 @@ partial class Module1
 {
     internal unsafe static std.MapPairIterator* SetNodeFromText(std.MapContainer* c, std.MapPairIterator* o__retval, std.KeyPairC* _Val)
     {
-        bug(c, o__retval, buq((std.Header*)c, _Val), false);
+        LinkContainerNode(c, o__retval, CreateContainerNodeFromText((std.Header*)c, _Val), false);
         return o__retval;
     }
     internal unsafe static std.MapPairIterator* SetNodeFromName(std.MapContainer* c, std.MapPairIterator* o__retval, std.IntStringPair* _Val)
     {
-        bug(c, o__retval, bur((std.Header*)c, _Val), false);
+        LinkContainerNode(c, o__retval, CreateContainerNodeFromPair((std.Header*)c, _Val), false);
         return o__retval;
     }
     internal unsafe static std.bidirectional_iterator_tag* ToBidirectionalTag(std.bidirectional_iterator_tag* c, std.Cursor* o__retval)
@@ -347,7 +347,7 @@ partial class Module1
         *(int*)((sbyte*)ptr2 + 20) = 15;
         *(int*)((sbyte*)ptr2 + 16) = 0;
         *(sbyte*)ptr2 = 0;
-        bfb(ptr2, ptr, 0u, uint.MaxValue);
+        AssignString(ptr2, ptr, 0u, uint.MaxValue);
         return c;
     }
     internal unsafe static uint* PassThroughUIntPtr(uint* _Arg)
@@ -356,7 +356,8 @@ partial class Module1
     }
     /// <summary>
     /// Layout is a 4-byte value followed by a string buffer. The buffer is first made an empty
-    /// inline string (capacity 15, length 0, terminator) so that bfb starts from a valid state.
+    /// inline string (capacity 15, length 0, terminator) so that AssignString starts from a valid
+    /// state.
     /// </summary>
     internal unsafe static std.CountedStringBuffer* InitStringFromSource(std.CountedStringBuffer* c, uint* _Val1, Game.Glyph* _Val2)
     {
@@ -378,7 +379,7 @@ partial class Module1
             while (*ptr2 != 0);
         }
         int num = (int)(ptr2 - text);
-        bfb(ptr, text, (uint)num);
+        AssignString(ptr, text, (uint)num);
         return c;
     }
     internal unsafe static std.CountedStringBuffer* InitStringFromCString(std.CountedStringBuffer* c, uint* _Val1, sbyte** _Val2)
@@ -399,7 +400,7 @@ partial class Module1
             while (*ptr3 != 0);
         }
         int num = (int)(ptr3 - ptr);
-        bfb(ptr2, ptr, (uint)num);
+        AssignString(ptr2, ptr, (uint)num);
         return c;
     }
     internal unsafe static std.CountedStringBuffer* InitStringFromBuffer(std.CountedStringBuffer* c, uint* _Val1, std.StringBuffer* _Val2)
@@ -409,16 +410,16 @@ partial class Module1
         *(int*)((sbyte*)ptr + 20) = 15;
         *(int*)((sbyte*)ptr + 16) = 0;
         *(sbyte*)ptr = 0;
-        bfb(ptr, _Val2, 0u, uint.MaxValue);
+        AssignString(ptr, _Val2, 0u, uint.MaxValue);
         return c;
     }
     internal unsafe static std.StringBuffer* AppendString(std.StringBuffer* c, std.StringBuffer* _Right)
     {
-        return bff(c, _Right, 0u, uint.MaxValue);
+        return AppendToString(c, _Right, 0u, uint.MaxValue);
     }
     internal unsafe static std.StringBuffer* AppendStringCopy(std.StringBuffer* c, std.StringBuffer* _Right)
     {
-        return bff(c, _Right, 0u, uint.MaxValue);
+        return AppendToString(c, _Right, 0u, uint.MaxValue);
     }
     /// <summary>
     /// Reads the reserved size at offset 20, where the init helpers write 15 for an empty string.
@@ -579,7 +580,7 @@ partial class Module1
     /// <summary>
     /// Stores the map handle before mapping, so a later CloseInterprocessHandles still closes it
     /// when the mapping fails. The view is kept only long enough to copy the word at offset 4. A
-    /// zero word fails without calling bwb.
+    /// zero word fails without calling RefreshInterprocessData.
     /// </summary>
     internal unsafe static bool OpenInterprocessMap(InterprocessData* c, void* map_file)
     {
@@ -679,7 +680,7 @@ partial class Module1
             while (*ptr != 0);
         }
         int num = (int)(ptr - _Ptr);
-        return bfb(c, _Ptr, (uint)num);
+        return AssignString(c, _Ptr, (uint)num);
     }
     internal unsafe static std.VectorBase* InitVectorEmpty(std.VectorBase* c)
     {
@@ -697,7 +698,7 @@ partial class Module1
         int* fields = (int*)c;
         if (fields[0] != 0)
         {
-            dhc((std._Container_base0*)c);
+            DestroyContainerBase((std._Container_base0*)c);
             delete(*(void**)c);
         }
         fields[0] = 0;
@@ -732,7 +733,7 @@ partial class Module1
         int* fields = (int*)c;
         if (fields[0] != 0)
         {
-            dhc((std._Container_base0*)c);
+            DestroyContainerBase((std._Container_base0*)c);
             delete(*(void**)c);
         }
         fields[0] = 0;
@@ -820,7 +821,7 @@ partial class Module1
     }
     internal unsafe static sbyte** AllocateVectorBuffer(std.VectorAllocator* c, uint _Count)
     {
-        return bxq(_Count, null);
+        return AllocatePointerBlock(_Count, null);
     }
     internal unsafe static uint MaxAllocatorSize(std.VectorAllocator* c)
     {
@@ -1000,8 +1001,8 @@ partial class Module1
     }
     /// <summary>
     /// Draws from a 624-word state table whose read index is stored right after it, at byte 2496
-    /// (624 × 4). Once all 624 words are used, byj is called before the read. It must leave the
-    /// index below 624, because the read below uses it without a further check.
+    /// (624 × 4). Once all 624 words are used, RegenerateRandomizer is called before the read. It
+    /// must leave the index below 624, because the read below uses it without a further check.
     /// </summary>
     internal unsafe static int NextRandomInRange(Randomizer* c, int minimum, int maximum)
     {
@@ -1042,15 +1043,15 @@ partial class Module1
     internal unsafe static void ResetFOMsgBuffer(FOMsg* c)
     {
         std.FOMsgBase* ptr = (std.FOMsgBase*)((sbyte*)c + 4);
-        bof((std.MapContainer*)ptr);
+        DestroyMapContainer((std.MapContainer*)ptr);
     }
     internal unsafe static void ClearCraftManager(CraftManager* c)
     {
-        cai((std.CraftBase*)c);
+        ClearCraftBase((std.CraftBase*)c);
     }
     internal unsafe static void ClearCraftManagerBase(std.CraftManagerBase* c)
     {
-        cai((std.CraftBase*)c);
+        ClearCraftBase((std.CraftBase*)c);
     }
     /// <summary>
     /// Field-by-field copy matching the item layout. A new member needs its own line here at the
@@ -1061,23 +1062,23 @@ partial class Module1
         sbyte* dest = (sbyte*)c;
         sbyte* src = (sbyte*)_right;
         *(int*)dest = *(int*)src;
-        bfb((std.StringBuffer*)(dest + 4), (std.StringBuffer*)(src + 4), 0u, uint.MaxValue);
-        bfb((std.StringBuffer*)(dest + 32), (std.StringBuffer*)(src + 32), 0u, uint.MaxValue);
-        bzo((std.CraftAttribute*)(dest + 60), (std.CraftAttribute*)(src + 60));
-        bzt((std.CraftRange*)(dest + 76), (std.CraftRange*)(src + 76));
-        bzy((std.ByteSource*)(dest + 92), (std.ByteSource*)(src + 92));
-        bzo((std.CraftAttribute*)(dest + 108), (std.CraftAttribute*)(src + 108));
-        bzt((std.CraftRange*)(dest + 124), (std.CraftRange*)(src + 124));
-        bzy((std.ByteSource*)(dest + 140), (std.ByteSource*)(src + 140));
-        cab((std.CraftSlot*)(dest + 156), (std.CraftSlot*)(src + 156));
-        bzo((std.CraftAttribute*)(dest + 172), (std.CraftAttribute*)(src + 172));
-        bzy((std.ByteSource*)(dest + 188), (std.ByteSource*)(src + 188));
-        cab((std.CraftSlot*)(dest + 204), (std.CraftSlot*)(src + 204));
-        bzo((std.CraftAttribute*)(dest + 220), (std.CraftAttribute*)(src + 220));
-        bzy((std.ByteSource*)(dest + 236), (std.ByteSource*)(src + 236));
-        cab((std.CraftSlot*)(dest + 252), (std.CraftSlot*)(src + 252));
-        bzo((std.CraftAttribute*)(dest + 268), (std.CraftAttribute*)(src + 268));
-        bfb((std.StringBuffer*)(dest + 284), (std.StringBuffer*)(src + 284), 0u, uint.MaxValue);
+        AssignString((std.StringBuffer*)(dest + 4), (std.StringBuffer*)(src + 4), 0u, uint.MaxValue);
+        AssignString((std.StringBuffer*)(dest + 32), (std.StringBuffer*)(src + 32), 0u, uint.MaxValue);
+        CopyCraftAttribute((std.CraftAttribute*)(dest + 60), (std.CraftAttribute*)(src + 60));
+        CopyCraftRange((std.CraftRange*)(dest + 76), (std.CraftRange*)(src + 76));
+        CopyByteVector((std.ByteSource*)(dest + 92), (std.ByteSource*)(src + 92));
+        CopyCraftAttribute((std.CraftAttribute*)(dest + 108), (std.CraftAttribute*)(src + 108));
+        CopyCraftRange((std.CraftRange*)(dest + 124), (std.CraftRange*)(src + 124));
+        CopyByteVector((std.ByteSource*)(dest + 140), (std.ByteSource*)(src + 140));
+        CopyCraftSlot((std.CraftSlot*)(dest + 156), (std.CraftSlot*)(src + 156));
+        CopyCraftAttribute((std.CraftAttribute*)(dest + 172), (std.CraftAttribute*)(src + 172));
+        CopyByteVector((std.ByteSource*)(dest + 188), (std.ByteSource*)(src + 188));
+        CopyCraftSlot((std.CraftSlot*)(dest + 204), (std.CraftSlot*)(src + 204));
+        CopyCraftAttribute((std.CraftAttribute*)(dest + 220), (std.CraftAttribute*)(src + 220));
+        CopyByteVector((std.ByteSource*)(dest + 236), (std.ByteSource*)(src + 236));
+        CopyCraftSlot((std.CraftSlot*)(dest + 252), (std.CraftSlot*)(src + 252));
+        CopyCraftAttribute((std.CraftAttribute*)(dest + 268), (std.CraftAttribute*)(src + 268));
+        AssignString((std.StringBuffer*)(dest + 284), (std.StringBuffer*)(src + 284), 0u, uint.MaxValue);
         *(int*)(dest + 312) = *(int*)(src + 312);
         *(int*)(dest + 316) = *(int*)(src + 316);
         return c;
@@ -1118,7 +1119,7 @@ partial class Module1
     }
     /// <summary>
     /// Refills the 624-word table with the Mersenne twister step and sets the read index at byte
-    /// 2496 back to 0 (byj in the comment on NextRandomInRange).
+    /// 2496 back to 0.
     /// </summary>
     internal unsafe static void RegenerateRandomizer(Randomizer* c)
     {
@@ -1143,7 +1144,7 @@ partial class Module1
     }
     /// <summary>
     /// Fills the table from the seed (word i = 1812433253 × (word i-1 ^ word i-1 >> 30) + i), then
-    /// regenerates it (byk in the comments above).
+    /// regenerates it.
     /// </summary>
     internal unsafe static void ReseedRandomizer(Randomizer* c, uint seed)
     {
@@ -1188,7 +1189,7 @@ partial class Module1
     /// <summary>
     /// The shared view mirrors this object (its word at offset 4 is the mutex handle, as
     /// OpenInterprocessMap reads it), so the 4 bytes of data in front of the handles are copied
-    /// from it under the lock (bwb in the comment on OpenInterprocessMap).
+    /// from it under the lock.
     /// </summary>
     internal unsafe static bool RefreshInterprocessData(InterprocessData* c)
     {
@@ -1201,7 +1202,7 @@ partial class Module1
         return true;
     }
     /// <summary>
-    /// The item's destructor (bzj in DestroyCraftItem), in reverse member order: the string at
+    /// The item's destructor, called by DestroyCraftItem, in reverse member order: the string at
     /// 284, the fourteen 16-byte vectors from 268 down to 60, then the strings at 32 and 4. Only
     /// the buffers are freed, so the element types of the vectors do not matter.
     /// </summary>
@@ -1217,23 +1218,23 @@ partial class Module1
         ResetStringA((std.StringA*)(item + 4));
     }
     [DllImport("server_main.dll", EntryPoint = "bff", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.StringBuffer* bff(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
+    public static unsafe extern std.StringBuffer* AppendToString(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
     [DllImport("server_main.dll", EntryPoint = "bun", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern std.MapNodeHandle* bun(std.MapNodeHandle* p0);
     [DllImport("server_main.dll", EntryPoint = "buq", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapNodes._Node* buq(std.Header* p0, std.KeyPairC* p1);
+    public static unsafe extern std.MapNodes._Node* CreateContainerNodeFromText(std.Header* p0, std.KeyPairC* p1);
     [DllImport("server_main.dll", EntryPoint = "bur", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapNodes._Node* bur(std.Header* p0, std.IntStringPair* p1);
+    public static unsafe extern std.MapNodes._Node* CreateContainerNodeFromPair(std.Header* p0, std.IntStringPair* p1);
     [DllImport("server_main.dll", EntryPoint = "bxq", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern sbyte** bxq(uint p0, sbyte** p1);
+    public static unsafe extern sbyte** AllocatePointerBlock(uint p0, sbyte** p1);
     [DllImport("server_main.dll", EntryPoint = "bzo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.CraftAttribute* bzo(std.CraftAttribute* p0, std.CraftAttribute* p1);
+    public static unsafe extern std.CraftAttribute* CopyCraftAttribute(std.CraftAttribute* p0, std.CraftAttribute* p1);
     [DllImport("server_main.dll", EntryPoint = "bzt", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.CraftRange* bzt(std.CraftRange* p0, std.CraftRange* p1);
+    public static unsafe extern std.CraftRange* CopyCraftRange(std.CraftRange* p0, std.CraftRange* p1);
     [DllImport("server_main.dll", EntryPoint = "bzy", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.ByteSource* bzy(std.ByteSource* p0, std.ByteSource* p1);
+    public static unsafe extern std.ByteSource* CopyByteVector(std.ByteSource* p0, std.ByteSource* p1);
     [DllImport("server_main.dll", EntryPoint = "cab", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.CraftSlot* cab(std.CraftSlot* p0, std.CraftSlot* p1);
+    public static unsafe extern std.CraftSlot* CopyCraftSlot(std.CraftSlot* p0, std.CraftSlot* p1);
     [DllImport("server_main.dll", EntryPoint = "cai", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cai(std.CraftBase* p0);
+    public static unsafe extern void ClearCraftBase(std.CraftBase* p0);
 }

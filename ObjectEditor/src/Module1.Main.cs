@@ -180,9 +180,9 @@ internal partial class Module1
 		// must be grown before the slot is read.
 		if (*((int*)c + 1) == *((int*)c + 2))
 		{
-			cxn(c, 1U);
+			ReserveDataFileBuffer(c, 1U);
 		}
-		// Last is read only after cxn, since growing can move the storage.
+		// Last is read only after ReserveDataFileBuffer, since growing can move the storage.
 		DataFile** ptr = (DataFile**)(*((int*)c + 1));
 		DataFile** ptr2 = ptr;
 		bool constructed = false;
@@ -262,7 +262,7 @@ internal partial class Module1
 
 	internal unsafe static DataFile** AllocateDataFiles(std.DataFileAllocator* c, uint _Count)
 	{
-		return cye(_Count, null);
+		return AllocateDataFilePointerBlock(_Count, null);
 	}
 
 	internal unsafe static uint MaxDataFileAllocation(std.DataFileAllocator* c)
@@ -477,7 +477,7 @@ internal partial class Module1
 
 	internal unsafe static void RegisterExitHandler3()
 	{
-		_atexit_m((delegate*<void>)(&cyv));
+		_atexit_m((delegate*<void>)(&ExitHandler3));
 	}
 
 	internal unsafe static std.PointerVector* InitializePointerVector(std.PointerVector* c)
@@ -1306,17 +1306,17 @@ internal partial class Module1
 	/// Vector growth: makes room for p1 more elements.
 	/// </summary>
 	[DllImport("server_main.dll", EntryPoint = "cxn", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-	public static unsafe extern void cxn(std.DataFileBuffer* p0, uint p1);
+	public static unsafe extern void ReserveDataFileBuffer(std.DataFileBuffer* p0, uint p1);
 
 	/// <summary>
 	/// Raw storage for p0 pointers; p1 is only a type tag.
 	/// </summary>
 	[DllImport("server_main.dll", EntryPoint = "cye", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-	public static unsafe extern DataFile** cye(uint p0, DataFile** p1);
+	public static unsafe extern DataFile** AllocateDataFilePointerBlock(uint p0, DataFile** p1);
 
 	/// <summary>
 	/// The at-exit destructor of a global object, registered by RegisterExitHandler3.
 	/// </summary>
 	[DllImport("server_main.dll", EntryPoint = "cyv", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-	public static extern void cyv();
+	public static extern void ExitHandler3();
 }

@@ -62,7 +62,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapIterator* InitIterator(std.MapIterator* self)
 	{
-		Module1.bmd((std.TreeIteratorBase*)self);
+		Module1.InitTreeIterator((std.TreeIteratorBase*)self);
 		return self;
 	}
 
@@ -86,13 +86,13 @@ internal partial class Module1
 
 	internal static unsafe std.InsertResult* InsertStringValue(std.MapBase* self, std.InsertResult* result, std.StringBuffer* _Val)
 	{
-		Module1.bml(self, result, Module1.bms((std.MapListHolder*)self, _Val), false);
+		Module1.LinkMapNode(self, result, Module1.CreateMapNodeFromString((std.MapListHolder*)self, _Val), false);
 		return result;
 	}
 
 	internal static unsafe std.InsertResult* InsertTextValue(std.MapBase* self, std.InsertResult* result, Game.SmallBuffer* _Val)
 	{
-		Module1.bml(self, result, Module1.bmu((std.MapListHolder*)self, _Val), false);
+		Module1.LinkMapNode(self, result, Module1.CreateMapNodeFromText((std.MapListHolder*)self, _Val), false);
 		return result;
 	}
 
@@ -103,7 +103,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapIterator* ResetIteratorPosition(std.MapIterator* self)
 	{
-		Module1.bmr((std.TreeIteratorBase*)self);
+		Module1.ResetTreeIterator((std.TreeIteratorBase*)self);
 		return self;
 	}
 
@@ -161,7 +161,7 @@ internal partial class Module1
 				{
 					end++;
 				}
-				Module1.bfb(_Ptr, (sbyte*)_Val, (uint)(end - (sbyte*)_Val));
+				Module1.AssignString(_Ptr, (sbyte*)_Val, (uint)(end - (sbyte*)_Val));
 			}
 			constructed = true;
 		}
@@ -176,7 +176,7 @@ internal partial class Module1
 
 	internal static unsafe void DestroyMapBase(std.FOMsgBase* self)
 	{
-		Module1.bof((std.MapContainer*)self);
+		Module1.DestroyMapContainer((std.MapContainer*)self);
 	}
 
 	internal static unsafe uint FileManagerSize(FileManager* self)
@@ -213,7 +213,7 @@ internal partial class Module1
 			end++;
 		}
 		int length = (int)(end - _Ptr);
-		return Module1.bff(self, _Ptr, (uint)length);
+		return Module1.AppendToString(self, _Ptr, (uint)length);
 	}
 
 	/// <summary>
@@ -241,13 +241,13 @@ internal partial class Module1
 
 	internal static unsafe std.MapIterator2* MapFindIterator(std.MapContainer* self, std.MapIterator2* result, uint* _Keyval)
 	{
-		*(std.MapNodes._Node**)result = Module1.bpj(self, _Keyval);
+		*(std.MapNodes._Node**)result = Module1.MapLowerBound(self, _Keyval);
 		return result;
 	}
 
 	internal static unsafe std.MapIterator2* MapUpperBoundIterator(std.MapContainer* self, std.MapIterator2* result, uint* _Keyval)
 	{
-		*(std.MapNodes._Node**)result = Module1.bpp(self, _Keyval);
+		*(std.MapNodes._Node**)result = Module1.MapUpperBound(self, _Keyval);
 		return result;
 	}
 
@@ -258,7 +258,7 @@ internal partial class Module1
 
 	internal static unsafe std.Cursor* ResetSetIterator(std.Cursor* self)
 	{
-		Module1.bqd((std.MapNodeHandle*)self);
+		Module1.ResetMapNodeHandle((std.MapNodeHandle*)self);
 		return self;
 	}
 
@@ -282,7 +282,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapIterator2* MapIteratorReset(std.MapIterator2* self)
 	{
-		Module1.bqd((std.MapNodeHandle*)self);
+		Module1.ResetMapNodeHandle((std.MapNodeHandle*)self);
 		return self;
 	}
 
@@ -311,7 +311,7 @@ internal partial class Module1
 			// last equal to end means there is no spare slot left.
 			if (last == *(sbyte**)((byte*)self + 8))
 			{
-				Module1.bql(self, 1U);
+				Module1.GrowCharVector(self, 1U);
 			}
 			sbyte* source = *(sbyte**)self + offset;
 			sbyte* dest = *(sbyte**)((byte*)self + 4);
@@ -338,7 +338,7 @@ internal partial class Module1
 		}
 		if (last == *(sbyte**)((byte*)self + 8))
 		{
-			Module1.bql(self, 1U);
+			Module1.GrowCharVector(self, 1U);
 		}
 		sbyte* target = *(sbyte**)((byte*)self + 4);
 		bool stored = false;
@@ -366,7 +366,7 @@ internal partial class Module1
 		// afterwards, so a second call only rewrites zeros.
 		if (*(int*)self != 0)
 		{
-			Module1.dhc((std._Container_base0*)self);
+			Module1.DestroyContainerBase((std._Container_base0*)self);
 			Module1.delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -391,7 +391,7 @@ internal partial class Module1
 			uint offset = (uint)(_Val - *(sbyte**)self);
 			if (last == *(sbyte**)((byte*)self + 8))
 			{
-				Module1.bql(self, 1U);
+				Module1.GrowCharVector(self, 1U);
 			}
 			sbyte* source = *(sbyte**)self + offset;
 			sbyte* dest = *(sbyte**)((byte*)self + 4);
@@ -416,7 +416,7 @@ internal partial class Module1
 		}
 		if (last == *(sbyte**)((byte*)self + 8))
 		{
-			Module1.bql(self, 1U);
+			Module1.GrowCharVector(self, 1U);
 		}
 		void* target = *(void**)((byte*)self + 4);
 		bool stored = false;
@@ -457,7 +457,7 @@ internal partial class Module1
 			uint offset = (uint)(_Val - *(byte**)self);
 			if (last == *(byte**)((byte*)self + 8))
 			{
-				Module1.bqv(self, 1U);
+				Module1.GrowByteVector(self, 1U);
 			}
 			byte* source = *(byte**)self + offset;
 			byte* dest = *(byte**)((byte*)self + 4);
@@ -482,7 +482,7 @@ internal partial class Module1
 		}
 		if (last == *(byte**)((byte*)self + 8))
 		{
-			Module1.bqv(self, 1U);
+			Module1.GrowByteVector(self, 1U);
 		}
 		byte* target = *(byte**)((byte*)self + 4);
 		bool stored = false;
@@ -526,7 +526,7 @@ internal partial class Module1
 			uint offset = (uint)(_Val - *(byte**)self);
 			if (last == *(byte**)((byte*)self + 8))
 			{
-				Module1.bqv(self, 1U);
+				Module1.GrowByteVector(self, 1U);
 			}
 			byte* source = *(byte**)self + offset;
 			byte* dest = *(byte**)((byte*)self + 4);
@@ -551,7 +551,7 @@ internal partial class Module1
 		}
 		if (last == *(byte**)((byte*)self + 8))
 		{
-			Module1.bqv(self, 1U);
+			Module1.GrowByteVector(self, 1U);
 		}
 		void* target = *(void**)((byte*)self + 4);
 		bool stored = false;
@@ -599,12 +599,12 @@ internal partial class Module1
 			end++;
 		}
 		int length = (int)(end - _Ptr);
-		return Module1.bff(self, _Ptr, (uint)length);
+		return Module1.AppendToString(self, _Ptr, (uint)length);
 	}
 
 	internal static unsafe std.MapEmplaceResult* MapEmplaceNode(std.MapContainer* self, std.MapEmplaceResult* result, uint* _Keyval)
 	{
-		Module1.brb(self, result, _Keyval);
+		Module1.EmplaceMapKey(self, result, _Keyval);
 		return result;
 	}
 
@@ -759,7 +759,7 @@ internal partial class Module1
 		// Same release and reset as CharVectorRelease.
 		if (*(int*)self != 0)
 		{
-			Module1.dhc((std._Container_base0*)self);
+			Module1.DestroyContainerBase((std._Container_base0*)self);
 			Module1.delete(*(void**)self);
 		}
 		*(int*)self = 0;
@@ -909,7 +909,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapNodes._Node* NodeAllocatorAllocate(std.NodeAllocator* self, uint _Count)
 	{
-		return Module1.bta(_Count, null);
+		return Module1.AllocateContainerNodeBlock(_Count, null);
 	}
 
 	/// <summary>
@@ -1282,7 +1282,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapPairIterator* MapPairIteratorInit(std.MapContainer* self, std.MapPairIterator* result, std.KeyPairA* _Val)
 	{
-		Module1.bug(self, result, Module1.buo((std.Header*)self, _Val), false);
+		Module1.LinkContainerNode(self, result, Module1.CreateContainerNodeFromSource((std.Header*)self, _Val), false);
 		return result;
 	}
 
@@ -1303,7 +1303,7 @@ internal partial class Module1
 
 	internal static unsafe std.MapPairIterator* MapPairIteratorInitB(std.MapContainer* self, std.MapPairIterator* result, std.CStringArg* _Val)
 	{
-		Module1.bug(self, result, Module1.bup((std.Header*)self, _Val), false);
+		Module1.LinkContainerNode(self, result, Module1.CreateContainerNodeFromCString((std.Header*)self, _Val), false);
 		return result;
 	}
 

@@ -28,7 +28,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void DestroyNodeList(std.NodeListWrapper* self)
     {
-        cnr((std.NodeList*)self);
+        DestructNodeList((std.NodeList*)self);
     }
 
     internal static unsafe ProtoItem* GetProtoItem(ItemManager* self, ushort pid)
@@ -51,7 +51,7 @@ internal unsafe partial class Module1
             // The count is read again on every pass, so it follows the current size of the
             // category vector.
             for (var index = 0; (uint)index < GetProtoCount((std.ProtoVector*)((IntPtr)self + 4560036 + i * 24)); index++)
-                cnn(protos, GetProtoAt((std.ProtoVector*)((IntPtr)self + 4560036 + i * 24), (uint)index));
+                AppendProtoItem(protos, GetProtoAt((std.ProtoVector*)((IntPtr)self + 4560036 + i * 24), (uint)index));
         }
     }
 
@@ -124,12 +124,12 @@ internal unsafe partial class Module1
 
     internal static unsafe void DestroyNodeListBase(std.NodeListBase* self)
     {
-        cod((std.ContainerBase*)self);
+        DestructContainerBase((std.ContainerBase*)self);
     }
 
     internal static unsafe void DestroyProtoListBase(std.ProtoListBase* self)
     {
-        coo((std.ProtoListCore*)self);
+        DestructProtoListCore((std.ProtoListCore*)self);
     }
 
     internal static unsafe void DestroyProtoListTop(std.ProtoListTop* self)
@@ -149,7 +149,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void DestroyProtoListLeaf(std.ProtoListLow* self)
     {
-        cou((std.ProtoListLeaf*)self);
+        DestructProtoListLeaf((std.ProtoListLeaf*)self);
     }
 
     internal static unsafe std.HolderRef* GetHolder(std.HolderRef* self)
@@ -174,7 +174,7 @@ internal unsafe partial class Module1
         {
             if (GetRecordSize(self) < _Capacity)
             {
-                cfg();
+                ThrowEntryLengthError();
             }
 
             else
@@ -229,7 +229,7 @@ internal unsafe partial class Module1
         {
             if (GetProtoMaxSize(self) < _Capacity)
             {
-                com();
+                ThrowProtoLengthError();
             }
 
             else
@@ -247,7 +247,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void DestroyProtoRange(std.ProtoVector* self, ProtoItem* _First, ProtoItem* _Last)
     {
-        cra(_First, _Last, (std.ProtoAllocator*)((IntPtr)self + 8));
+        DestroyProtoItems(_First, _Last, (std.ProtoAllocator*)((IntPtr)self + 8));
     }
 
     /// <summary>
@@ -273,7 +273,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe ProtoItem* UninitFillProto(std.ProtoVector* self, ProtoItem* _Ptr, uint _Count, ProtoItem* _Val)
     {
-        crb(_Ptr, _Count, _Val, (std.ProtoAllocator*)((IntPtr)self + 8));
+        FillUninitializedProtoItems(_Ptr, _Count, _Val, (std.ProtoAllocator*)((IntPtr)self + 8));
         return (ProtoItem*)((IntPtr)_Ptr + (int)(_Count * 380));
     }
 
@@ -289,7 +289,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ProtoItem* AllocateProto(std.ProtoAllocator* self, uint _Count)
     {
-        return crd(_Count, null);
+        return AllocateProtoItemArray(_Count, null);
     }
 
     internal static unsafe std.NodeAllocatorBase* GetNodeAllocatorBase(std.NodeAllocatorBase* self)
@@ -358,7 +358,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void InitNodeList(std.NodeList* self)
     {
-        *(int*)((IntPtr)self + 24) = (int)cpw(self);
+        *(int*)((IntPtr)self + 24) = (int)AllocateNodeListHeadNode(self);
         *GetNodeIsNil((std.TreeNodeBase._Node*)*(int*)((IntPtr)self + 24)) = 1;
         *GetRootLink(self) = (std.TreeNodeBase._Node*)*(int*)((IntPtr)self + 24);
         *GetHeadLink(self) = (std.TreeNodeBase._Node*)*(int*)((IntPtr)self + 24);
@@ -595,7 +595,7 @@ internal unsafe partial class Module1
 
     internal static unsafe std.TreeNodeBase._Node* AllocateNode(std.NodeAllocator* self, uint _Count)
     {
-        return crn(_Count, null);
+        return AllocateNodeArray(_Count, null);
     }
 
     internal static unsafe void DestroyNodeStorage(std.NodeAllocator* self, std.TreeNodeBase._Node* _Ptr)
@@ -704,7 +704,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ProtoItem* UninitCopyProtoRange(std.ProtoVector* self, std.ProtoIterator _First, std.ProtoIterator _Last, ProtoItem* _Ptr)
     {
-        return crw(_First, _Last, _Ptr, (std.ProtoAllocator*)((IntPtr)self + 8));
+        return UninitializedCopyProtoIterators(_First, _Last, _Ptr, (std.ProtoAllocator*)((IntPtr)self + 8));
     }
 
     internal static unsafe std.BoundAllocator* AsFallbackHolder(std.BoundAllocator* self, std.HolderRef* holder)
@@ -714,7 +714,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ProtoItem* UninitCopyProtoItems(std.ProtoVector* self, ProtoItem* _First, ProtoItem* _Last, ProtoItem* _Ptr)
     {
-        return csc(_First, _Last, _Ptr, (std.ProtoAllocator*)((IntPtr)self + 8));
+        return UninitializedCopyProtoItems(_First, _Last, _Ptr, (std.ProtoAllocator*)((IntPtr)self + 8));
     }
 
     internal static unsafe std.BoundAllocator* GetFallbackAllocator(std.BoundAllocator* self, std.ProtoAllocator* allocator)
@@ -826,7 +826,7 @@ internal unsafe partial class Module1
     {
         for (; _First != _Last; _First = (ProtoItem*)((IntPtr)_First + 380))
         {
-            cmu(_First, _Val);
+            AssignProtoItem(_First, _Val);
         }
     }
 
@@ -838,7 +838,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void ConstructProtoAt(std.ProtoAllocator* self, ProtoItem* _Ptr, ProtoItem* _Val)
     {
-        csr(_Ptr, _Val);
+        ConstructProtoItem(_Ptr, _Val);
     }
 
     internal static unsafe void DestroyProtoAt(std.ProtoAllocator* self, ProtoItem* _Ptr)
@@ -858,7 +858,7 @@ internal unsafe partial class Module1
 
     internal static unsafe ProtoItem* MoveProtoRange(ProtoItem* _First, ProtoItem* _Last, ProtoItem* _Dest, std.ProtoAllocator* _Al, std._Undefined_move_tag moveTag, std._Range_checked_iterator_tag rangeTag)
     {
-        return ctd(_First, _Last, _Dest, _Al);
+        return UninitializedMoveProtoItems(_First, _Last, _Dest, _Al);
     }
 
     internal static unsafe ProtoItem* UnwrapProtoPointerChecked(ProtoItem** _It, std._Unchanged_checked_iterator_base_type_tag tag)
@@ -872,7 +872,7 @@ internal unsafe partial class Module1
         // the last written record.
         for (; _First != _Last; _Dest = (ProtoItem*)((IntPtr)_Dest + 380), _First = (ProtoItem*)((IntPtr)_First + 380))
         {
-            cmu(_Dest, _First);
+            AssignProtoItem(_Dest, _First);
         }
 
         return _Dest;
@@ -889,7 +889,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void* DeleteProtoItem(ProtoItem* item, uint flags)
     {
-        cmj(item);
+        DestructProtoItem(item);
         if (((flags & 1u) != 0u))
         {
             delete(item);
@@ -911,7 +911,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void SwapProtoItems(ProtoItem* _Left, ProtoItem* _Right)
     {
-        ctg(_Left, _Right);
+        SwapProtoValues(_Left, _Right);
     }
 
     internal static unsafe int* GetNullIntPointer(ProtoItem* item)
@@ -935,14 +935,14 @@ internal unsafe partial class Module1
         {
             _Last = (ProtoItem*)((IntPtr)_Last - 380);
             _Dest = (ProtoItem*)((IntPtr)_Dest - 380);
-            cmu(_Dest, _Last);
+            AssignProtoItem(_Dest, _Last);
         }
         return _Dest;
     }
 
     internal static unsafe void ResetLogStartTime()
     {
-        StartLogTime = dms();
+        StartLogTime = GetLogTime();
     }
 
     /// <summary>
@@ -957,8 +957,8 @@ internal unsafe partial class Module1
         {
             // -1 is the invalid-handle result of CreateFileA and must be mapped to zero so that
             // later checks treat the file as closed.
-            bpd = (IntPtr)CreateFileA(fname, 1073741824u, 1u, null, 2u, 2147483648u, null);
-            if (bpd != new IntPtr(-1))
+            LogFileHandle = (IntPtr)CreateFileA(fname, 1073741824u, 1u, null, 2u, 2147483648u, null);
+            if (LogFileHandle != new IntPtr(-1))
             {
                 // LoggingType is a bit set: 1 means file and 4 means dialog, so both can be active
                 // together.
@@ -967,7 +967,7 @@ internal unsafe partial class Module1
 
             else
             {
-                bpd = IntPtr.Zero;
+                LogFileHandle = IntPtr.Zero;
             }
         }
     }
@@ -1020,29 +1020,29 @@ internal unsafe partial class Module1
     internal static unsafe std.PointerIterator3* GetPointerVectorBegin(std.PointerVector* self, std.PointerIterator3* result)
     {
         // Begin and end take the raw first and last values at offsets 12 and 16 of the vector.
-        cvj(result, *(int*)((IntPtr)self + 12), (std._Container_base_aux*)self);
+        InitPointerIterator(result, *(int*)((IntPtr)self + 12), (std._Container_base_aux*)self);
         return result;
     }
 
     internal static unsafe std.PointerIterator3* GetPointerVectorEnd(std.PointerVector* self, std.PointerIterator3* result)
     {
-        cvj(result, *(int*)((IntPtr)self + 16), (std._Container_base_aux*)self);
+        InitPointerIterator(result, *(int*)((IntPtr)self + 16), (std._Container_base_aux*)self);
         return result;
     }
 
     internal static unsafe SomeName* GetPointerIteratorBase(std.PointerIterator3* self)
     {
-        return cvk((std.PointerIteratorCore*)self);
+        return DereferencePointerIterator((std.PointerIteratorCore*)self);
     }
 
     /// <summary>
-    /// The logging state. LoggingType is a bit set (1 file, 4 dialog); bpd is the log file
-    /// handle, zero while no file is open; LogDlgItem is the dialog control logged to.
+    /// The logging state. LoggingType is a bit set (1 file, 4 dialog); LogFileHandle is the log
+    /// file handle, zero while no file is open; LogDlgItem is the dialog control logged to.
     /// </summary>
     internal static int LoggingType;
     internal static bool LoggingWithTime;
     internal static uint StartLogTime;
-    internal static IntPtr bpd;
+    internal static IntPtr LogFileHandle;
     internal static unsafe HWND__* LogDlgItem;
 
     /// <summary>
@@ -1052,10 +1052,10 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void LogFinish(int log_type)
     {
-        if ((log_type & 1) != 0 && bpd != IntPtr.Zero)
+        if ((log_type & 1) != 0 && LogFileHandle != IntPtr.Zero)
         {
-            CloseHandle((void*)bpd);
-            bpd = IntPtr.Zero;
+            CloseHandle((void*)LogFileHandle);
+            LogFileHandle = IntPtr.Zero;
         }
 
         if ((log_type & 4) != 0 && LogDlgItem != null)
@@ -1069,7 +1069,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The millisecond tick that log times count from (see ResetLogStartTime).
     /// </summary>
-    internal static uint dms()
+    internal static uint GetLogTime()
     {
         return timeGetTime();
     }
@@ -1078,7 +1078,7 @@ internal unsafe partial class Module1
     /// ProtoItem assignment. The record holds no pointers, so it is copied whole, 380 bytes, as
     /// ClearProtoItem zeroes it whole.
     /// </summary>
-    internal static unsafe ProtoItem* cmu(ProtoItem* self, ProtoItem* other)
+    internal static unsafe ProtoItem* AssignProtoItem(ProtoItem* self, ProtoItem* other)
     {
         memcpy(self, other, 380u);
         return self;
@@ -1087,52 +1087,53 @@ internal unsafe partial class Module1
     /// <summary>
     /// ProtoItem destructor. The record owns nothing, so there is nothing to release.
     /// </summary>
-    internal static unsafe void cmj(ProtoItem* self)
+    internal static unsafe void DestructProtoItem(ProtoItem* self)
     {
     }
 
     [DllImport("server_main.dll", EntryPoint = "cnr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cnr(std.NodeList* p0);
+    public static unsafe extern void DestructNodeList(std.NodeList* p0);
     [DllImport("server_main.dll", EntryPoint = "cnn", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cnn(std.ProtoVector* p0, ProtoItem* p1);
+    public static unsafe extern void AppendProtoItem(std.ProtoVector* p0, ProtoItem* p1);
     [DllImport("server_main.dll", EntryPoint = "cod", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cod(std.ContainerBase* p0);
+    public static unsafe extern void DestructContainerBase(std.ContainerBase* p0);
     [DllImport("server_main.dll", EntryPoint = "coo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void coo(std.ProtoListCore* p0);
+    public static unsafe extern void DestructProtoListCore(std.ProtoListCore* p0);
     [DllImport("server_main.dll", EntryPoint = "cou", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cou(std.ProtoListLeaf* p0);
+    public static unsafe extern void DestructProtoListLeaf(std.ProtoListLeaf* p0);
     /// <summary>
-    /// cfg and com are the length errors of the entry and prototype vectors; they throw.
+    /// ThrowEntryLengthError and ThrowProtoLengthError are the length errors of the entry and
+    /// prototype vectors; they throw.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "cfg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void cfg();
+    public static extern void ThrowEntryLengthError();
     [DllImport("server_main.dll", EntryPoint = "com", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void com();
+    public static extern void ThrowProtoLengthError();
     [DllImport("server_main.dll", EntryPoint = "cra", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cra(ProtoItem* p0, ProtoItem* p1, std.ProtoAllocator* p2);
+    public static unsafe extern void DestroyProtoItems(ProtoItem* p0, ProtoItem* p1, std.ProtoAllocator* p2);
     [DllImport("server_main.dll", EntryPoint = "crb", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void crb(ProtoItem* p0, uint p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    public static unsafe extern void FillUninitializedProtoItems(ProtoItem* p0, uint p1, ProtoItem* p2, std.ProtoAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "crd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern ProtoItem* crd(uint p0, ProtoItem* p1);
+    public static unsafe extern ProtoItem* AllocateProtoItemArray(uint p0, ProtoItem* p1);
     [DllImport("server_main.dll", EntryPoint = "cpw", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.TreeNodeBase._Node* cpw(std.NodeList* p0);
+    public static unsafe extern std.TreeNodeBase._Node* AllocateNodeListHeadNode(std.NodeList* p0);
     [DllImport("server_main.dll", EntryPoint = "crn", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.TreeNodeBase._Node* crn(uint p0, std.TreeNodeBase._Node* p1);
+    public static unsafe extern std.TreeNodeBase._Node* AllocateNodeArray(uint p0, std.TreeNodeBase._Node* p1);
     [DllImport("server_main.dll", EntryPoint = "crw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern ProtoItem* crw(std.ProtoIterator p0, std.ProtoIterator p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    public static unsafe extern ProtoItem* UninitializedCopyProtoIterators(std.ProtoIterator p0, std.ProtoIterator p1, ProtoItem* p2, std.ProtoAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "csc", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern ProtoItem* csc(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    public static unsafe extern ProtoItem* UninitializedCopyProtoItems(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "csr", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void csr(ProtoItem* p0, ProtoItem* p1);
+    public static unsafe extern void ConstructProtoItem(ProtoItem* p0, ProtoItem* p1);
     [DllImport("server_main.dll", EntryPoint = "ctd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern ProtoItem* ctd(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
+    public static unsafe extern ProtoItem* UninitializedMoveProtoItems(ProtoItem* p0, ProtoItem* p1, ProtoItem* p2, std.ProtoAllocator* p3);
     /// <summary>
     /// std::swap of two prototype records.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "ctg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void ctg(ProtoItem* p0, ProtoItem* p1);
+    public static unsafe extern void SwapProtoValues(ProtoItem* p0, ProtoItem* p1);
     [DllImport("server_main.dll", EntryPoint = "cvj", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.PointerIterator3* cvj(std.PointerIterator3* p0, int p1, std._Container_base_aux* p2);
+    public static unsafe extern std.PointerIterator3* InitPointerIterator(std.PointerIterator3* p0, int p1, std._Container_base_aux* p2);
     [DllImport("server_main.dll", EntryPoint = "cvk", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern SomeName* cvk(std.PointerIteratorCore* p0);
+    public static unsafe extern SomeName* DereferencePointerIterator(std.PointerIteratorCore* p0);
 }

@@ -219,7 +219,7 @@ internal partial class Module1 {
         StringCopy((sbyte*)to, 32u, from);
     }
     internal static unsafe void* DisposeDatFile(TDatFile* b, uint c) {
-        dnz(b);
+        DestructDatFile(b);
         // Bit 0 of the flag decides whether the object's own storage is freed after its contents
         // are cleaned up.
         if ((c & 1u) != 0u) {
@@ -279,7 +279,8 @@ internal partial class Module1 {
         *(int*)((nint)b + 20) = 0;
     }
     internal static unsafe void SetWritePosition(FileManager* b, uint pos) {
-        // Past the capacity, cbt is called and the call is retried. If cbt returns false, the
+        // Past the capacity, GrowWriteBuffer is called and the call is retried. If it returns
+        // false, the
         // request is dropped without notice.
         if (pos > (uint)(*(int*)((nint)b + 24))) {
             if (GrowWriteBuffer(b)) {
@@ -293,7 +294,8 @@ internal partial class Module1 {
         if (len == 0u) {
             return;
         }
-        // When the data does not fit, cbt is called and the write is retried. This assumes cbt
+        // When the data does not fit, GrowWriteBuffer is called and the write is retried. This
+        // assumes it
         // enlarges the capacity, otherwise the retry loops again.
         if ((uint)(*(int*)((nint)b + 16) + (int)len) > (uint)(*(int*)((nint)b + 24))) {
             if (GrowWriteBuffer(b)) {
@@ -354,7 +356,7 @@ internal partial class Module1 {
         return !IsEqualIterator(b, _Right);
     }
     internal static unsafe void ClearStorage(DatFileVectorHolder* b) {
-        cdr((DatFileStorage*)b);
+        DestructDatFileStorage((DatFileStorage*)b);
     }
     internal static unsafe uint GetIntCapacity(IntRangeAllocator* b) {
         int e;
@@ -374,7 +376,7 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe int* CopyRangeInt(IntRangeAllocator* b, int* _Ptr, uint _Count, int* _Val) {
-        cge(_Ptr, _Count, _Val, (IntAllocator*)((nint)b + 8));
+        FillUninitializedInts(_Ptr, _Count, _Val, (IntAllocator*)((nint)b + 8));
         int* c = (int*)((nint)_Ptr + (int)(_Count * 4u));
         return c;
     }
@@ -399,7 +401,7 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe ItemBlock* CopyRangeRecords(EntryVector* b, ItemBlock* _Ptr, uint _Count, ItemBlock* _Val) {
-        cgf(_Ptr, _Count, _Val, (HolderRef*)((nint)b + 8));
+        FillUninitializedItemBlocks(_Ptr, _Count, _Val, (HolderRef*)((nint)b + 8));
         ItemBlock* c = (ItemBlock*)((nint)_Ptr + (int)(_Count * 28u));
         return c;
     }
@@ -415,9 +417,9 @@ internal partial class Module1 {
         if (_Capacity == 0u) {
             return false;
         }
-        // Requests above GetMaxSize go to cej instead of allocating.
+        // Requests above GetMaxSize go to ThrowDatFileLengthError instead of allocating.
         if (GetMaxSize(b) < _Capacity) {
-            cej();
+            ThrowDatFileLengthError();
         } else {
             *(TDatFile***)((nint)b + 12) = AllocateStorage((FileAllocator*)((nint)b + 8), _Capacity);
             *(int*)((nint)b + 16) = *(int*)((nint)b + 12);
@@ -504,10 +506,10 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe void DestroyRange(FileRangeAllocator* b, TDatFile** _First, TDatFile** _Last) {
-        cgr(_First, _Last, (FileAllocator*)((nint)b + 8));
+        DestroyDatFilePointers(_First, _Last, (FileAllocator*)((nint)b + 8));
     }
     internal static unsafe TDatFile** UninitFillCopy(FileRangeAllocator* b, TDatFile** _Ptr, uint _Count, TDatFile** _Val) {
-        cgs(_Ptr, _Count, _Val, (FileAllocator*)((nint)b + 8));
+        FillUninitializedDatFiles(_Ptr, _Count, _Val, (FileAllocator*)((nint)b + 8));
         TDatFile** c = (TDatFile**)((nint)_Ptr + (int)(_Count * 4u));
         return c;
     }
@@ -515,7 +517,7 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe TDatFile** AllocateStorage(FileAllocator* b, uint _Count) {
-        TDatFile** c = cgu(_Count, null);
+        TDatFile** c = AllocateDatFileArray(_Count, null);
         return c;
     }
     internal static unsafe DatFileVectorBase* AdvanceVectorIterator(DatFileVectorBase* b, int _Off) {
@@ -571,14 +573,14 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe ItemBlock* AllocateRecords(HolderRef* b, uint _Count) {
-        ItemBlock* c = cgv(_Count, null);
+        ItemBlock* c = AllocateItemBlockArray(_Count, null);
         return c;
     }
     internal static unsafe void FreeIntStorage(IntAllocator* b, int* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe int* AllocateIntStorage(IntAllocator* b, uint _Count) {
-        int* c = cgw(_Count, null);
+        int* c = AllocateIntArray(_Count, null);
         return c;
     }
     internal static unsafe uint GetIntSize(IntRangeAllocator* b) {
@@ -590,7 +592,7 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe void FillRecordRange(EntryVector* b, ItemBlock* _First, ItemBlock* _Last) {
-        cgx(_First, _Last, (HolderRef*)((nint)b + 8));
+        DestroyItemBlocks(_First, _Last, (HolderRef*)((nint)b + 8));
     }
     internal static unsafe uint GetMaxAllocation(FileAllocator* b) {
         // 0x3FFFFFFF elements of 4 bytes keeps the byte count within 32 bits.

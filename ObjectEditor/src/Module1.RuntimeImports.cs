@@ -357,7 +357,7 @@ internal partial class Module1
     [DllImport("server_main.dll", EntryPoint = "ThrowLengthError", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static extern void ThrowLengthError();
     [DllImport("server_main.dll", EntryPoint = "cej", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void cej();
+    public static extern void ThrowDatFileLengthError();
     /// <summary>
     /// vector internals: resize with a fill value, the destructor bodies, the raw allocation of
     /// _Count elements (the null second argument only selects the element type).
@@ -367,15 +367,15 @@ internal partial class Module1
     [DllImport("server_main.dll", EntryPoint = "ReleaseFastBufferBase", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void ReleaseFastBufferBase(FastBufferBase* p0);
     [DllImport("server_main.dll", EntryPoint = "cdr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cdr(DatFileStorage* p0);
+    public static unsafe extern void DestructDatFileStorage(DatFileStorage* p0);
     [DllImport("server_main.dll", EntryPoint = "AllocateAuxContArray", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern _Aux_cont* AllocateAuxContArray(uint p0, _Aux_cont* p1);
     [DllImport("server_main.dll", EntryPoint = "cgu", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern TDatFile** cgu(uint p0, TDatFile** p1);
+    public static unsafe extern TDatFile** AllocateDatFileArray(uint p0, TDatFile** p1);
     [DllImport("server_main.dll", EntryPoint = "cgv", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern ItemBlock* cgv(uint p0, ItemBlock* p1);
+    public static unsafe extern ItemBlock* AllocateItemBlockArray(uint p0, ItemBlock* p1);
     [DllImport("server_main.dll", EntryPoint = "cgw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern int* cgw(uint p0, int* p1);
+    public static unsafe extern int* AllocateIntArray(uint p0, int* p1);
     /// <summary>
     /// Uninitialized fill of _Count copies, range destruction, unchecked fill and uninitialized
     /// copy, one overload set per element type.
@@ -383,15 +383,15 @@ internal partial class Module1
     [DllImport("server_main.dll", EntryPoint = "FillUninitialized", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void FillUninitialized(sbyte** p0, uint p1, sbyte** p2, AllocatorBase* p3);
     [DllImport("server_main.dll", EntryPoint = "cge", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cge(int* p0, uint p1, int* p2, IntAllocator* p3);
+    public static unsafe extern void FillUninitializedInts(int* p0, uint p1, int* p2, IntAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "cgf", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cgf(ItemBlock* p0, uint p1, ItemBlock* p2, HolderRef* p3);
+    public static unsafe extern void FillUninitializedItemBlocks(ItemBlock* p0, uint p1, ItemBlock* p2, HolderRef* p3);
     [DllImport("server_main.dll", EntryPoint = "cgs", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cgs(TDatFile** p0, uint p1, TDatFile** p2, FileAllocator* p3);
+    public static unsafe extern void FillUninitializedDatFiles(TDatFile** p0, uint p1, TDatFile** p2, FileAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "cgr", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cgr(TDatFile** p0, TDatFile** p1, FileAllocator* p2);
+    public static unsafe extern void DestroyDatFilePointers(TDatFile** p0, TDatFile** p1, FileAllocator* p2);
     [DllImport("server_main.dll", EntryPoint = "cgx", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void cgx(ItemBlock* p0, ItemBlock* p1, HolderRef* p2);
+    public static unsafe extern void DestroyItemBlocks(ItemBlock* p0, ItemBlock* p1, HolderRef* p2);
     [DllImport("server_main.dll", EntryPoint = "FillIntsUnchecked", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     public static unsafe extern void FillIntsUnchecked(int* p0, uint p1, int* p2);
     [DllImport("server_main.dll", EntryPoint = "FillFilesUnchecked", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -422,7 +422,7 @@ internal partial class Module1
     /// Destructor body of a dat file object.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "dnz", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dnz(TDatFile* p0);
+    public static unsafe extern void DestructDatFile(TDatFile* p0);
     [DllImport("server_main.dll", EntryPoint = "dpm", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern NativeRange* dpm(NativeRange* p0, NativeRange* p1);
+    public static unsafe extern NativeRange* AssignNativeRange(NativeRange* p0, NativeRange* p1);
 }

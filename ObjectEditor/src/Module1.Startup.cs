@@ -1012,7 +1012,7 @@ internal unsafe partial class Module1
 
 	internal static sbyte** AllocateBuffer(AllocatorBase* allocator, uint _Count)
 	{
-		return bxq(_Count, null);
+		return AllocatePointerBlock(_Count, null);
 	}
 
 	internal static PointerVectorIterator* InitIteratorAt(PointerVectorIterator* iterator, sbyte** _Ptr, std._Container_base_aux* _Pvector)

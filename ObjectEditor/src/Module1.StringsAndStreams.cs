@@ -171,7 +171,7 @@ internal unsafe partial class Module1
 			*(int*)((byte*) val + 20) = 15;
 			*(int*)((byte*) val + 16) = 0;
 			*((sbyte*) val) = 0;
-			bfb(val, (std.StringBuffer*)((uint*) _Val + 1), 0U, uint.MaxValue);
+			AssignString(val, (std.StringBuffer*)((uint*) _Val + 1), 0U, uint.MaxValue);
 			dead = true;
 		}
 		finally
@@ -216,7 +216,7 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - text);
-		bfb(val, text, (uint) count);
+		AssignString(val, text, (uint) count);
 		return self;
 	}
 
@@ -227,7 +227,7 @@ internal unsafe partial class Module1
 		*(int*)((byte*) val + 20) = 15;
 		*(int*)((byte*) val + 16) = 0;
 		*((sbyte*) val) = 0;
-		bfb(val, (std.StringBuffer*)((uint*) _Right + 1), 0U, uint.MaxValue);
+		AssignString(val, (std.StringBuffer*)((uint*) _Right + 1), 0U, uint.MaxValue);
 		return self;
 	}
 
@@ -238,7 +238,7 @@ internal unsafe partial class Module1
 		*(int*)((byte*) val + 20) = 15;
 		*(int*)((byte*) val + 16) = 0;
 		*((sbyte*) val) = 0;
-		bfb(val, _Val2, 0U, uint.MaxValue);
+		AssignString(val, _Val2, 0U, uint.MaxValue);
 		return self;
 	}
 
@@ -347,12 +347,12 @@ internal unsafe partial class Module1
 
 	internal static unsafe std.StringBuffer* AssignStringBody(std.StringBuffer* self, std.StringBuffer* _Right)
 	{
-		return bfb(self, _Right, 0U, uint.MaxValue);
+		return AssignString(self, _Right, 0U, uint.MaxValue);
 	}
 
 	internal static unsafe std.StringBuffer* CopyStringBody(std.StringBuffer* self, std.StringBuffer* _Right)
 	{
-		return bfb(self, _Right, 0U, uint.MaxValue);
+		return AssignString(self, _Right, 0U, uint.MaxValue);
 	}
 
 	/// <summary>
@@ -488,7 +488,7 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - _Ptr);
-		return bfb(self, _Ptr, (uint) count);
+		return AssignString(self, _Ptr, (uint) count);
 	}
 
 	internal static unsafe std.StringBuffer* InitFromCString(std.StringBuffer* self, sbyte* _Ptr)
@@ -504,7 +504,7 @@ internal unsafe partial class Module1
 			while (*ptr != 0);
 		}
 		int count = (int)(ptr - _Ptr);
-		bfb(self, _Ptr, (uint) count);
+		AssignString(self, _Ptr, (uint) count);
 		return self;
 	}
 

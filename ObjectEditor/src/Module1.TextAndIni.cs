@@ -316,7 +316,7 @@ partial class Module1
 
     internal static unsafe void ReleaseListBase(std.ListBase* list)
     {
-        ddw((std.OrderedSet*)list);
+        ReleaseOrderedSet((std.OrderedSet*)list);
     }
 
     /// <summary>
@@ -499,13 +499,13 @@ partial class Module1
     /// </summary>
     internal static unsafe std.OrderedMap.const_iterator* GetBeginIterator(std.OrderedMap* map, std.OrderedMap.const_iterator* iter)
     {
-        czv(iter, *(std.MapBase._Node**)czg(map), map);
+        InitOrderedMapConstIterator(iter, *(std.MapBase._Node**)GetMapLeftmostPtr(map), map);
         return iter;
     }
 
     internal static unsafe std.OrderedMap.const_iterator* GetEndIterator(std.OrderedMap* map, std.OrderedMap.const_iterator* iter)
     {
-        czv(iter, *(std.MapBase._Node**)((sbyte*)map + 24), map);
+        InitOrderedMapConstIterator(iter, *(std.MapBase._Node**)((sbyte*)map + 24), map);
         return iter;
     }
 
@@ -519,13 +519,13 @@ partial class Module1
 
     internal static unsafe std.OrderedMap.iterator* GetLowerBound(std.OrderedMap* map, std.OrderedMap.iterator* iter, uint* _Keyval)
     {
-        czh(iter, FindLowerBoundNode(map, _Keyval), map);
+        InitOrderedMapIterator(iter, FindLowerBoundNode(map, _Keyval), map);
         return iter;
     }
 
     internal static unsafe std.OrderedMap.iterator* GetUpperBound(std.OrderedMap* map, std.OrderedMap.iterator* iter, uint* _Keyval)
     {
-        czh(iter, FindUpperBoundNode(map, _Keyval), map);
+        InitOrderedMapIterator(iter, FindUpperBoundNode(map, _Keyval), map);
         return iter;
     }
 
@@ -572,7 +572,7 @@ partial class Module1
 
     internal static unsafe std.OrderedMap.iterator* IncrementIterator(std.OrderedMap.iterator* iter)
     {
-        czi((std.OrderedMap.const_iterator*)iter);
+        IncrementMapConstIteratorA((std.OrderedMap.const_iterator*)iter);
         return iter;
     }
 
@@ -585,7 +585,7 @@ partial class Module1
 
     internal static unsafe void ReleaseListHolder(std.ListHolder* holder)
     {
-        dfi((std.ListHolderBase*)holder);
+        ReleaseListHolderBase((std.ListHolderBase*)holder);
     }
 
     internal static unsafe void ReleaseListWrapper(std.ListWrapper* wrapper)
@@ -595,7 +595,7 @@ partial class Module1
 
     internal static unsafe void ReleasePointerHolder(std.PointerHolder* holder)
     {
-        dgl((std.ListHeader*)holder);
+        ReleaseListHeader((std.ListHeader*)holder);
     }
 
     internal static unsafe void ReleaseListAdapter(std.ListAdapter* adapter)
@@ -610,7 +610,7 @@ partial class Module1
 
     internal static unsafe void ReleaseTreeBase(std.TreeBase* tree)
     {
-        cod((std.ContainerBase*)tree);
+        DestructContainerBase((std.ContainerBase*)tree);
     }
 
     internal static unsafe bool IsEqualKey(std.KeyEqual* comparer, std.ItemBlock* _Left, std.ItemBlock* _Right)
@@ -648,13 +648,13 @@ partial class Module1
 
     internal static unsafe std.EqualRangeIter* GetEqualRangeIter(std.OrderedMap* map, std.EqualRangeIter* result, uint* _Keyval)
     {
-        dgo(map, result, _Keyval);
+        GetEqualRange(map, result, _Keyval);
         return result;
     }
 
     internal static unsafe std.EqualRangeConstIter* GetEqualRangeConstIter(std.OrderedMap* map, std.EqualRangeConstIter* result, uint* _Keyval)
     {
-        dgo(map, result, _Keyval);
+        GetEqualRange(map, result, _Keyval);
         return result;
     }
 
@@ -664,15 +664,15 @@ partial class Module1
     /// </summary>
     internal static unsafe std.MapBase._Node* FindLowerBoundNode(std.OrderedMap* map, uint* _Keyval)
     {
-        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)czs(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
-        while (*czm(_Pnode) == 0)
+        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)GetMapRootPtr(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
+        while (*GetMapNodeNilFlagPtr(_Pnode) == 0)
         {
             if (IsKeyLess((std.KeyCompare*)((sbyte*)map + 8), GetNodeValueKey(_Pnode), _Keyval))
-                _Pnode = *(std.MapBase._Node**)cyy(_Pnode);
+                _Pnode = *(std.MapBase._Node**)GetMapNodeRightPtr(_Pnode);
             else
             {
                 _Wherenode = _Pnode;
-                _Pnode = *(std.MapBase._Node**)cyw(_Pnode);
+                _Pnode = *(std.MapBase._Node**)GetMapNodeLeftPtr(_Pnode);
             }
         }
         return _Wherenode;
@@ -685,16 +685,16 @@ partial class Module1
     /// </summary>
     internal static unsafe std.MapBase._Node* FindUpperBoundNode(std.OrderedMap* map, uint* _Keyval)
     {
-        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)czs(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
-        while (*czm(_Pnode) == 0)
+        std.MapBase._Node* _Pnode = *(std.MapBase._Node**)GetMapRootPtr(map), _Wherenode = *(std.MapBase._Node**)((sbyte*)map + 24);
+        while (*GetMapNodeNilFlagPtr(_Pnode) == 0)
         {
             if (IsKeyLess((std.KeyCompare*)((sbyte*)map + 8), _Keyval, GetNodeValueKey(_Pnode)))
             {
                 _Wherenode = _Pnode;
-                _Pnode = *(std.MapBase._Node**)cyw(_Pnode);
+                _Pnode = *(std.MapBase._Node**)GetMapNodeLeftPtr(_Pnode);
             }
             else
-                _Pnode = *(std.MapBase._Node**)cyy(_Pnode);
+                _Pnode = *(std.MapBase._Node**)GetMapNodeRightPtr(_Pnode);
         }
         return _Wherenode;
     }
@@ -714,13 +714,13 @@ partial class Module1
 
     internal static unsafe std.VectorIterator* GetVectorBeginIterator(std.VectorBase* vec, std.VectorIterator* iter)
     {
-        dhv(iter, *(byte**)((sbyte*)vec + 12), (std._Container_base_aux*)vec);
+        InitVectorIterator(iter, *(byte**)((sbyte*)vec + 12), (std._Container_base_aux*)vec);
         return iter;
     }
 
     internal static unsafe std.VectorIterator* GetVectorEndIterator(std.VectorBase* vec, std.VectorIterator* iter)
     {
-        dhv(iter, *(byte**)((sbyte*)vec + 16), (std._Container_base_aux*)vec);
+        InitVectorIterator(iter, *(byte**)((sbyte*)vec + 16), (std._Container_base_aux*)vec);
         return iter;
     }
 
@@ -738,7 +738,7 @@ partial class Module1
             return false;
         if (GetVectorAllocCapacity(vec) < _Capacity)
         {
-            dgx();
+            ThrowVectorLengthError();
         }
         else
         {
@@ -768,7 +768,7 @@ partial class Module1
 
     internal static unsafe byte* UninitFill(std.VectorBase* vec, byte* _Ptr, uint _Count, byte* _Val)
     {
-        dkc(_Ptr, _Count, _Val, (std.Allocator*)((sbyte*)vec + 8));
+        FillUninitializedBytes(_Ptr, _Count, _Val, (std.Allocator*)((sbyte*)vec + 8));
         return _Ptr + _Count;
     }
 
@@ -800,7 +800,7 @@ partial class Module1
 
     internal static unsafe std.InsertResult* InsertPair(std.OrderedSet* set, std.InsertResult* result, std.ItemBlock* _Keyval)
     {
-        dhf(set, result, _Keyval);
+        InsertSetValue(set, result, _Keyval);
         return result;
     }
 
@@ -861,13 +861,13 @@ partial class Module1
 
     internal static unsafe std.StringIterator* GetStringBegin(std.StringBuffer* buf, std.StringIterator* iter)
     {
-        dhz(iter, *(sbyte**)((sbyte*)buf + 12), (std._Container_base_aux*)buf);
+        InitStringIterator(iter, *(sbyte**)((sbyte*)buf + 12), (std._Container_base_aux*)buf);
         return iter;
     }
 
     internal static unsafe std.StringIterator* GetStringEnd(std.StringBuffer* buf, std.StringIterator* iter)
     {
-        dhz(iter, *(sbyte**)((sbyte*)buf + 16), (std._Container_base_aux*)buf);
+        InitStringIterator(iter, *(sbyte**)((sbyte*)buf + 16), (std._Container_base_aux*)buf);
         return iter;
     }
 
@@ -895,7 +895,7 @@ partial class Module1
             return false;
         if (GetStringCapacityRaw(buf) < _Capacity)
         {
-            dgj();
+            ThrowStringLengthError();
         }
         else
         {
@@ -909,7 +909,7 @@ partial class Module1
 
     internal static unsafe void DeallocStringRange(std.StringBuffer* buf, sbyte* _First, sbyte* _Last)
     {
-        dkd(_First, _Last, (std.StringAllocator*)((sbyte*)buf + 8));
+        DestroyCharRange(_First, _Last, (std.StringAllocator*)((sbyte*)buf + 8));
     }
 
     internal static unsafe void ReleaseString(std.StringBuffer* buf)
@@ -926,7 +926,7 @@ partial class Module1
 
     internal static unsafe sbyte* FillString(std.StringBuffer* buf, sbyte* _Ptr, uint _Count, sbyte* _Val)
     {
-        dke(_Ptr, _Count, _Val, (std.StringAllocator*)((sbyte*)buf + 8));
+        FillUninitializedChars(_Ptr, _Count, _Val, (std.StringAllocator*)((sbyte*)buf + 8));
         return _Ptr + _Count;
     }
 
@@ -937,7 +937,7 @@ partial class Module1
 
     internal static unsafe byte* AllocBuffer(std.Allocator* alloc, uint _Count)
     {
-        return dkf(_Count, null);
+        return AllocateByteBlock(_Count, null);
     }
 
     /// <summary>
@@ -946,11 +946,11 @@ partial class Module1
     /// </summary>
     internal static unsafe void InitMap(std.OrderedMap* map)
     {
-        *(std.MapBase._Node**)((sbyte*)map + 24) = dig(map);
-        *czm(*(std.MapBase._Node**)((sbyte*)map + 24)) = 1;
-        *(std.MapBase._Node**)czs(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
-        *(std.MapBase._Node**)czg(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
-        *(std.MapBase._Node**)czr(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(std.MapBase._Node**)((sbyte*)map + 24) = AllocateMapHeadNode(map);
+        *GetMapNodeNilFlagPtr(*(std.MapBase._Node**)((sbyte*)map + 24)) = 1;
+        *(std.MapBase._Node**)GetMapRootPtr(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(std.MapBase._Node**)GetMapLeftmostPtr(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
+        *(std.MapBase._Node**)GetMapRightmostPtr(map) = *(std.MapBase._Node**)((sbyte*)map + 24);
         *(uint*)((sbyte*)map + 28) = 0;
     }
 
@@ -961,12 +961,12 @@ partial class Module1
 
     internal static unsafe uint GetVectorAllocCapacity(std.VectorBase* vec)
     {
-        return (uint)die((std.Allocator*)((sbyte*)vec + 8));
+        return (uint)GetVectorAllocatorMaxSize((std.Allocator*)((sbyte*)vec + 8));
     }
 
     internal static unsafe void DestroyVectorRange(std.VectorBase* vec, byte* _First, byte* _Last)
     {
-        dkg(_First, _Last, (std.Allocator*)((sbyte*)vec + 8));
+        DestroyByteRange(_First, _Last, (std.Allocator*)((sbyte*)vec + 8));
     }
 
     internal static unsafe sbyte* GetNodeColorPtr(std.TreeNodeBase2._Node* _Pnode)
@@ -1001,7 +1001,7 @@ partial class Module1
     /// </summary>
     internal static unsafe void InitList(std.OrderedSet* set)
     {
-        *(std.TreeNodeBase2._Node**)((sbyte*)set + 24) = dhl(set);
+        *(std.TreeNodeBase2._Node**)((sbyte*)set + 24) = AllocateSetHeadNode(set);
         *GetNodeFlagPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24)) = 1;
         *GetListHeadPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
         *GetListHeadLinkPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
@@ -1075,13 +1075,13 @@ partial class Module1
 
     internal static unsafe void DeallocNodePtr(std.NodeDeallocator* alloc, std.TreeNodeBase2._Node** _Ptr)
     {
-        dkl(_Ptr);
+        DestroyNodePtr(_Ptr);
     }
 
     internal static unsafe std.OrderedSet.const_iterator* InitListConstIterator(std.OrderedSet.const_iterator* iter,
         std.TreeNodeBase2._Node* _Pnode, std.OrderedSet* _Plist)
     {
-        dic((std.ConstIteratorBase*)iter);
+        InitConstIteratorBase((std.ConstIteratorBase*)iter);
         *(std.TreeNodeBase2._Node**)((sbyte*)iter + 4) = _Pnode;
         // The node is stored before the container check, so the iterator is only bound to a
         // non-null container.
@@ -1093,13 +1093,13 @@ partial class Module1
 
     internal static unsafe std.OrderedSet.const_iterator* IncrementListConstIterator(std.OrderedSet.const_iterator* iter)
     {
-        dio(iter);
+        IncrementSetConstIterator(iter);
         return iter;
     }
 
     internal static unsafe std.OrderedMap.iterator* IncrementMapIterator(std.OrderedMap.iterator* iter)
     {
-        dip((std.OrderedMap.const_iterator*)iter);
+        IncrementMapConstIteratorB((std.OrderedMap.const_iterator*)iter);
         return iter;
     }
 
@@ -1351,72 +1351,75 @@ partial class Module1
     }
 
     [DllImport("server_main.dll", EntryPoint = "ddw", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void ddw(std.OrderedSet* p0);
+    public static unsafe extern void ReleaseOrderedSet(std.OrderedSet* p0);
     [DllImport("server_main.dll", EntryPoint = "czv", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.OrderedMap.const_iterator* czv(std.OrderedMap.const_iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
+    public static unsafe extern std.OrderedMap.const_iterator* InitOrderedMapConstIterator(std.OrderedMap.const_iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
     [DllImport("server_main.dll", EntryPoint = "czh", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.OrderedMap.iterator* czh(std.OrderedMap.iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
+    public static unsafe extern std.OrderedMap.iterator* InitOrderedMapIterator(std.OrderedMap.iterator* p0, std.MapBase._Node* p1, std.OrderedMap* p2);
     /// <summary>
-    /// Tree node links: czs the root, czg the leftmost and czr the rightmost node of a map;
-    /// cyw and cyy the left and right links of a node, czm its nil flag.
+    /// Tree node links: GetMapRootPtr the root, GetMapLeftmostPtr the leftmost and
+    /// GetMapRightmostPtr the rightmost node of a map;
+    /// GetMapNodeLeftPtr and GetMapNodeRightPtr the left and right links of a node,
+    /// GetMapNodeNilFlagPtr its nil flag.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "czs", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node** czs(std.OrderedMap* p0);
+    public static unsafe extern std.MapBase._Node** GetMapRootPtr(std.OrderedMap* p0);
     [DllImport("server_main.dll", EntryPoint = "czg", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node** czg(std.OrderedMap* p0);
+    public static unsafe extern std.MapBase._Node** GetMapLeftmostPtr(std.OrderedMap* p0);
     [DllImport("server_main.dll", EntryPoint = "czr", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node** czr(std.OrderedMap* p0);
+    public static unsafe extern std.MapBase._Node** GetMapRightmostPtr(std.OrderedMap* p0);
     [DllImport("server_main.dll", EntryPoint = "cyw", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node** cyw(std.MapBase._Node* p0);
+    public static unsafe extern std.MapBase._Node** GetMapNodeLeftPtr(std.MapBase._Node* p0);
     [DllImport("server_main.dll", EntryPoint = "cyy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node** cyy(std.MapBase._Node* p0);
+    public static unsafe extern std.MapBase._Node** GetMapNodeRightPtr(std.MapBase._Node* p0);
     [DllImport("server_main.dll", EntryPoint = "czm", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern sbyte* czm(std.MapBase._Node* p0);
+    public static unsafe extern sbyte* GetMapNodeNilFlagPtr(std.MapBase._Node* p0);
     [DllImport("server_main.dll", EntryPoint = "dig", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.MapBase._Node* dig(std.OrderedMap* p0);
+    public static unsafe extern std.MapBase._Node* AllocateMapHeadNode(std.OrderedMap* p0);
     [DllImport("server_main.dll", EntryPoint = "czi", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void czi(std.OrderedMap.const_iterator* p0);
+    public static unsafe extern void IncrementMapConstIteratorA(std.OrderedMap.const_iterator* p0);
     [DllImport("server_main.dll", EntryPoint = "dip", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dip(std.OrderedMap.const_iterator* p0);
+    public static unsafe extern void IncrementMapConstIteratorB(std.OrderedMap.const_iterator* p0);
     [DllImport("server_main.dll", EntryPoint = "dgo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.EqualRangeIter* dgo(std.OrderedMap* p0, std.EqualRangeIter* p1, uint* p2);
+    public static unsafe extern std.EqualRangeIter* GetEqualRange(std.OrderedMap* p0, std.EqualRangeIter* p1, uint* p2);
     [DllImport("server_main.dll", EntryPoint = "dgo", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.EqualRangeConstIter* dgo(std.OrderedMap* p0, std.EqualRangeConstIter* p1, uint* p2);
+    public static unsafe extern std.EqualRangeConstIter* GetEqualRange(std.OrderedMap* p0, std.EqualRangeConstIter* p1, uint* p2);
     [DllImport("server_main.dll", EntryPoint = "dfi", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dfi(std.ListHolderBase* p0);
+    public static unsafe extern void ReleaseListHolderBase(std.ListHolderBase* p0);
     [DllImport("server_main.dll", EntryPoint = "dgl", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dgl(std.ListHeader* p0);
+    public static unsafe extern void ReleaseListHeader(std.ListHeader* p0);
     [DllImport("server_main.dll", EntryPoint = "dhv", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.VectorIterator* dhv(std.VectorIterator* p0, byte* p1, std._Container_base_aux* p2);
+    public static unsafe extern std.VectorIterator* InitVectorIterator(std.VectorIterator* p0, byte* p1, std._Container_base_aux* p2);
     [DllImport("server_main.dll", EntryPoint = "dhz", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.StringIterator* dhz(std.StringIterator* p0, sbyte* p1, std._Container_base_aux* p2);
+    public static unsafe extern std.StringIterator* InitStringIterator(std.StringIterator* p0, sbyte* p1, std._Container_base_aux* p2);
     /// <summary>
-    /// dgx and dgj are the length errors of the byte vector and the string buffer; they throw.
+    /// ThrowVectorLengthError and ThrowStringLengthError are the length errors of the byte vector
+    /// and the string buffer; they throw.
     /// </summary>
     [DllImport("server_main.dll", EntryPoint = "dgx", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void dgx();
+    public static extern void ThrowVectorLengthError();
     [DllImport("server_main.dll", EntryPoint = "dgj", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static extern void dgj();
+    public static extern void ThrowStringLengthError();
     [DllImport("server_main.dll", EntryPoint = "die", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern uint die(std.Allocator* p0);
+    public static unsafe extern uint GetVectorAllocatorMaxSize(std.Allocator* p0);
     [DllImport("server_main.dll", EntryPoint = "dkf", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern byte* dkf(uint p0, byte* p1);
+    public static unsafe extern byte* AllocateByteBlock(uint p0, byte* p1);
     [DllImport("server_main.dll", EntryPoint = "dkc", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dkc(byte* p0, uint p1, byte* p2, std.Allocator* p3);
+    public static unsafe extern void FillUninitializedBytes(byte* p0, uint p1, byte* p2, std.Allocator* p3);
     [DllImport("server_main.dll", EntryPoint = "dkg", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dkg(byte* p0, byte* p1, std.Allocator* p2);
+    public static unsafe extern void DestroyByteRange(byte* p0, byte* p1, std.Allocator* p2);
     [DllImport("server_main.dll", EntryPoint = "dkd", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dkd(sbyte* p0, sbyte* p1, std.StringAllocator* p2);
+    public static unsafe extern void DestroyCharRange(sbyte* p0, sbyte* p1, std.StringAllocator* p2);
     [DllImport("server_main.dll", EntryPoint = "dke", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dke(sbyte* p0, uint p1, sbyte* p2, std.StringAllocator* p3);
+    public static unsafe extern void FillUninitializedChars(sbyte* p0, uint p1, sbyte* p2, std.StringAllocator* p3);
     [DllImport("server_main.dll", EntryPoint = "dhf", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.InsertResult* dhf(std.OrderedSet* p0, std.InsertResult* p1, std.ItemBlock* p2);
+    public static unsafe extern std.InsertResult* InsertSetValue(std.OrderedSet* p0, std.InsertResult* p1, std.ItemBlock* p2);
     [DllImport("server_main.dll", EntryPoint = "dhl", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.TreeNodeBase2._Node* dhl(std.OrderedSet* p0);
+    public static unsafe extern std.TreeNodeBase2._Node* AllocateSetHeadNode(std.OrderedSet* p0);
     [DllImport("server_main.dll", EntryPoint = "dkl", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dkl(std.TreeNodeBase2._Node** p0);
+    public static unsafe extern void DestroyNodePtr(std.TreeNodeBase2._Node** p0);
     [DllImport("server_main.dll", EntryPoint = "dic", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern std.ConstIteratorBase* dic(std.ConstIteratorBase* p0);
+    public static unsafe extern std.ConstIteratorBase* InitConstIteratorBase(std.ConstIteratorBase* p0);
     [DllImport("server_main.dll", EntryPoint = "dio", SetLastError = true, CallingConvention = CallingConvention.ThisCall), SuppressUnmanagedCodeSecurity]
-    public static unsafe extern void dio(std.OrderedSet.const_iterator* p0);
+    public static unsafe extern void IncrementSetConstIterator(std.OrderedSet.const_iterator* p0);
 }

@@ -1045,17 +1045,17 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bfb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.StringBuffer* bfb(std.StringBuffer* p0, sbyte* p1, uint p2);
+	internal extern static unsafe std.StringBuffer* AssignString(std.StringBuffer* p0, sbyte* p1, uint p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bfb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.StringBuffer* bfb(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
+	internal extern static unsafe std.StringBuffer* AssignString(std.StringBuffer* p0, std.StringBuffer* p1, uint p2, uint p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bff", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.StringBuffer* bff(std.StringBuffer* p0, sbyte* p1, uint p2);
+	internal extern static unsafe std.StringBuffer* AppendToString(std.StringBuffer* p0, sbyte* p1, uint p2);
 
 	/// <summary>
 	/// std::wstring::assign from p3 characters of p1 starting at p2.
@@ -1081,7 +1081,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bta", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodes._Node* bta(uint p0, std.MapNodes._Node* p1);
+	internal extern static unsafe std.MapNodes._Node* AllocateContainerNodeBlock(uint p0, std.MapNodes._Node* p1);
 
 	/// <summary>
 	/// Copy-constructs the list p2 in place at p1.
@@ -1119,7 +1119,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "brb", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapEmplaceResult* brb(std.MapContainer* p0, std.MapEmplaceResult* p1, uint* p2);
+	internal extern static unsafe std.MapEmplaceResult* EmplaceMapKey(std.MapContainer* p0, std.MapEmplaceResult* p1, uint* p2);
 
 	/// <summary>
 	/// Tree iterator constructors.
@@ -1127,17 +1127,17 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bmd", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.TreeIteratorBase* bmd(std.TreeIteratorBase* p0);
+	internal extern static unsafe std.TreeIteratorBase* InitTreeIterator(std.TreeIteratorBase* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bmr", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.TreeIteratorBase* bmr(std.TreeIteratorBase* p0);
+	internal extern static unsafe std.TreeIteratorBase* ResetTreeIterator(std.TreeIteratorBase* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bqd", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodeHandle* bqd(std.MapNodeHandle* p0);
+	internal extern static unsafe std.MapNodeHandle* ResetMapNodeHandle(std.MapNodeHandle* p0);
 
 	/// <summary>
 	/// Links the new node p2 into the tree; the iterator and inserted flag go to p1, which is
@@ -1146,12 +1146,12 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bml", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.InsertResult* bml(std.MapBase* p0, std.InsertResult* p1, std.MapNodeType._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+	internal extern static unsafe std.InsertResult* LinkMapNode(std.MapBase* p0, std.InsertResult* p1, std.MapNodeType._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bug", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapPairIterator* bug(std.MapContainer* p0, std.MapPairIterator* p1, std.MapNodes._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
+	internal extern static unsafe std.MapPairIterator* LinkContainerNode(std.MapContainer* p0, std.MapPairIterator* p1, std.MapNodes._Node* p2, [MarshalAs(UnmanagedType.U1)] bool p3);
 
 	/// <summary>
 	/// Allocate a tree node and construct its value from p1.
@@ -1159,22 +1159,22 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bms", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodeType._Node* bms(std.MapListHolder* p0, std.StringBuffer* p1);
+	internal extern static unsafe std.MapNodeType._Node* CreateMapNodeFromString(std.MapListHolder* p0, std.StringBuffer* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bmu", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodeType._Node* bmu(std.MapListHolder* p0, Game.SmallBuffer* p1);
+	internal extern static unsafe std.MapNodeType._Node* CreateMapNodeFromText(std.MapListHolder* p0, Game.SmallBuffer* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "buo", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodes._Node* buo(std.Header* p0, std.KeyPairA* p1);
+	internal extern static unsafe std.MapNodes._Node* CreateContainerNodeFromSource(std.Header* p0, std.KeyPairA* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bup", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodes._Node* bup(std.Header* p0, std.CStringArg* p1);
+	internal extern static unsafe std.MapNodes._Node* CreateContainerNodeFromCString(std.Header* p0, std.CStringArg* p1);
 
 	/// <summary>
 	/// Map destructor: frees every node, then the head.
@@ -1182,7 +1182,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bof", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe void bof(std.MapContainer* p0);
+	internal extern static unsafe void DestroyMapContainer(std.MapContainer* p0);
 
 	/// <summary>
 	/// Lower and upper bound of the key *p1; the head node when there is none.
@@ -1190,12 +1190,12 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bpj", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodes._Node* bpj(std.MapContainer* p0, uint* p1);
+	internal extern static unsafe std.MapNodes._Node* MapLowerBound(std.MapContainer* p0, uint* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bpp", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe std.MapNodes._Node* bpp(std.MapContainer* p0, uint* p1);
+	internal extern static unsafe std.MapNodes._Node* MapUpperBound(std.MapContainer* p0, uint* p1);
 
 	/// <summary>
 	/// Vector growth: makes room for p1 more elements, reallocating if needed.
@@ -1203,10 +1203,10 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bql", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe void bql(std.CharVector* p0, uint p1);
+	internal extern static unsafe void GrowCharVector(std.CharVector* p0, uint p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("server_main.dll", EntryPoint = "bqv", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	internal extern static unsafe void bqv(std.ByteSource* p0, uint p1);
+	internal extern static unsafe void GrowByteVector(std.ByteSource* p0, uint p1);
 }

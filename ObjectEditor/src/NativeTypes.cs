@@ -1281,7 +1281,7 @@ namespace std
 	{
 	}
 	[NativeCppClass]
-	internal struct fb
+	internal struct DataFileVector
 	{
 	}
 	[NativeCppClass]
@@ -1313,11 +1313,11 @@ namespace std
 	{
 	}
 	[NativeCppClass]
-	internal struct qv
+	internal struct MapNodeAllocatorA
 	{
 	}
 	[NativeCppClass]
-	internal struct qw
+	internal struct MapNodeAllocatorB
 	{
 	}
 	[NativeCppClass]
@@ -1329,11 +1329,11 @@ namespace std
 	{
 	}
 	[NativeCppClass]
-	internal struct qz
+	internal struct MapInsertResultA
 	{
 	}
 	[NativeCppClass]
-	internal struct ra
+	internal struct MapInsertResultB
 	{
 	}
 	[NativeCppClass]
@@ -1341,47 +1341,47 @@ namespace std
 	{
 	}
 	[NativeCppClass]
-	internal struct re
+	internal struct StringE
 	{
 	}
 	[NativeCppClass]
-	internal struct rf
+	internal struct StringF
 	{
 	}
 	[NativeCppClass]
-	internal struct rg
+	internal struct DataFileVectorConstIterator
 	{
 	}
 	[NativeCppClass]
-	internal struct ri
+	internal struct DataFileVectorIterator
 	{
 	}
 	[NativeCppClass]
-	internal struct rj
+	internal struct FileVector
 	{
 	}
 	[NativeCppClass]
-	internal struct rk
+	internal struct DataFileVectorAllocator
 	{
 	}
 	[NativeCppClass]
-	internal struct rm
+	internal struct FileVectorAllocator
 	{
 	}
 	[NativeCppClass]
-	internal struct ro
+	internal struct DataFileVectorBase
 	{
 	}
 	[NativeCppClass]
-	internal struct rp
+	internal struct FileVectorIterator
 	{
 	}
 	[NativeCppClass]
-	internal struct rq
+	internal struct FileVectorBase
 	{
 	}
 	[NativeCppClass]
-	internal struct rr
+	internal struct FileVectorConstIterator
 	{
 	}
 	[NativeCppClass]

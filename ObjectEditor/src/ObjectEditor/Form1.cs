@@ -277,8 +277,8 @@ namespace std {
     internal struct NativeRange {
         [System.Runtime.CompilerServices.SpecialName]
         public static unsafe void MoveFrom(NativeRange* b, NativeRange* c) {
-            // Both pointers go straight to Module1.dpm with no null check here.
-            Module1.dpm(b, c);
+            // Both pointers go straight to Module1.AssignNativeRange with no null check here.
+            Module1.AssignNativeRange(b, c);
         }
     }
 }
