@@ -134,9 +134,9 @@ internal partial class Module1
     
     /// <summary>
     /// Reads the head node pointer stored at self+4 and returns the address of that node's link at
-    /// offset 4. MapRootLinkPointer does the same for offset 8.
+    /// offset 4. MapRightmostLinkPointer does the same for offset 8.
     /// </summary>
-    internal static unsafe std.MapNodeA._Node** MapHeadLinkPointer(std.MapA* self)
+    internal static unsafe std.MapNodeA._Node** MapRootLinkPointer(std.MapA* self)
       {
         return ((std.MapNodeA._Node**)(*(int*)((int)self + 4) + 4));
       }
@@ -144,17 +144,17 @@ internal partial class Module1
     /// <summary>
     /// MapA nodes keep their flag bytes at 44 and 45. MapB nodes use 52 and 53.
     /// </summary>
-    internal static unsafe sbyte* NodeIsNilFlag(std.MapNodeA._Node* _Pnode)
+    internal static unsafe sbyte* NodeColorFlag(std.MapNodeA._Node* _Pnode)
       {
         return (((sbyte*)((int)_Pnode + 44)));
       }
     
-    internal static unsafe sbyte* NodeIsBlackFlag(std.MapNodeA._Node* _Pnode)
+    internal static unsafe sbyte* NodeIsNilFlag(std.MapNodeA._Node* _Pnode)
       {
         return (((sbyte*)((int)_Pnode + 45)));
       }
     
-    internal static unsafe std.MapNodeA._Node** NodeLeftLink(std.MapNodeA._Node* _Pnode)
+    internal static unsafe std.MapNodeA._Node** NodeParentLink(std.MapNodeA._Node* _Pnode)
       {
         return ((std.MapNodeA._Node**)((int)_Pnode + 4));
       }
@@ -175,22 +175,22 @@ internal partial class Module1
         return (AllocateMapNodeBlockA(_Count, ((uint)(0))));
       }
     
-    internal static unsafe std.MapNodeB._Node** SetHeadLinkPointer(std.MapB* self)
+    internal static unsafe std.MapNodeB._Node** SetRootLinkPointer(std.MapB* self)
       {
         return ((std.MapNodeB._Node**)(*(int*)((int)self + 4) + 4));
       }
     
-    internal static unsafe sbyte* SetNodeIsNilFlag(std.MapNodeB._Node* _Pnode)
+    internal static unsafe sbyte* SetNodeColorFlag(std.MapNodeB._Node* _Pnode)
       {
         return (((sbyte*)((int)_Pnode + 52)));
       }
     
-    internal static unsafe sbyte* SetNodeIsBlackFlag(std.MapNodeB._Node* _Pnode)
+    internal static unsafe sbyte* SetNodeIsNilFlag(std.MapNodeB._Node* _Pnode)
       {
         return (((sbyte*)((int)_Pnode + 53)));
       }
     
-    internal static unsafe std.MapNodeB._Node** SetNodeLeftLink(std.MapNodeB._Node* _Pnode)
+    internal static unsafe std.MapNodeB._Node** SetNodeParentLink(std.MapNodeB._Node* _Pnode)
       {
         return ((std.MapNodeB._Node**)((int)_Pnode + 4));
       }
@@ -262,7 +262,7 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe std.MapNodeA._Node** MapRootLinkPointer(std.MapA* self)
+    internal static unsafe std.MapNodeA._Node** MapRightmostLinkPointer(std.MapA* self)
       {
         return ((std.MapNodeA._Node**)(*(int*)((int)self + 4) + 8));
       }
@@ -302,7 +302,7 @@ internal partial class Module1
           }
       }
     
-    internal static unsafe std.MapNodeB._Node** SetRootLinkPointer(std.MapB* self)
+    internal static unsafe std.MapNodeB._Node** SetRightmostLinkPointer(std.MapB* self)
       {
         return ((std.MapNodeB._Node**)(*(int*)((int)self + 4) + 8));
       }
@@ -470,7 +470,7 @@ internal partial class Module1
         return (_Arg);
       }
     
-    internal static unsafe std.StringC* IdentityQb(std.StringC* _Arg)
+    internal static unsafe std.StringC* IdentityStringC(std.StringC* _Arg)
       {
         return (_Arg);
       }
@@ -575,7 +575,7 @@ internal partial class Module1
         *(sbyte*)self = 0;
       }
     
-    internal static unsafe void ResetRefStorage(std.StringE* self)
+    internal static unsafe void ResetStringEStorage(std.StringE* self)
       {
         std.StringE* capacity =  ((std.StringE*)((int)self + 20));
         if (16 <= (uint)(*(int*)capacity))
@@ -587,7 +587,7 @@ internal partial class Module1
         *(sbyte*)self = 0;
       }
     
-    internal static unsafe void ResetRfStorage(std.StringF* self)
+    internal static unsafe void ResetStringFStorage(std.StringF* self)
       {
         std.StringF* capacity =  ((std.StringF*)((int)self + 20));
         if (16 <= (uint)(*(int*)capacity))
@@ -1025,7 +1025,7 @@ internal partial class Module1
     /// <summary>
     /// Same append logic as PushBackFile, for int entries, growing through ReserveIntVector.
     /// </summary>
-    internal static unsafe void InsertIntAt(std.CraftRange* self, int* _Val)
+    internal static unsafe void PushBackInt(std.CraftRange* self, int* _Val)
       {
         int* slot;
         uint end =  (uint)*(int*)((int)self + 4);
@@ -1260,13 +1260,13 @@ internal partial class Module1
     /// <summary>
     /// Moves the iterator back by _Off entries of 4 bytes each. A negative _Off moves it forward.
     /// </summary>
-    internal static unsafe std.FileVectorIterator* OffsetFileIter(std.FileVectorIterator* self, int _Off)
+    internal static unsafe std.FileVectorIterator* RetreatFileIter(std.FileVectorIterator* self, int _Off)
       {
         *(int*)self -= _Off << 2;
         return (self);
       }
     
-    internal static unsafe FileManager** DerefFileIterRr(std.FileVectorConstIterator* self)
+    internal static unsafe FileManager** DerefFileConstIter(std.FileVectorConstIterator* self)
       {
         return (((FileManager**)(*(int*)self)));
       }
@@ -1284,19 +1284,19 @@ internal partial class Module1
     /// <summary>
     /// Moves the iterator forward by _Off entries of 4 bytes each.
     /// </summary>
-    internal static unsafe std.FileVectorIterator* OffsetFileIterBytes(std.FileVectorIterator* self, int _Off)
+    internal static unsafe std.FileVectorIterator* AdvanceFileIter(std.FileVectorIterator* self, int _Off)
       {
         *(int*)self += _Off << 2;
         return (self);
       }
     
-    internal static unsafe std.FileVectorConstIterator* InitFileIterRr(std.FileVectorConstIterator* self, FileManager** _Parg, std._Container_base0* _Pvector)
+    internal static unsafe std.FileVectorConstIterator* InitFileConstIter(std.FileVectorConstIterator* self, FileManager** _Parg, std._Container_base0* _Pvector)
       {
         *(int*)self = (int)_Parg;
         return (self);
       }
     
-    internal static unsafe std.FileVectorConstIterator* OffsetFileIterRr(std.FileVectorConstIterator* self, int _Off)
+    internal static unsafe std.FileVectorConstIterator* AdvanceFileConstIter(std.FileVectorConstIterator* self, int _Off)
       {
         *(int*)self += _Off << 2;
         return (self);

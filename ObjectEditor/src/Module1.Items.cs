@@ -301,7 +301,7 @@ internal partial class Module1
 		return b;
 	}
 
-	internal static unsafe void CopyItemRange(std.ItemBlock* _First, std.ItemBlock* _Last, std.ItemBlock* _Val)
+	internal static unsafe void FillItemRange(std.ItemBlock* _First, std.ItemBlock* _Last, std.ItemBlock* _Val)
 	{
 		// Each 28-byte block is assigned from the same source value, not constructed, so the
 		// targets must already hold live blocks.

@@ -459,7 +459,7 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static int ProcessNarrowString(std.StringBuffer* c, sbyte* _Ptr)
+	internal unsafe static int CompareWithCString(std.StringBuffer* c, sbyte* _Ptr)
 	{
 		sbyte* end = _Ptr;
 		if (*_Ptr != 0)
@@ -635,7 +635,7 @@ internal partial class Module1
 		EnterCriticalSection((_RTL_CRITICAL_SECTION*)_Pm);
 	}
 
-	internal unsafe static std.CraftManagerBase* CastToOkPointer(CraftManager* cfg)
+	internal unsafe static std.CraftManagerBase* AsCraftManagerBase(CraftManager* cfg)
 	{
 		return (std.CraftManagerBase*)cfg;
 	}
@@ -686,7 +686,7 @@ internal partial class Module1
 		return c;
 	}
 
-	internal unsafe static std.IntHandle* AdvanceOgStride(std.IntHandle* c, int _Off)
+	internal unsafe static std.IntHandle* AdvanceIntHandle(std.IntHandle* c, int _Off)
 	{
 		int* ptr = (int*)c;
 		*ptr += _Off * 4;

@@ -1222,12 +1222,12 @@ internal unsafe partial class Module1
 		return (std.MapNodeType._Node**)((byte*) *((uint*) self + 1) + 4);
 	}
 
-	internal static unsafe sbyte* GetNodeValueStart(std.MapNodeType._Node* _Pnode)
+	internal static unsafe sbyte* GetNodeColorField(std.MapNodeType._Node* _Pnode)
 	{
 		return (sbyte*) _Pnode + 40;
 	}
 
-	internal static unsafe sbyte* GetNodeColorField(std.MapNodeType._Node* _Pnode)
+	internal static unsafe sbyte* GetNodeIsNilFlag(std.MapNodeType._Node* _Pnode)
 	{
 		return (sbyte*) _Pnode + 41;
 	}
@@ -1237,12 +1237,12 @@ internal unsafe partial class Module1
 		return (std.StringBuffer*)((uint*) _Pnode + 3);
 	}
 
-	internal static unsafe std.MapNodeType._Node** GetNodeParentLink(std.MapNodeType._Node* _Pnode)
+	internal static unsafe std.MapNodeType._Node** GetNodeLeftLink(std.MapNodeType._Node* _Pnode)
 	{
 		return (std.MapNodeType._Node**) _Pnode;
 	}
 
-	internal static unsafe std.MapNodeType._Node** GetNodeLeftLink(std.MapNodeType._Node* _Pnode)
+	internal static unsafe std.MapNodeType._Node** GetNodeParentLink(std.MapNodeType._Node* _Pnode)
 	{
 		return (std.MapNodeType._Node**)((byte*) _Pnode + 4);
 	}

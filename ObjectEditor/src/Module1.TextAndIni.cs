@@ -794,7 +794,7 @@ partial class Module1
 
     internal static unsafe std.OrderedSet.iterator* GetListBeginIterator(std.OrderedSet* set, std.OrderedSet.iterator* iter)
     {
-        InitListIterator(iter, *GetListHeadLinkPtr(set), set);
+        InitListIterator(iter, *GetSetLeftmostPtr(set), set);
         return iter;
     }
 
@@ -804,7 +804,7 @@ partial class Module1
         return result;
     }
 
-    internal static unsafe std.TreeNodeBase2._Node** GetListHeadPtr(std.OrderedSet* set)
+    internal static unsafe std.TreeNodeBase2._Node** GetSetRootPtr(std.OrderedSet* set)
     {
         return GetNodeParentPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
     }
@@ -1003,13 +1003,13 @@ partial class Module1
     {
         *(std.TreeNodeBase2._Node**)((sbyte*)set + 24) = AllocateSetHeadNode(set);
         *GetNodeFlagPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24)) = 1;
-        *GetListHeadPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
-        *GetListHeadLinkPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
-        *GetListRootLinkPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *GetSetRootPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *GetSetLeftmostPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
+        *GetSetRightmostPtr(set) = *(std.TreeNodeBase2._Node**)((sbyte*)set + 24);
         *(uint*)((sbyte*)set + 28) = 0;
     }
 
-    internal static unsafe std.TreeNodeBase2._Node** GetListHeadLinkPtr(std.OrderedSet* set)
+    internal static unsafe std.TreeNodeBase2._Node** GetSetLeftmostPtr(std.OrderedSet* set)
     {
         return GetNodeLeftPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
     }
@@ -1030,18 +1030,18 @@ partial class Module1
         *GetNodeParentPtr(_Pnode) = *GetNodeParentPtr(_Wherenode);
         // When _Wherenode is the root (the head's parent), the head's root link is updated instead
         // of a parent's child link.
-        if (_Wherenode != *GetListHeadPtr(set))
+        if (_Wherenode != *GetSetRootPtr(set))
             if (_Wherenode != *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)))
                 *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
             else
                 *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
         else
-            *GetListHeadPtr(set) = _Pnode;
+            *GetSetRootPtr(set) = _Pnode;
         *GetNodeLeftPtr(_Pnode) = _Wherenode;
         *GetNodeParentPtr(_Wherenode) = _Pnode;
     }
 
-    internal static unsafe std.TreeNodeBase2._Node** GetListRootLinkPtr(std.OrderedSet* set)
+    internal static unsafe std.TreeNodeBase2._Node** GetSetRightmostPtr(std.OrderedSet* set)
     {
         return GetNodeRightPtr(*(std.TreeNodeBase2._Node**)((sbyte*)set + 24));
     }
@@ -1057,13 +1057,13 @@ partial class Module1
         if (*GetNodeFlagPtr(*GetNodeRightPtr(_Pnode)) == 0)
             *GetNodeParentPtr(*GetNodeRightPtr(_Pnode)) = _Wherenode;
         *GetNodeParentPtr(_Pnode) = *GetNodeParentPtr(_Wherenode);
-        if (_Wherenode != *GetListHeadPtr(set))
+        if (_Wherenode != *GetSetRootPtr(set))
             if (_Wherenode != *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)))
                 *GetNodeLeftPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
             else
                 *GetNodeRightPtr(*GetNodeParentPtr(_Wherenode)) = _Pnode;
         else
-            *GetListHeadPtr(set) = _Pnode;
+            *GetSetRootPtr(set) = _Pnode;
         *GetNodeRightPtr(_Pnode) = _Wherenode;
         *GetNodeParentPtr(_Wherenode) = _Pnode;
     }

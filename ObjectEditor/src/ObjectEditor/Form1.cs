@@ -91,10 +91,8 @@ namespace ObjectEditor {
         /// by mouse or keyboard.
         /// </summary>
         private void tcType_Selecting(object sender, TabControlCancelEventArgs e) {
-            bool b = true;
-            // Compares against true, so only a ticked box locks the tabs; an unticked box lets
-            // Selecting proceed unchanged.
-            if (cbFix.Checked == b) {
+            // Only a ticked box locks the tabs; an unticked box lets Selecting proceed unchanged.
+            if (cbFix.Checked) {
                 e.Cancel = true;
             }
         }
