@@ -55,8 +55,7 @@ internal partial class Module1
 		{
 			f = 1u;
 		}
-		uint e = f;
-		return e;
+		return f;
 	}
 
 	internal static unsafe uint MaxItemCountB(std.IntAllocator* b)
@@ -71,8 +70,7 @@ internal partial class Module1
 		{
 			f = 1u;
 		}
-		uint e = f;
-		return e;
+		return f;
 	}
 
 	internal static unsafe std.IntIterator* AdvanceIntIterator(std.IntIterator* b, int _Off)
@@ -89,8 +87,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		*(int*)((nint)b + 4) = *(int*)((nint)b + 4) + _Off * 4;
-		std.IntIterator* c = b;
-		return c;
+		return b;
 	}
 
 	internal static unsafe std.ItemIterator* AdvanceItemIterator(std.ItemIterator* b, int _Off)
@@ -106,8 +103,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		*(int*)((nint)b + 4) = *(int*)((nint)b + 4) + _Off * 28;
-		std.ItemIterator* c = b;
-		return c;
+		return b;
 	}
 
 	internal static unsafe void CopySmallBuffer(Native.LowerCaseBuffer* to, sbyte* from)
@@ -138,8 +134,7 @@ internal partial class Module1
 	{
 		// The output is bounded to 2048 bytes. The return value comes straight from vsprintf_s,
 		// with its character count or its error result.
-		int b = vsprintf_s((sbyte*)_Dest, 2048u, _Format, _Args);
-		return b;
+		return vsprintf_s((sbyte*)_Dest, 2048u, _Format, _Args);
 	}
 
 	internal static unsafe void CopyFormatBuffer(Native.FormatBuffer* to, sbyte* from)
@@ -161,14 +156,12 @@ internal partial class Module1
 
 	internal static unsafe int* CopyIntsUninitialized(std.IntRangeAllocator* b, int* _First, int* _Last, int* _Ptr)
 	{
-		int* c = UninitCopyInts(_First, _Last, _Ptr, (std.IntAllocator*)((nint)b + 8));
-		return c;
+		return UninitCopyInts(_First, _Last, _Ptr, (std.IntAllocator*)((nint)b + 8));
 	}
 
 	internal static unsafe std.ItemBlock* CopyItemsUninitialized(std.EntryVector* b, std.ItemBlock* _First, std.ItemBlock* _Last, std.ItemBlock* _Ptr)
 	{
-		std.ItemBlock* c = UninitializedCopyItems(_First, _Last, _Ptr, (std.HolderRef*)((nint)b + 8));
-		return c;
+		return UninitializedCopyItems(_First, _Last, _Ptr, (std.HolderRef*)((nint)b + 8));
 	}
 
 	internal static unsafe std.BoundAllocator* GetFileAllocator(std.BoundAllocator* b, std.FileAllocator* c)
@@ -186,8 +179,7 @@ internal partial class Module1
 
 	internal static unsafe std.random_access_iterator_tag* GetRandomAccessTag(std.random_access_iterator_tag* b, int** c, int** e)
 	{
-		std.random_access_iterator_tag* f = b;
-		return f;
+		return b;
 	}
 
 	internal static unsafe std._Scalar_ptr_iterator_tag GetIntScalarTag(int** b, int** c)
@@ -233,8 +225,7 @@ internal partial class Module1
 
 	internal static unsafe std.random_access_iterator_tag* GetFileRandomAccessTag(std.random_access_iterator_tag* b, TDatFile*** c, TDatFile*** e)
 	{
-		std.random_access_iterator_tag* f = b;
-		return f;
+		return b;
 	}
 
 	internal static unsafe std._Scalar_ptr_iterator_tag GetFileScalarTag(TDatFile*** b, TDatFile*** c)
@@ -313,8 +304,7 @@ internal partial class Module1
 
 	internal static unsafe std.random_access_iterator_tag* GetItemBlockRandomAccessTag(std.random_access_iterator_tag* b, std.ItemBlock** c, std.ItemBlock** e)
 	{
-		std.random_access_iterator_tag* f = b;
-		return f;
+		return b;
 	}
 
 	internal static unsafe std._Swap_move_tag GetItemBlockMoveTag(std.ItemBlock** b)
@@ -356,8 +346,7 @@ internal partial class Module1
 
 	internal static unsafe int* UnwrapIntIterator(int** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		int* b = *_It;
-		return b;
+		return *_It;
 	}
 
 	internal static unsafe TDatFile** UnwrapFileIterator(TDatFile*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
@@ -388,8 +377,7 @@ internal partial class Module1
 
 	internal static unsafe int* MoveIntsBackwardUndefined(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		int* b = UninitCopyIntsB(_First, _Last, _Dest, _Al);
-		return b;
+		return UninitCopyIntsB(_First, _Last, _Dest, _Al);
 	}
 
 	internal static unsafe int* MoveIntsBackward(int* _First, int* _Last, int* _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -402,14 +390,12 @@ internal partial class Module1
 		{
 			memmove_s((void*)c, (uint)(b * 4), (void*)_First, (uint)(b * 4));
 		}
-		int* e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe std.ItemBlock* UnwrapItemBlockIterator(std.ItemBlock** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		std.ItemBlock* b = *_It;
-		return b;
+		return *_It;
 	}
 
 	internal static unsafe std.ItemBlock* MoveItemsBackward(std.ItemBlock* _First, std.ItemBlock* _Last, std.ItemBlock* _Dest, std.forward_iterator_tag __unnamed003, std._Swap_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -423,8 +409,7 @@ internal partial class Module1
 			_Dest = (std.ItemBlock*)((nint)_Dest - 28);
 			SwapItemContents(_Dest, _Last);
 		}
-		std.ItemBlock* b = _Dest;
-		return b;
+		return _Dest;
 	}
 
 	internal static unsafe void DestroyItem(std.ItemBlock* _Ptr)
@@ -441,14 +426,12 @@ internal partial class Module1
 		{
 			delete((void*)b);
 		}
-		void* e = (void*)b;
-		return e;
+		return (void*)b;
 	}
 
 	internal static unsafe std.random_access_iterator_tag* GetIntIteratorCategory(std.random_access_iterator_tag* b, int** c)
 	{
-		std.random_access_iterator_tag* e = b;
-		return e;
+		return b;
 	}
 
 	internal static unsafe void SwapItemContents(std.ItemBlock* _Left, std.ItemBlock* _Right)
@@ -458,8 +441,7 @@ internal partial class Module1
 
 	internal static unsafe std.random_access_iterator_tag* GetFileIteratorCategory(std.random_access_iterator_tag* b, TDatFile*** c)
 	{
-		std.random_access_iterator_tag* e = b;
-		return e;
+		return b;
 	}
 
 	internal static unsafe void FillIntCount(int* _First, uint _Count, int* _Val, std._Range_checked_iterator_tag __unnamed003)
@@ -510,110 +492,56 @@ internal partial class Module1
 
 	internal static unsafe sbyte* strstr(sbyte* _Str, sbyte* _SubStr)
 	{
-		sbyte* b = FindSubstring(_Str, _SubStr);
-		return b;
+		return FindSubstring(_Str, _SubStr);
 	}
 
 	internal static unsafe int DeleteFile(sbyte* lpFileName)
 	{
 		// This forwards to the ANSI Win32 call. A nonzero result means success.
-		int b = DeleteFileA(lpFileName);
-		return b;
+		return DeleteFileA(lpFileName);
 	}
 
 	internal static unsafe byte GetProtoKind(ProtoItem* b)
 	{
-		byte c = *(byte*)((nint)b + 2);
-		return c;
+		return *(byte*)((nint)b + 2);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsProtoKindTwo(ProtoItem* b)
 	{
-		int e;
-		if (*(byte*)((nint)b + 2) == 2)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return *(byte*)((nint)b + 2) == 2;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsProtoKindThree(ProtoItem* b)
 	{
-		int e;
-		if (*(byte*)((nint)b + 2) == 3)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return *(byte*)((nint)b + 2) == 3;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsProtoKindFour(ProtoItem* b)
 	{
-		int e;
-		if (*(byte*)((nint)b + 2) == 4)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return *(byte*)((nint)b + 2) == 4;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsProtoKindFive(ProtoItem* b)
 	{
-		int e;
-		if (*(byte*)((nint)b + 2) == 5)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return *(byte*)((nint)b + 2) == 5;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsProtoCombinable(ProtoItem* b)
 	{
-		int c;
 		// Kinds 2, 4 and 5 always stack. Kind 3 stacks only when the prototype byte at 60 is
 		// nonzero.
-		if (IsProtoKindTwo(b) || IsProtoKindFour(b) || IsProtoKindFive(b) || (IsProtoKindThree(b) && HasProtoFlagSixty(b)))
-		{
-			c = 1;
-		}
-		else
-		{
-			c = 0;
-		}
-		bool e = c != 0;
-		return e;
+		return IsProtoKindTwo(b) || IsProtoKindFour(b) || IsProtoKindFive(b) || (IsProtoKindThree(b) && HasProtoFlagSixty(b));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasProtoFlagSixty(ProtoItem* b)
 	{
-		bool c = *(byte*)((nint)b + 60) != 0;
-		return c;
+		return *(byte*)((nint)b + 60) != 0;
 	}
 
 	internal static unsafe void SelectProtoUse(ProtoItem* b, byte use)
@@ -643,71 +571,38 @@ internal partial class Module1
 	{
 		// An item holds its prototype as a 32-bit pointer at offset 4. Kind and stackability
 		// always come from the prototype, never from the item itself.
-		byte c = GetProtoKind((ProtoItem*)*(int*)((nint)b + 4));
-		return c;
+		return GetProtoKind((ProtoItem*)*(int*)((nint)b + 4));
 	}
 
 	internal static unsafe ushort GetItemValue(Item* b)
 	{
-		ushort c = *(ushort*)((nint)b + 24);
-		return c;
+		return *(ushort*)((nint)b + 24);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsItemStackable(Item* b)
 	{
-		bool c = IsProtoCombinable((ProtoItem*)*(int*)((nint)b + 4));
-		return c;
+		return IsProtoCombinable((ProtoItem*)*(int*)((nint)b + 4));
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasItemFlagA(Item* b)
 	{
-		int e;
 		// This is bit 28 of the flag word at offset 44.
-		if ((*(int*)((nint)b + 44) & 268435456) != 0)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return (*(int*)((nint)b + 44) & 268435456) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool HasItemFlagB(Item* b)
 	{
-		int e;
 		// This is bit 24 of the flag word at offset 44.
-		if ((*(int*)((nint)b + 44) & 16777216) != 0)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return (*(int*)((nint)b + 44) & 16777216) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsItemKindThree(Item* b)
 	{
-		int e;
-		if (GetItemKind(b) == 3)
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return GetItemKind(b) == 3;
 	}
 
 	internal static unsafe void SetItemKindDefaults(Item* b)
@@ -719,19 +614,9 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool SortItemsFunc(Item* l, Item* r)
 	{
-		int c;
 		// This is a strict less-than on the value at 24, so it suits ordering predicates. Equal
 		// values compare false both ways.
-		if (*(ushort*)((nint)l + 24) < *(ushort*)((nint)r + 24))
-		{
-			c = 1;
-		}
-		else
-		{
-			c = 0;
-		}
-		bool b = c != 0;
-		return b;
+		return *(ushort*)((nint)l + 24) < *(ushort*)((nint)r + 24);
 	}
 
 	internal static unsafe uint GetItemCount(Item* b)
@@ -746,8 +631,7 @@ internal partial class Module1
 		{
 			e = 1;
 		}
-		uint c = (uint)e;
-		return c;
+		return (uint)e;
 	}
 
 	internal static unsafe void SetItemCount(Item* b, uint val)
@@ -807,29 +691,25 @@ internal partial class Module1
 		// The range covers the container's stored begin at 12. The end range in EndItemRange uses
 		// the end at 16.
 		SetPointerIterator(c, (Item**)*(int*)((nint)b + 12), (std._Container_base_aux*)b);
-		std.PointerIterator2* e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe std.PointerIterator2* EndItemRange(std.ItemPointerVector* b, std.PointerIterator2* c)
 	{
 		SetPointerIterator(c, (Item**)*(int*)((nint)b + 16), (std._Container_base_aux*)b);
-		std.PointerIterator2* e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe std.ItemIteratorBase* BeginItemIterator(std.ItemVector* b, std.ItemIteratorBase* c)
 	{
 		SetItemIterator(c, (Item*)*(int*)((nint)b + 12), (std._Container_base_aux*)b);
-		std.ItemIteratorBase* e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe std.ItemIteratorBase* EndItemIterator(std.ItemVector* b, std.ItemIteratorBase* c)
 	{
 		SetItemIterator(c, (Item*)*(int*)((nint)b + 16), (std._Container_base_aux*)b);
-		std.ItemIteratorBase* e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe Item** GetItemPointer(std.PointerIterator2* b)
@@ -841,24 +721,13 @@ internal partial class Module1
 	internal static unsafe std.PointerIterator2* IncrementPointerIterator(std.PointerIterator2* b)
 	{
 		IncrementPointer((std.PointerIteratorBase*)b);
-		std.PointerIterator2* c = b;
-		return c;
+		return b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsNotEqual(std.PointerIteratorBase* b, std.PointerIteratorBase* _Right)
 	{
-		int e;
-		if (!IsEqualPointer(b, _Right))
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return !IsEqualPointer(b, _Right);
 	}
 
 	[SpecialName]
@@ -900,8 +769,7 @@ internal partial class Module1
 			_invalid_parameter_noinfo();
 		}
 		*(int*)((nint)b + 4) = *(int*)((nint)b + 4) + 4;
-		std.PointerIteratorBase* c = b;
-		return c;
+		return b;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -912,17 +780,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		int e;
-		if (*(int*)((nint)b + 4) == *(int*)((nint)_Right + 4))
-		{
-			e = 1;
-		}
-		else
-		{
-			e = 0;
-		}
-		bool c = e != 0;
-		return c;
+		return *(int*)((nint)b + 4) == *(int*)((nint)_Right + 4);
 	}
 
 	internal static unsafe std.ItemIteratorBase* SetItemIterator(std.ItemIteratorBase* b, Item* _Ptr, std._Container_base_aux* _Pvector)
@@ -990,8 +848,7 @@ internal partial class Module1
 
 	internal static unsafe int GetItemDistance(std.ItemIteratorBase* b, std.ItemIteratorRange* _Right)
 	{
-		int c = CalculateItemDistance((std.ItemIteratorRange*)b, _Right);
-		return c;
+		return CalculateItemDistance((std.ItemIteratorRange*)b, _Right);
 	}
 
 	internal static unsafe int CalculateItemDistance(std.ItemIteratorRange* b, std.ItemIteratorRange* _Right)
@@ -1004,8 +861,7 @@ internal partial class Module1
 		}
 		// The byte difference is divided by the 120-byte item size. Two iterators 360 bytes apart
 		// give 3. The result is negative when the right iterator is later.
-		int c = (*(int*)((nint)b + 4) - *(int*)((nint)_Right + 4)) / 120;
-		return c;
+		return (*(int*)((nint)b + 4) - *(int*)((nint)_Right + 4)) / 120;
 	}
 
 	internal static unsafe Item* GetItemAddress(std.ItemIteratorBase* _It)
@@ -1018,14 +874,12 @@ internal partial class Module1
 
 	internal static unsafe Item* GetItemAddressChecked(std.ItemIteratorBase* _It, std._Different_checked_iterator_base_type_tag __unnamed001)
 	{
-		Item* b = ReadItemAddress(_It);
-		return b;
+		return ReadItemAddress(_It);
 	}
 
 	internal static unsafe Item* ReadItemAddress(std.ItemIteratorBase* b)
 	{
-		Item* c = (Item*)*(int*)((nint)b + 4);
-		return c;
+		return (Item*)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.PointerPair* SetItemPair(std.PointerPair* b, Item** _Val1, Item** _Val2)
@@ -1050,26 +904,22 @@ internal partial class Module1
 
 	internal static unsafe int* NullIntPointer(Item* b)
 	{
-		int* c = null;
-		return c;
+		return null;
 	}
 
 	internal static unsafe Item* NullItemPointer(Item* b)
 	{
-		Item* c = null;
-		return c;
+		return null;
 	}
 
 	internal static unsafe Item* ReadItemPointer(Item** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		Item* b = *_It;
-		return b;
+		return *_It;
 	}
 
 	internal static unsafe std.random_access_iterator_tag* GetItemPointerRandomAccessTag(std.random_access_iterator_tag* b, Item** c, Item** e)
 	{
-		std.random_access_iterator_tag* f = b;
-		return f;
+		return b;
 	}
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag GetNonscalarTag(Item** b, Item** c)
@@ -1091,8 +941,7 @@ internal partial class Module1
 		{
 			e = *(byte*)((nint)b + 11 + num / 2) >> 4;
 		}
-		byte c = (byte)e;
-		return c;
+		return (byte)e;
 	}
 
 	internal static unsafe byte ReadNibbleB(ProtoItem.ProtoUnion.CarUnion._CAR* b, int num)
@@ -1107,8 +956,7 @@ internal partial class Module1
 		{
 			e = *(byte*)((nint)b + 17 + num / 2) >> 4;
 		}
-		byte c = (byte)e;
-		return c;
+		return (byte)e;
 	}
 
 	internal static unsafe byte ReadNibbleC(ProtoItem.ProtoUnion.CarUnion._CAR* b, int num)
@@ -1123,8 +971,7 @@ internal partial class Module1
 		{
 			e = *(byte*)((nint)b + 23 + num / 2) >> 4;
 		}
-		byte c = (byte)e;
-		return c;
+		return (byte)e;
 	}
 
 	internal static unsafe void ClearProtoItem(ProtoItem* b)

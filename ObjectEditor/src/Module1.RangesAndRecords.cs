@@ -33,8 +33,7 @@ internal partial class Module1 {
     }
     internal static unsafe int ToLowerInPlace(LowerCaseBuffer* _String) {
         // The buffer is treated as 1024 bytes, and the string with its terminator must fit in it.
-        int b = _strlwr_s((sbyte*)_String, 1024u);
-        return b;
+        return _strlwr_s((sbyte*)_String, 1024u);
     }
     internal static unsafe sbyte** LocateInsertionPoint(SequenceHolder* b, sbyte** _First, sbyte** _Last, sbyte** _Ptr) {
         sbyte** c = CopyPtrRangeAllocated(_First, _Last, _Ptr, (VectorAllocator*)((nint)b + 8));
@@ -112,8 +111,7 @@ internal partial class Module1 {
         }
     }
     internal static unsafe std._Container_base_aux* GetContainerBase(std._Aux_cont* b) {
-        std._Container_base_aux* c = *(std._Container_base_aux**)b;
-        return c;
+        return *(std._Container_base_aux**)b;
     }
     internal static unsafe std._Iterator_base_aux* ClearIteratorBase(std._Iterator_base_aux* b) {
         *(int*)b = 0;
@@ -332,8 +330,7 @@ internal partial class Module1 {
         return b;
     }
     internal static unsafe uint GetIntVectorSize(IntRangeAllocator* b) {
-        uint c = (uint)(*(int*)((nint)b + 16) - *(int*)((nint)b + 12) >> 2);
-        return c;
+        return (uint)(*(int*)((nint)b + 16) - *(int*)((nint)b + 12) >> 2);
     }
     internal static unsafe DatFileVectorBase* CopyVectorFromFirst(FileRangeAllocator* b, DatFileVectorBase* c) {
         CopyVectorRange(c, *(TDatFile***)((nint)b + 12), (std._Container_base_aux*)b);
@@ -377,8 +374,7 @@ internal partial class Module1 {
     }
     internal static unsafe int* CopyRangeInt(IntRangeAllocator* b, int* _Ptr, uint _Count, int* _Val) {
         FillUninitializedInts(_Ptr, _Count, _Val, (IntAllocator*)((nint)b + 8));
-        int* c = (int*)((nint)_Ptr + (int)(_Count * 4u));
-        return c;
+        return (int*)((nint)_Ptr + (int)(_Count * 4u));
     }
     internal static unsafe uint GetRecordCount(EntryVector* b) {
         int e;
@@ -397,17 +393,14 @@ internal partial class Module1 {
     }
     internal static unsafe uint GetRecordEndCount(EntryVector* b) {
         // Counts the records in use, from start (+12) to the last used element (+16).
-        uint c = (uint)((*(int*)((nint)b + 16) - *(int*)((nint)b + 12)) / 28);
-        return c;
+        return (uint)((*(int*)((nint)b + 16) - *(int*)((nint)b + 12)) / 28);
     }
     internal static unsafe ItemBlock* CopyRangeRecords(EntryVector* b, ItemBlock* _Ptr, uint _Count, ItemBlock* _Val) {
         FillUninitializedItemBlocks(_Ptr, _Count, _Val, (HolderRef*)((nint)b + 8));
-        ItemBlock* c = (ItemBlock*)((nint)_Ptr + (int)(_Count * 28u));
-        return c;
+        return (ItemBlock*)((nint)_Ptr + (int)(_Count * 28u));
     }
     internal static unsafe uint GetPointerVectorSize(FileRangeAllocator* b) {
-        uint c = (uint)(*(int*)((nint)b + 16) - *(int*)((nint)b + 12) >> 2);
-        return c;
+        return (uint)(*(int*)((nint)b + 16) - *(int*)((nint)b + 12) >> 2);
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool ReserveCapacity(FileRangeAllocator* b, uint _Capacity) {
@@ -475,8 +468,7 @@ internal partial class Module1 {
         if (!IsIteratorValid((std._Iterator_base_aux*)b) || !SameContainerOwner((std._Iterator_base_aux*)b, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
-        int c = *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
-        return c;
+        return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IsEqualIterator(DatFileIterator* b, DatFileIterator* _Right) {
@@ -502,8 +494,7 @@ internal partial class Module1 {
         return (uint)e;
     }
     internal static unsafe uint GetMaxSize(FileRangeAllocator* b) {
-        uint c = GetMaxAllocation((FileAllocator*)((nint)b + 8));
-        return c;
+        return GetMaxAllocation((FileAllocator*)((nint)b + 8));
     }
     internal static unsafe void DestroyRange(FileRangeAllocator* b, TDatFile** _First, TDatFile** _Last) {
         DestroyDatFilePointers(_First, _Last, (FileAllocator*)((nint)b + 8));
@@ -543,8 +534,7 @@ internal partial class Module1 {
         if (!IsIteratorValid((std._Iterator_base_aux*)b) || !SameContainerOwner((std._Iterator_base_aux*)b, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
-        int c = *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
-        return c;
+        return *(int*)((nint)b + 4) - *(int*)((nint)_Right + 4) >> 2;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool IntIteratorsNotEqual(IntIterator* b, IntIterator* _Right) {
@@ -558,8 +548,7 @@ internal partial class Module1 {
         if (!IsIteratorValid((std._Iterator_base_aux*)b) || !SameContainerOwner((std._Iterator_base_aux*)b, (std._Iterator_base_aux*)_Right)) {
             _invalid_parameter_noinfo();
         }
-        int c = (*(int*)((nint)b + 4) - *(int*)((nint)_Right + 4)) / 28;
-        return c;
+        return (*(int*)((nint)b + 4) - *(int*)((nint)_Right + 4)) / 28;
     }
     internal static unsafe IteratorBaseHolder* ResetHolder(IteratorBaseHolder* b) {
         ClearHolderBase((HolderBase*)b);
@@ -573,23 +562,19 @@ internal partial class Module1 {
         delete((void*)_Ptr);
     }
     internal static unsafe ItemBlock* AllocateRecords(HolderRef* b, uint _Count) {
-        ItemBlock* c = AllocateItemBlockArray(_Count, null);
-        return c;
+        return AllocateItemBlockArray(_Count, null);
     }
     internal static unsafe void FreeIntStorage(IntAllocator* b, int* _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe int* AllocateIntStorage(IntAllocator* b, uint _Count) {
-        int* c = AllocateIntArray(_Count, null);
-        return c;
+        return AllocateIntArray(_Count, null);
     }
     internal static unsafe uint GetIntSize(IntRangeAllocator* b) {
-        uint c = MaxItemCountB((IntAllocator*)((nint)b + 8));
-        return c;
+        return MaxItemCountB((IntAllocator*)((nint)b + 8));
     }
     internal static unsafe uint GetRecordSize(EntryVector* b) {
-        uint c = MaxItemCountA((HolderRef*)((nint)b + 8));
-        return c;
+        return MaxItemCountA((HolderRef*)((nint)b + 8));
     }
     internal static unsafe void FillRecordRange(EntryVector* b, ItemBlock* _First, ItemBlock* _Last) {
         DestroyItemBlocks(_First, _Last, (HolderRef*)((nint)b + 8));
