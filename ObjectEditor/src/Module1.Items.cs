@@ -150,8 +150,7 @@ internal partial class Module1
 	internal static unsafe TDatFile** CopyFilesUninitialized(std.FileRangeAllocator* b, TDatFile** _First, TDatFile** _Last, TDatFile** _Ptr)
 	{
 		// The allocator lives at offset 8 inside the range object.
-		TDatFile** c = UninitializedCopyFiles(_First, _Last, _Ptr, (std.FileAllocator*)((nint)b + 8));
-		return c;
+		return UninitializedCopyFiles(_First, _Last, _Ptr, (std.FileAllocator*)((nint)b + 8));
 	}
 
 	internal static unsafe int* CopyIntsUninitialized(std.IntRangeAllocator* b, int* _First, int* _Last, int* _Ptr)
@@ -184,8 +183,7 @@ internal partial class Module1
 
 	internal static unsafe std._Scalar_ptr_iterator_tag GetIntScalarTag(int** b, int** c)
 	{
-		std._Scalar_ptr_iterator_tag e = default(std._Scalar_ptr_iterator_tag);
-		return e;
+		return default(std._Scalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe int* MoveIntsForward(int* _First, int* _Last, int* _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -211,8 +209,7 @@ internal partial class Module1
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag GetItemBlockNonscalarTag(std.ItemBlock** b, std.ItemBlock** c)
 	{
-		std._Nonscalar_ptr_iterator_tag e = default(std._Nonscalar_ptr_iterator_tag);
-		return e;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe TDatFile** UnwrapFileIterator(TDatFile*** _It)
@@ -230,8 +227,7 @@ internal partial class Module1
 
 	internal static unsafe std._Scalar_ptr_iterator_tag GetFileScalarTag(TDatFile*** b, TDatFile*** c)
 	{
-		std._Scalar_ptr_iterator_tag e = default(std._Scalar_ptr_iterator_tag);
-		return e;
+		return default(std._Scalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe TDatFile** MoveFilesForward(TDatFile** _First, TDatFile** _Last, TDatFile** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -259,8 +255,7 @@ internal partial class Module1
 
 	internal static unsafe std._Undefined_move_tag GetFileMoveTag(TDatFile*** b)
 	{
-		std._Undefined_move_tag c = default(std._Undefined_move_tag);
-		return c;
+		return default(std._Undefined_move_tag);
 	}
 
 	/// <summary>
@@ -280,8 +275,7 @@ internal partial class Module1
 
 	internal static unsafe std._Undefined_move_tag GetIntMoveTag(int** b)
 	{
-		std._Undefined_move_tag c = default(std._Undefined_move_tag);
-		return c;
+		return default(std._Undefined_move_tag);
 	}
 
 	internal static unsafe std.ItemBlock* UnwrapItemBlockIterator(std.ItemBlock** _It)
@@ -309,8 +303,7 @@ internal partial class Module1
 
 	internal static unsafe std._Swap_move_tag GetItemBlockMoveTag(std.ItemBlock** b)
 	{
-		std._Swap_move_tag c = default(std._Swap_move_tag);
-		return c;
+		return default(std._Swap_move_tag);
 	}
 
 	/// <summary>
@@ -351,14 +344,12 @@ internal partial class Module1
 
 	internal static unsafe TDatFile** UnwrapFileIterator(TDatFile*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001)
 	{
-		TDatFile** b = *_It;
-		return b;
+		return *_It;
 	}
 
 	internal static unsafe TDatFile** MoveFilesBackwardUndefined(TDatFile** _First, TDatFile** _Last, TDatFile** _Dest, std.FileAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
 	{
-		TDatFile** b = MoveFilesBackwardChecked(_First, _Last, _Dest, _Al);
-		return b;
+		return MoveFilesBackwardChecked(_First, _Last, _Dest, _Al);
 	}
 
 	internal static unsafe TDatFile** MoveFilesBackward(TDatFile** _First, TDatFile** _Last, TDatFile** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -371,8 +362,7 @@ internal partial class Module1
 		{
 			memmove_s((void*)c, (uint)(b * 4), (void*)_First, (uint)(b * 4));
 		}
-		TDatFile** e = c;
-		return e;
+		return c;
 	}
 
 	internal static unsafe int* MoveIntsBackwardUndefined(int* _First, int* _Last, int* _Dest, std.IntAllocator* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005)
@@ -714,8 +704,7 @@ internal partial class Module1
 
 	internal static unsafe Item** GetItemPointer(std.PointerIterator2* b)
 	{
-		Item** c = GetCurrentPointer((std.PointerIteratorBase*)b);
-		return c;
+		return GetCurrentPointer((std.PointerIteratorBase*)b);
 	}
 
 	internal static unsafe std.PointerIterator2* IncrementPointerIterator(std.PointerIterator2* b)
@@ -754,8 +743,7 @@ internal partial class Module1
 		{
 			_invalid_parameter_noinfo();
 		}
-		Item** c = (Item**)*(int*)((nint)b + 4);
-		return c;
+		return (Item**)*(int*)((nint)b + 4);
 	}
 
 	internal static unsafe std.PointerIteratorBase* IncrementPointer(std.PointerIteratorBase* b)
@@ -924,8 +912,7 @@ internal partial class Module1
 
 	internal static unsafe std._Nonscalar_ptr_iterator_tag GetNonscalarTag(Item** b, Item** c)
 	{
-		std._Nonscalar_ptr_iterator_tag e = default(std._Nonscalar_ptr_iterator_tag);
-		return e;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	internal static unsafe byte ReadNibbleA(ProtoItem.ProtoUnion.CarUnion._CAR* b, int num)

@@ -36,8 +36,7 @@ internal partial class Module1 {
         return _strlwr_s((sbyte*)_String, 1024u);
     }
     internal static unsafe sbyte** LocateInsertionPoint(SequenceHolder* b, sbyte** _First, sbyte** _Last, sbyte** _Ptr) {
-        sbyte** c = CopyPtrRangeAllocated(_First, _Last, _Ptr, (VectorAllocator*)((nint)b + 8));
-        return c;
+        return CopyPtrRangeAllocated(_First, _Last, _Ptr, (VectorAllocator*)((nint)b + 8));
     }
     internal static unsafe BoundAllocator* BindAllocator(BoundAllocator* b, AllocatorBase* c) {
         return b;
@@ -75,12 +74,10 @@ internal partial class Module1 {
         FillPtrRange(_First, _Count, _Val);
     }
     internal static unsafe sbyte** UnwrapIteratorTag(sbyte*** _It, std._Unchanged_checked_iterator_base_type_tag __unnamed001) {
-        sbyte** b = *_It;
-        return b;
+        return *_It;
     }
     internal static unsafe sbyte** CopyRangeMoved(sbyte** _First, sbyte** _Last, sbyte** _Dest, AllocatorBase* _Al, std._Undefined_move_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
-        sbyte** b = CopyPtrRangeAllocated(_First, _Last, _Dest, (VectorAllocator*)_Al);
-        return b;
+        return CopyPtrRangeAllocated(_First, _Last, _Dest, (VectorAllocator*)_Al);
     }
     internal static unsafe sbyte** CopyRangeBackward(sbyte** _First, sbyte** _Last, sbyte** _Dest, std.random_access_iterator_tag __unnamed003, std._Scalar_ptr_iterator_tag __unnamed004, std._Range_checked_iterator_tag __unnamed005) {
         int b = (int)((nint)_Last - (nint)_First >> 2);
@@ -141,20 +138,16 @@ internal partial class Module1 {
     internal static unsafe void NoOpContainer(std._Container_base_aux* b) {
     }
     internal static float SinSingle(float _X) {
-        float b = (float)sin((double)_X);
-        return b;
+        return (float)sin((double)_X);
     }
     internal static float SinFloat(float _X) {
-        float b = SinSingle(_X);
-        return b;
+        return SinSingle(_X);
     }
     internal static float CosSingle(float _X) {
-        float b = (float)cos((double)_X);
-        return b;
+        return (float)cos((double)_X);
     }
     internal static float CosFloat(float _X) {
-        float b = CosSingle(_X);
-        return b;
+        return CosSingle(_X);
     }
     /// <summary>
     /// Each byte is shifted by a position-dependent amount before the key XOR. At c = 2 that amount
@@ -341,8 +334,7 @@ internal partial class Module1 {
         return c;
     }
     internal static unsafe TDatFile** GetDatFileBegin(DatFileVectorBase* b) {
-        TDatFile** c = GetCurrentDatFile((DatFileIterator*)b);
-        return c;
+        return GetCurrentDatFile((DatFileIterator*)b);
     }
     internal static unsafe DatFileVectorBase* AdvanceDatFileBase(DatFileVectorBase* b) {
         AdvanceDatFileIterator((DatFileIterator*)b);
@@ -451,8 +443,7 @@ internal partial class Module1 {
         if ((uint)(*(int*)((nint)b + 4)) >= (uint)(*(int*)((nint)GetContainer((std._Iterator_base_aux*)b) + 16))) {
             _invalid_parameter_noinfo();
         }
-        TDatFile** c = *(TDatFile***)((nint)b + 4);
-        return c;
+        return *(TDatFile***)((nint)b + 4);
     }
     internal static unsafe DatFileIterator* AdvanceDatFileIterator(DatFileIterator* b) {
         if (!IsIteratorValid((std._Iterator_base_aux*)b)) {
@@ -501,15 +492,13 @@ internal partial class Module1 {
     }
     internal static unsafe TDatFile** UninitFillCopy(FileRangeAllocator* b, TDatFile** _Ptr, uint _Count, TDatFile** _Val) {
         FillUninitializedDatFiles(_Ptr, _Count, _Val, (FileAllocator*)((nint)b + 8));
-        TDatFile** c = (TDatFile**)((nint)_Ptr + (int)(_Count * 4u));
-        return c;
+        return (TDatFile**)((nint)_Ptr + (int)(_Count * 4u));
     }
     internal static unsafe void FreeStorage(FileAllocator* b, TDatFile** _Ptr, uint __unnamed001) {
         delete((void*)_Ptr);
     }
     internal static unsafe TDatFile** AllocateStorage(FileAllocator* b, uint _Count) {
-        TDatFile** c = AllocateDatFileArray(_Count, null);
-        return c;
+        return AllocateDatFileArray(_Count, null);
     }
     internal static unsafe DatFileVectorBase* AdvanceVectorIterator(DatFileVectorBase* b, int _Off) {
         AdvanceByOffset((DatFileIterator*)b, _Off);
